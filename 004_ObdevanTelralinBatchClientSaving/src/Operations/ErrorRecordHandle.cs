@@ -1,0 +1,5 @@
+using Obdevan.Telralin.BatchClient.RecordUtility;
+
+namespace Obdevan.Telralin.BatchClient.SavingAccount.Operations
+{
+}
