@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Obdevan.Telralin.BatchClient.GobalCashManagement;
 
 namespace Obdevan.Gab.Common.Forms
 {

@@ -1,0 +1,10 @@
+using Xunit;
+
+namespace BatchClient.Tests
+{
+    public class SmokeTests
+    {
+        [Fact]
+        public void Builds() { Assert.True(true); }
+    }
+}
