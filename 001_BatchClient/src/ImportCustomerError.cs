@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Collections;
-using BatchClient.Forms_Sign.PrintRecord;
+using static BatchClient.Forms_Sign.PrintRecord;
 using ZenveRex;
 using BatchClient.Constant;
 using BatchClient.Controller;

@@ -224,9 +224,8 @@ namespace BatchClient
         /// <param name="dcValue">账户结构</param>
         protected void CheckProtocol(string prtcl, DRCRF dcValue)
         {
-            // The Credit structure requires the protocol number and the other structure forbids
-            // it. The message texts name these the other way round.
-            if (dcValue == DRCRF.Credit)
+            // A debit unit requires the protocol number and a credit unit forbids it.
+            if (dcValue == DRCRF.DEBIT)
             {
                 if (!Judger.IsNotNull(prtcl))
                 {
@@ -760,9 +759,8 @@ namespace BatchClient
                 {
                     CheckValueNotNull(currentRecord.Amount, AppConstant.Identidy.Amount);
                     CheckAmountValid(currentRecord.Amount);
-                    // Ten-thousand units are converted to fen. Other units take the amount string
-                    // as fen as it is.
-                    if (CurrentUnit.Formats.Unit == AmountUnit.Ten_thousand)
+                    // Yuan amounts are converted to fen. Fen amounts are taken as they are.
+                    if (CurrentUnit.Formats.Unit == AmountUnit.YUAN)
                     {
                         currentRecord.MoneyInFen = GetAmountInFen(currentRecord.Amount);
                         // F3 rounds to three decimals. A nonzero last digit means the value has

@@ -4,26 +4,13 @@ using System.Collections;
 using SimpleMessageBox = Obdevan.Gab.Common.Forms.SimpleMessageBox;
 using ZenveRex;
 using BatchClient.Reader;
-using BatchClient.PathConfig;
 
-using CrystalDecisions.CrystalReports.Engine;
 using System.Windows.Forms;
-using BatchClient.Printer;
-using CrystalDecisions.Shared;
-using CrystalDecisions.ReportSource;
-using BatchClient.Crypt;
-using BatchClient.ExcelInterop;
-using BatchClient.Forms_Sign;
-using BatchClient.Forms;
-using BatchClient.Forms_Sign.PrintRecord;
 using NLog;
 using Obdevan.Gab.Common;
 using BatchClient.Constant;
-using BatchClient.Record;
-using Library;
 using BatchClient.Controller;
 using BatchClient.ImporteRecord;
-using BatchClient.MsAccess;
 
 namespace BatchClient
 {
@@ -64,16 +51,16 @@ namespace BatchClient
 
             switch (uinfo.Formats.FileType)
             {
-                case FileFormatType.Excel:
+                case FileFormatType.EXCEL:
                     inputer = new ExcelInput(uinfo);
                     break;
-                case FileFormatType.RangeTxt:
+                case FileFormatType.RangeTXT:
                     inputer = new RangeTxtInput(uinfo);
                     // Text formats are opened non-exclusively, while Excel and DBF are opened
                     // exclusively.
                     fileOpenByExclusive = false;
                     break;
-                case FileFormatType.FixedTxt:
+                case FileFormatType.FixedTXT:
                     inputer = new FixedTxtInput(uinfo);
                     fileOpenByExclusive = false;
                     break;
@@ -103,7 +90,7 @@ namespace BatchClient
             try
             {
                 inputer.OpenFile(file);
-                if (fileFormat.FileType == FileFormatType.Excel)
+                if (fileFormat.FileType == FileFormatType.EXCEL)
                 {
                     string[] sheets = ((ExcelInput)inputer).GetSheetsName();
                     if (Array.IndexOf(sheets, sheetName) < 0)

@@ -7,7 +7,6 @@ namespace BatchClient.FileWriter
     using System.Windows.Forms;
     using BatchClient.Controller;
     using Obdevan.Gab.Common;
-    using Obdevan.Gab.Common.Exceptions;
     using Obdevan.Gab.Common.Forms;
     using NLog;
 
@@ -183,7 +182,7 @@ namespace BatchClient.FileWriter
                 this.OpenFile(file);
 
                 // 处理Excel格式文件时，在此处查找要回写的工作表
-                if (this.formatsDefine.FileType == ZenveRex.FileFormatType.FileTypeExcel)
+                if (this.formatsDefine.FileType == ZenveRex.FileFormatType.EXCEL)
                 {
                     ((ExcelReturnWriter)this).SetSheetByName(sheetName);
                 }
@@ -381,7 +380,7 @@ namespace BatchClient.FileWriter
         protected string GetActAmount(byte[] strByte, bool flag, ZenveRex.AmountUnit unit)
         {
             string actAmount = ReturnFileController.ReadActAmount(strByte);
-            if (unit == ZenveRex.AmountUnit.Unit_Yuan)
+            if (unit == ZenveRex.AmountUnit.YUAN)
             {
                 actAmount = MoneyFormatTool.ParseMoneyInYuan(actAmount);
             }

@@ -11,7 +11,7 @@ namespace BatchClient.FileWriter
     {
         NLog.Logger log = NLog.LogManager.GetCurrentClassLogger();
         protected ArrayList sourceStrings = new ArrayList();
-        protected TxtReturnWriter(OBDEVANClientDB.ZenveRex.UnitInfo units, System.Windows.Forms.ProgressBar bar)
+        protected TxtReturnWriter(ZenveRex.UnitInfo units, System.Windows.Forms.ProgressBar bar)
             : base(units, bar)
         {
         }
@@ -71,7 +71,7 @@ namespace BatchClient.FileWriter
     {
         private string[] splittedStrings;
 
-        public RangeTxtReturnWriter(OBDEVANClientDB.ZenveRex.UnitInfo units, System.Windows.Forms.ProgressBar bar)
+        public RangeTxtReturnWriter(ZenveRex.UnitInfo units, System.Windows.Forms.ProgressBar bar)
             : base(units, bar)
         {
         }

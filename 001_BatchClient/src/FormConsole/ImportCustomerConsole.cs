@@ -127,14 +127,14 @@ namespace BatchClient.FormConsole
 
                         ZenveRex.CustomerInfo customerInfo = importer.GetCustomer(i, out err);
 
-                        if (err == ImportCustomerError.Error.OK)
+                        if (err == ImportCustomerError.Error.NO_ERROR)
                         {
                             // Rows that already failed parsing are not judged, so only the first
                             // error of a row is recorded.
                             err = judger.JudgeCustomer(customerInfo, existedCustomers, proxyNumber);
                         }
 
-                        if (err != ImportCustomerError.Error.OK)
+                        if (err != ImportCustomerError.Error.NO_ERROR)
                         {
                             // The reported row is i + 1, the 1-based position in the source, since
                             // i counts from 0 and row 0 is the header.

@@ -23,11 +23,11 @@ namespace BatchClient.FormConsole
             {
                 writer = new ExcelReturnWriter(uinfo, bar);
             }
-            else if (uinfo.Formats.FileType == FileFormatType.RANGE_TXT)
+            else if (uinfo.Formats.FileType == FileFormatType.RangeTXT)
             {
                 writer = new RangeTxtReturnWriter(uinfo, bar);
             }
-            else if (uinfo.Formats.FileType == FileFormatType.FIX_TXT)
+            else if (uinfo.Formats.FileType == FileFormatType.FixedTXT)
             {
                 writer = new FixedTxtReturnWriter(uinfo, bar);
             }

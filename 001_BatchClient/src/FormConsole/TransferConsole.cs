@@ -7,10 +7,8 @@ using System.Text;
 using System.Windows.Forms;
 using BatchClient.Constant;
 using BatchClient.CustomerData;
-using BatchClient.Forms_Sign.PrintRecord;
+using static BatchClient.Forms_Sign.PrintRecord;
 using BatchClient.ImporteRecord;
-using BatchClient.Source;
-using BatchClient.UnitManagement;
 using ZenveRex;
 using NLog;
 using Org.BouncyCastle.Crypto.Digests;
@@ -107,11 +105,11 @@ namespace BatchClient.FormConsole
                 case FileFormatType.EXCEL:
                     this.input = new ExcelInput(uinfo);
                     break;
-                case FileFormatType.RANGETEXT:
+                case FileFormatType.RangeTXT:
                     this.input = new RangeTxtInput(uinfo);
                     isCheckTaskName = false;
                     break;
-                case FileFormatType.FIXEDTEXT:
+                case FileFormatType.FixedTXT:
                     this.input = new FixedTxtInput(uinfo);
                     isCheckTaskName = false;
                     break;
