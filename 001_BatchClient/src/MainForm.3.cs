@@ -710,14 +710,14 @@ namespace BatchClient
                     // Any press outcome other than these two shows the press message and is
                     // treated as a failure, so the temporary text file is deleted and no result
                     // form appears.
-                    if (pressResult.Error != PressError.FileIsNotExisted && pressResult.Error != PressError.NoPressCaring)
+                    if (pressResult.Error != PressError.None && pressResult.Error != PressError.Cancel)
                     {
                         ClientMessageBox.Warn(this, pressResult.Message);
                         pressError = false;
                     }
-                    // NoPressCaring also counts as a failure here, so the temporary file is
+                    // Cancel also counts as a failure here, so the temporary file is
                     // removed without a message.
-                    if (pressResult.Error == PressError.NoPressCaring)
+                    if (pressResult.Error == PressError.Cancel)
                     {
                         pressError = false;
                     }

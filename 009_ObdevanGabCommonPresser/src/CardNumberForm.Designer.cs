@@ -8,7 +8,7 @@ namespace Obdevan.Gab.Common.Presser
         private Button btnCancel;
         private Button btnOk;
         private Label label1;
-        private NumericTextBox txtCardNo;
+        private Obdevan.Telralin.BatchClient.GobalCashManagement.NumericTextBox txtCardNo;
         private GroupBox grbxUType;
         private RichTextBox rt2UText;
         private RichTextBox rtAUText;
@@ -78,7 +78,7 @@ namespace Obdevan.Gab.Common.Presser
             this.lbTips = new System.Windows.Forms.Label();
             this.pnlTips = new System.Windows.Forms.Panel();
             this.pnlUTypeInput = new System.Windows.Forms.Panel();
-            this.txtCardNo = new Obdevan.Gab.Common.Forms.NumericTextBox();
+            this.txtCardNo = new Obdevan.Telralin.BatchClient.GobalCashManagement.NumericTextBox();
             this.pnlUTypeOptions = new System.Windows.Forms.Panel();
             this.pnlButtons = new System.Windows.Forms.Panel();
             System.Windows.Forms.RichTextBox ftgmText = new System.Windows.Forms.RichTextBox();

@@ -1,5 +1,6 @@
 using XceedZipLib;
 using System;
+using System.IO;
 
 namespace Obdevan.Gab.Common.Presser
 {
@@ -37,7 +38,42 @@ namespace Obdevan.Gab.Common.Presser
             zipHandle.PreservePaths = false;
             zipHandle.AddFilesToProcess(source);
             zipHandle.ZipFilename = target;
-            zipHandle.Zip();
+            xcdError failCode = zipHandle.Zip();
+            if (failCode != xcdError.xcdSuccess)
+            {
+                string error = zipHandle.GetErrorDescription(xcdValueType.xcdVtError, (int)failCode);
+                throw new Exception(string.Format("Zip error{0} :{1}", failCode, error));
+            }
+        }
+
+        /// <summary>
+        /// 解压：取出压缩文件中的元素，写入目标文件
+        /// </summary>
+        /// <param name="source">压缩文件</param>
+        /// <param name="target">目标文件</param>
+        public void UnZip(string source, string target)
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            try
+            {
+                zipHandle.ZipFilename = source;
+                zipHandle.UnzipToFolder = folder;
+                zipHandle.PreservePaths = false;
+                xcdError failCode = zipHandle.Unzip();
+                if (!(failCode == xcdError.xcdSuccess))
+                {
+                    string error = zipHandle.GetErrorDescription(xcdValueType.xcdVtError, (int)failCode);
+                    throw new Exception(string.Format("Unzip error{0} :{1}", failCode, error));
+                }
+                File.Copy(Directory.GetFiles(folder)[0], target, true);
+            }
+            finally
+            {
+                if (Directory.Exists(folder))
+                {
+                    Directory.Delete(folder, true);
+                }
+            }
         }
 
         /// <summary>

@@ -790,13 +790,13 @@ namespace BatchClient.Forms
 					bool inForm = true;
 					Obdevan.Telralin.BatchClient.Common.Presser.IPresser presser = new WagePressBuilder().BuildPresser(this.combSendMethod.SelectedIndex);
 					Obdevan.Telralin.BatchClient.Common.Presser.PressResult pressResult = presser.Press(fileName);
-					if (pressResult.Error != Obdevan.Telralin.BatchClient.Common.Presser.PressError.Success
-						&& pressResult.Error != Obdevan.Telralin.BatchClient.Common.Presser.PressError.UserCancel)
+					if (pressResult.Error != Obdevan.Telralin.BatchClient.Common.Presser.PressError.None
+						&& pressResult.Error != Obdevan.Telralin.BatchClient.Common.Presser.PressError.Cancel)
 					{
 						ClientMessageBox.Warn(this, pressResult.Message);
 						inForm = false;
 					}
-					if (pressResult.Error == Obdevan.Telralin.BatchClient.Common.Presser.PressError.UserCancel)
+					if (pressResult.Error == Obdevan.Telralin.BatchClient.Common.Presser.PressError.Cancel)
 					{
 						inForm = false;
 					}

@@ -385,12 +385,12 @@ namespace BatchClient.Forms_Sign
 
                             //执行压缩操作
                             PressResult result = presser.Press(srcPath);
-                            if (result.Error != PressError.NONE &&
-                                result.Error != PressError.NOTSUPPORT)  //处理结果异常
+                            if (result.Error != PressError.None &&
+                                result.Error != PressError.NotSupport)  //处理结果异常
                             {
                                 ShowPressInfoTable(row, result.Message, string.Empty, System.Drawing.Color.Red);
                             }
-                            else if (result.Error == PressError.NOTSUPPORT)   //不支持的文件
+                            else if (result.Error == PressError.NotSupport)   //不支持的文件
                             {
                                 // An unsupported file keeps its "未处理" result, is not counted as a
                                 // success, but still counts toward the selected total.

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 
 using Obdevan.Telralin.BatchClient.Common;
+using Obdevan.Gab.Common.Utility;
 
 namespace Obdevan.Telralin.BatchClient.Common.Presser
 {

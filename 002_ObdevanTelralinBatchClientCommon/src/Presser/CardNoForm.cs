@@ -15,7 +15,7 @@ namespace Obdevan.Telralin.BatchClient.Common.Presser
         private System.ComponentModel.IContainer components;
         private Button btnOk;
         private Button btnCancel;
-        private Obdevan.Telralin.BatchClient.Common.FormControl.NumericTextBox txtCardNo;
+        private Obdevan.Telralin.BatchClient.GobalCashManagement.NumericTextBox txtCardNo;
         private System.Windows.Forms.CheckBox cbxHelp;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.GroupBox grbxUType;
@@ -581,7 +581,7 @@ namespace Obdevan.Telralin.BatchClient.Common.Presser
             this.lbTips = new System.Windows.Forms.Label();
             this.pnlTips = new System.Windows.Forms.Panel();
             this.pnlUTypeInput = new System.Windows.Forms.Panel();
-            this.txtCardNo = new Obdevan.Telralin.BatchClient.Common.FormControl.NumericTextBox();
+            this.txtCardNo = new Obdevan.Telralin.BatchClient.GobalCashManagement.NumericTextBox();
             this.pnlUTypeOptions = new System.Windows.Forms.Panel();
             this.pnlButtons = new System.Windows.Forms.Panel();
             this.grbxUType.SuspendLayout();

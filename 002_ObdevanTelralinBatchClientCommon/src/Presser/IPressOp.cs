@@ -70,6 +70,11 @@ namespace Obdevan.Telralin.BatchClient.Common.Presser
         /// <summary>
         /// 操作取消
         /// </summary>
-        Cancel
+        Cancel,
+
+        /// <summary>
+        /// 不支持的文件
+        /// </summary>
+        NotSupport
     }
 }

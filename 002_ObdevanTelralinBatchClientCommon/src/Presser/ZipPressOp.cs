@@ -31,9 +31,15 @@ namespace Obdevan.Telralin.BatchClient.Common.Presser
             if (zipHandle == null) return false;
             try
             {
+                // The handle is reused, so the list of the previous file is cleared first.
+                zipHandle.FilesToProcess = string.Empty;
                 zipHandle.AddFilesToProcess(file);
                 zipHandle.ZipFilename = outFile;
-                zipHandle.Zip();
+                xcdError failCode = zipHandle.Zip();
+                if (failCode != xcdError.xcdSuccess)
+                {
+                    throw new Exception(zipHandle.GetErrorDescription(xcdValueType.xcdVtError, (int)failCode));
+                }
                 OutFiles.Add(outFile);
             }
             catch (Exception ex)

@@ -800,12 +800,12 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.BankDraft
                 IPresser presser = new PressBuilder().BuildPresser(cboSendBankMode.SelectedIndex);
                 PressResult result = presser.Press(generatePlainSystem.FileName);
                 // SignCheckMsgMD5SingsIsEmpty shows neither the error text nor the success count.
-                if (result.Error != PressError.NoError &&
-                    result.Error != PressError.SignCheckMsgMD5SingsIsEmpty)      //此处调用IPresser接口的实现类的方法成功后会生成压缩包
+                if (result.Error != PressError.None &&
+                    result.Error != PressError.Cancel)      //此处调用IPresser接口的实现类的方法成功后会生成压缩包
                 {
                     ConstantInfo.ShowTipsInfo(result.Message);
                 }
-                else if (result.Error == PressError.NoError)
+                else if (result.Error == PressError.None)
                 {
                     // One row of Records is left out of the count shown, so 11 rows are reported
                     // as 10 records.

@@ -876,11 +876,11 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.DomesticCreditOpen
                 PressResult result = presser.Press(generatePlainSys.FileName);
                 // NotAvailable shows no message at all. Any other error shows the presser's
                 // message, and only NoError reports the count.
-                if (result.Error != PressError.NoError && result.Error != PressError.NotAvailable)
+                if (result.Error != PressError.None && result.Error != PressError.Cancel)
                 {
                     ConstantInfo.ShowTipsInfo(result.Message);
                 }
-                else if (result.Error == PressError.NoError)
+                else if (result.Error == PressError.None)
                 {
                     // The count shown is one less than the rows in Records, so 11 rows report 10
                     // records.

@@ -1948,11 +1948,11 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.ForeignBillOpenReques
                 PressResult presserResult = beforeOp.Press(generateSystem.FileName);
                 // PartFilesNotExist shows neither the error nor the success count. In every case
                 // the plain .txt is still deleted below.
-                if (presserResult.Error != PressError.Succeed && presserResult.Error != PressError.PartFilesNotExist)
+                if (presserResult.Error != PressError.None && presserResult.Error != PressError.Cancel)
                 {
                     ConstantInfo.ShowTipsInfo(presserResult.Message);
                 }
-                else if (presserResult.Error == PressError.Succeed)
+                else if (presserResult.Error == PressError.None)
                 {
                     ConstantInfo.ShowTipsInfo(String.Format("共成功生成{0}笔记录。", generateSystem.Records.Rows.Count - 1));
                 }

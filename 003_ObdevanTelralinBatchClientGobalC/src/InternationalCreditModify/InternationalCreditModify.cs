@@ -785,11 +785,11 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.InternationalCreditMo
                 Common.Presser.IPresser presser = new Common.Presser.PressBuilder().BuildPresser(cboSendBankMode.SelectedIndex);
                 Common.Presser.PressResult result = presser.Press(generatePlainSystem.FileName);
                 // Error3 shows neither a failure message nor the success count.
-                if (result.Error != 0 && result.Error != Common.Presser.PressError.Error3)
+                if (result.Error != 0 && result.Error != Common.Presser.PressError.Cancel)
                 {
                     ConstantInfo.ShowTipsInfo(result.Message);
                 }
-                else if (result.Error == Common.Presser.PressError.Error0)
+                else if (result.Error == Common.Presser.PressError.None)
                 {
                     // One row of Records is not counted as an entry in the reported total.
                     ConstantInfo.ShowTipsInfo(string.Format("共成功生成{0}笔记录。",generatePlainSystem.Records.Rows.Count - 1));

@@ -706,9 +706,9 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.InternationalCreditPa
 
                 // RecordExceeding shows no message here, and only success shows the count. The
                 // text file is deleted whatever the result.
-                if (result.Error != PressError.success && result.Error != PressError.RecordExceeding)
+                if (result.Error != PressError.None && result.Error != PressError.Cancel)
                     ConstantInfo.ShowTipsInfo(result.Message);
-                else if(result.Error == PressError.success)
+                else if(result.Error == PressError.None)
                     ConstantInfo.ShowTipsInfo(string.Format("共成功生成{0}笔记录。", system.Records.Rows.Count-1));
 
                 if (File.Exists(system.FileName))

@@ -1297,11 +1297,11 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.InternationalCreditPr
                 PressResult pr = cprsr.Press(transferSys.FileName);
                 // Error_NormalAbsolutely counts as success but shows no count. Any other code
                 // shows the presser's message.
-                if (pr.Error != PressError.Error_Normal && pr.Error != PressError.Error_NormalAbsolutely)
+                if (pr.Error != PressError.None && pr.Error != PressError.Cancel)
                 {
                     ConstantInfo.ShowTipsInfo(pr.Message);
                 }
-                else if (pr.Error == PressError.Error_Normal)
+                else if (pr.Error == PressError.None)
                 {
                     // The reported count is one less than the rows in Records.
                     ConstantInfo.ShowTipsInfo(string.Format("共成功生成{0}笔记录。", transferSys.Records.Rows.Count - 1));

@@ -77,11 +77,11 @@ namespace Obdevan.Gab.BatchClient.Business.FundsTrusteeship.ACIFundBathMaintain
             PressResult r = presser.Press(fileSystem.FileName);
             // Fail returns without a message. Any other error except Void passes its message to
             // the caller.
-            if (r.Error != PressError.Void && r.Error != PressError.Fail)
+            if (r.Error != PressError.None && r.Error != PressError.Cancel)
             {
                 result.Message = r.Message;
             }
-            else if (r.Error == PressError.Void)
+            else if (r.Error == PressError.None)
             {
                 result.IsOK = true;
 

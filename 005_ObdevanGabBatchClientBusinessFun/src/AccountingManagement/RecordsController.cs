@@ -115,11 +115,11 @@ namespace Obdevan.Gab.BatchClient.Business.FundsTrusteeship.AccountingManagement
 
                 // SendCentral is neither reported as an error nor marked successful, so the result
                 // stays not-OK with an empty message and no printable copy is made.
-                if (pr.Error != PressError.OK && pr.Error != PressError.SendCentral)
+                if (pr.Error != PressError.None && pr.Error != PressError.Cancel)
                 {
                     result.Message = pr.Message;
                 }
-                else if (pr.Error == PressError.OK)
+                else if (pr.Error == PressError.None)
                 {
                     result.IsOK = true;
 

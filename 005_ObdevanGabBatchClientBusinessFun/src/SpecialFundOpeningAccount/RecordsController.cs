@@ -62,11 +62,11 @@ namespace Obdevan.Gab.BatchClient.Business.FundsTrusteeship.SpecialFundOpeningAc
                 var presser = new PressBuilder().BuildPresser(sendType);
                 PressResult pr = presser.Press(sender.FileName);
                 // AbundantCharacter sets no message. IsOK stays false and no print copy is made.
-                if (pr.Error != PressError.NoError && pr.Error != PressError.AbundantCharacter)
+                if (pr.Error != PressError.None && pr.Error != PressError.Cancel)
                 {
                     result.Message = pr.Message;
                 }
-                else if(pr.Error == PressError.NoError)
+                else if(pr.Error == PressError.None)
                 {
                     result.IsOK = true;
 

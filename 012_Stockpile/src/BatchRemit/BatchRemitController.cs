@@ -206,11 +206,11 @@ namespace Stockpile.BatchRemit
             {
                 return true;
             }
-            else if (result.State == PressResultState.ExecuteFail)
+            else if (result.State == PressResultState.Cancel)
             {
                 return false;
             }
-            else if (result.State == PressResultState.NotInitilize)
+            else if (result.State == PressResultState.InitSgnFailed)
             {
                 if (isFirst)
                 {
@@ -224,7 +224,7 @@ namespace Stockpile.BatchRemit
                     return PressFile(file, false, sendType);
                 }
             }
-            else if (result.State == PressResultState.NotRecognizePressType)
+            else if (result.State == PressResultState.InitZipFailed)
             {
                 if (isFirst)
                 {

@@ -219,7 +219,7 @@ namespace Stockpile.CancelCard
             {
                 return false;
             }
-            else if (pe.State == PressResultState.SgnNotRegger)
+            else if (pe.State == PressResultState.InitSgnFailed)
             {
                 if (isFirst)
                 {
@@ -233,7 +233,7 @@ namespace Stockpile.CancelCard
                     return PressFile(file, false, sendType);
                 }
             }
-            else if (pe.State == PressResultState.ZipNotRegger)
+            else if (pe.State == PressResultState.InitZipFailed)
             {
                 if (isFirst)
                 {

@@ -278,14 +278,14 @@ namespace Stockpile.Open
                 return true;
             }
 
-            if (result.State == PressResultState.Fail)
+            if (result.State == PressResultState.Cancel)
             {
                 return false;
             }
 
             // Any state not handled above, or a second not-registered result, falls through to the
             // warning and the log.
-            if (result.State == PressResultState.SGN_No_Register)
+            if (result.State == PressResultState.InitSgnFailed)
             {
                 if (isFirst)
                 {
@@ -302,7 +302,7 @@ namespace Stockpile.Open
                 }
             }
 
-            if (result.State == PressResultState.ZIP_No_Register)
+            if (result.State == PressResultState.InitZipFailed)
             {
                 if (isFirst)
                 {
