@@ -1,5 +1,4 @@
 using System;
-using Obdevan.Telralin.Batchclient;
 using System.Text;
 using BatchClient.Constant;
 using System.Net.Sockets;

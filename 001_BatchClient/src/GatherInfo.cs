@@ -89,13 +89,12 @@ namespace BatchClient
             countOfOther_army = 0;
         }
         /// <summary>
-        /// In fen mode the sums keep the raw amounts and the strings are formatted from fen.
-        /// Otherwise the strings hold the amounts rounded to whole units, and the sums are parsed
-        /// back from the yuan-formatted text.
+        /// Amounts in yuan keep the raw amounts as sums and give the strings in fen. Amounts in fen
+        /// give the strings rounded to whole fen, and the sums are parsed back as yuan.
         /// </summary>
         public void SetValue(decimal obdevanAmt, decimal oAmt, int obdevanNum, int oNum, ZenveRex.AmountUnit unit)
         {
-            if (unit == ZenveRex.AmountUnit.AMOUNT_UNIT_FEN)
+            if (unit == ZenveRex.AmountUnit.YUAN)
             {
                 moneyStringOfOBDEVAN = MoneyFormatTool.ParseMoneyInFen(obdevanAmt);
                 moneyStringOfOther = MoneyFormatTool.ParseMoneyInFen(oAmt);
@@ -124,11 +123,11 @@ namespace BatchClient
 
         /// <summary>
         /// The army totals combine both banks, e.g. 100 same-bank plus 250 other-bank fen gives
-        /// 350. The army amount is only set in fen mode, while the army count is always set.
+        /// 350. The army amount is only set for yuan amounts, while the army count is always set.
         /// </summary>
         public void CountSpecSumValue(decimal obdevanAmt, decimal oAmt, int obdevanNum, int oNum, ZenveRex.AmountUnit unit)
         {
-            if (unit == ZenveRex.AmountUnit.AMOUNT_UNIT_FEN)
+            if (unit == ZenveRex.AmountUnit.YUAN)
             {
                 decimal specUseable = oAmt + obdevanAmt;
                 moneyStringOfOther_army = MoneyFormatTool.ParseMoneyInFen(specUseable);

@@ -100,7 +100,7 @@ namespace BatchClient.FileWriter
             // Debit and credit map to paired codes. Debit gives the detail direction LEND with
             // other-bank type "20" and flag "00104"; anything else gives DEBIT with "19" and
             // "00114".
-            if (units.ProxyFlag == DRCRF.DRCRF_DR)
+            if (units.ProxyFlag == DRCRF.DEBIT)
             {
                 detailProxyFlag = AppConstant.DRCRF.LEND;
                 otherProxyType = "20";

@@ -7,7 +7,6 @@ using Obdevan.Gab.Common.Forms;
 
 using BatchClient.Constant;
 using BatchClient.FileWriter;
-using BatchClient.ComputeCenter;
 using BatchClient.CustomerData;
 using BatchClient.Controller;
 

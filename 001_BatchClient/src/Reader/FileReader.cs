@@ -123,9 +123,9 @@ namespace BatchClient.Reader
                         continue;
                     }
                 }
-                else if (action == FileAction.Transaction)
+                else if (action == FileAction.Send)
                 {
-                    // Transaction files accept a different set of byte lengths; 546, 606 and 1918
+                    // Send files accept a different set of byte lengths; 546, 606 and 1918
                     // are valid in both kinds of file.
                     if (recBytes.Length == 319 || recBytes.Length == 156 || recBytes.Length == 546 
                         || recBytes.Length == 263 || recBytes.Length == 1907  || recBytes.Length == 606

@@ -79,7 +79,7 @@ namespace BatchClient.Reader
                     }
                     dt.Rows.Add(dr);
                 }
-                gather.SetValue(OBDEVANTotalAmount,OtherBankTotalAmount , totalNum, sumNum, AmountUnit.Yuan);
+                gather.SetValue(OBDEVANTotalAmount,OtherBankTotalAmount , totalNum, sumNum, AmountUnit.YUAN);
                 list.Clear();
                 #endregion
                 result = true;
@@ -162,7 +162,7 @@ namespace BatchClient.Reader
                     defaultnpiamount = decimal.Parse(strAmount) / 1000M;
                 }
                 gather = new GatherInfo();
-                gather.SetValue(defaultAmount, defaultnpiamount, totalNum, sumNum, AmountUnit.Yuan);
+                gather.SetValue(defaultAmount, defaultnpiamount, totalNum, sumNum, AmountUnit.YUAN);
 
                 #endregion
             }

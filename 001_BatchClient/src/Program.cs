@@ -1,0 +1,76 @@
+using System.Collections;
+
+using BatchClient.Constant;
+
+namespace BatchClient
+{
+    /// <summary>
+    /// 程序的共用数据: 业务种类表和返回错误代码表, 在第一次使用时从程序目录下的文件读入.
+    /// </summary>
+    static partial class Program
+    {
+        private static BusinessTypeArray appBusinessType;
+        private static BusinessTypeArray appBusinessType2;
+        private static SortedList appOBDEVANReturnErrorCode;
+        private static SortedList appOtherReturnErrorCode;
+
+        /// <summary>
+        /// 业务种类表: 两F结构用BusinessType2.txt, 否则用BusinessType.txt
+        /// </summary>
+        public static BusinessTypeArray GetAppBusinessType(bool isTwoOther)
+        {
+            if (isTwoOther)
+            {
+                if (appBusinessType2 == null)
+                {
+                    appBusinessType2 = new BusinessTypeArray(AppConstant.BUSINESS_TYPE_FILE_2);
+                }
+                return appBusinessType2;
+            }
+            if (appBusinessType == null)
+            {
+                appBusinessType = new BusinessTypeArray(AppConstant.BUSINESS_TYPE_FILE);
+            }
+            return appBusinessType;
+        }
+
+        /// <summary>
+        /// 本行返回错误代码表(OBDEVANCodeInfo.txt)
+        /// </summary>
+        public static SortedList AppOBDEVANReturnErrorCode
+        {
+            get
+            {
+                if (appOBDEVANReturnErrorCode == null)
+                {
+                    appOBDEVANReturnErrorCode = ReadCodeInfo(AppConstant.OBDEVAN_CodeInfo_FILE_NAME);
+                }
+                return appOBDEVANReturnErrorCode;
+            }
+        }
+
+        /// <summary>
+        /// 他行返回错误代码表(OtherCodeInfo.txt)
+        /// </summary>
+        public static SortedList AppOtherReturnErrorCode
+        {
+            get
+            {
+                if (appOtherReturnErrorCode == null)
+                {
+                    appOtherReturnErrorCode = ReadCodeInfo(AppConstant.Other_CodeInfo_FILE_NAME);
+                }
+                return appOtherReturnErrorCode;
+            }
+        }
+
+        /// <summary>
+        /// 读代码表; 文件读不到时为空表, 代码原样显示
+        /// </summary>
+        private static SortedList ReadCodeInfo(string file)
+        {
+            SortedList codes = PropertiesTool.ReadProperties(file, "=");
+            return codes == null ? new SortedList() : codes;
+        }
+    }
+}
