@@ -210,9 +210,9 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.BankDraft
             }
             catch (CellsException cellsErr)		//捕捉打开Excel文件的异常
             {
-                // WrongFormat gets a plain hint to pick another file, while other codes show their
+                // A file that cannot be opened gets a plain hint to pick another file, while other codes show their
                 // own message. Both cases are logged as warnings.
-                if (cellsErr.Code == ExceptionType.WrongFormat)		//选择错误的文件时会打开错误
+                if (cellsErr.Code == ExceptionType.FileNotOpen)		//选择错误的文件时会打开错误
                 {
                     ConstantInfo.ShowErrorInfo("打开文件错误，请选择正确的文件");
                 }

@@ -206,9 +206,9 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.DomesticCreditOpen
             }
             catch (CellsException ex)
             {
-                // A missing workbook gets a plain message, and other Cells errors show their own
+                // A missing or unopenable workbook gets a plain message, and other Cells errors show their own
                 // text. Both are logged as warnings.
-                if (ex.Code == ExceptionType.WorkBookNotFoundByPath)
+                if (ex.Code == ExceptionType.FileNotOpen)
                 {
                     ConstantInfo.ShowErrorInfo("打开文件错误，请选择正确的文件");
                 }

@@ -1269,7 +1269,7 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.ForeignBillOpenReques
             {
                 // A missing or unopenable file gets a fixed message, and other Cells errors show
                 // their own text. Both are logged as warnings.
-                if (ex.Code == Obdevan.Gab.Common.Excel.Cells.ExceptionType.FileNotExists)
+                if (ex.Code == Obdevan.Gab.Common.Excel.Cells.ExceptionType.FileNotOpen)
                     ConstantInfo.ShowErrorInfo("打开文件错误，请选择正确的文件");
                 else
                     ConstantInfo.ShowErrorInfo(ex.Message);

@@ -169,9 +169,9 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.InternationalCreditMo
             }
             catch (CellsException ex)
             {
-                // An InvalidIOperate code is reported as a wrong file choice. Other cell errors
+                // A file that cannot be opened is reported as a wrong file choice. Other cell errors
                 // show their own message.
-                if (ex.Code == ExceptionType.InvalidIOperate)
+                if (ex.Code == ExceptionType.FileNotOpen)
                 {
                     ConstantInfo.ShowErrorInfo("打开文件错误，请选择正确的文件");
                 }

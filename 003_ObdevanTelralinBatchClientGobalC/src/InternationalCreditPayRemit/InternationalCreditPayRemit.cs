@@ -156,9 +156,9 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.InternationalCreditPa
             }
             catch (CellsException cex)
             {
-                // A FileIO code gets a plain message to choose another file. Other Cells errors
+                // A file that cannot be opened gets a plain message to choose another file. Other Cells errors
                 // show their own message. Both are logged.
-                if (cex.Code == ExceptionType.FileIO)
+                if (cex.Code == ExceptionType.FileNotOpen)
                 {
                     ConstantInfo.ShowErrorInfo("打开文件错误，请选择正确的文件");
                 }

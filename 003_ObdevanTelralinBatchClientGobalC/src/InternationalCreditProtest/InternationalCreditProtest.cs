@@ -268,7 +268,7 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.InternationalCreditPr
             {
                 // A file that cannot be opened gets a plain message. Every other failure shows the
                 // exception text, and both are logged.
-                if (ex.Code == ExceptionType.Exception_OpenningFile)
+                if (ex.Code == ExceptionType.FileNotOpen)
                 {
                     ConstantInfo.ShowErrorInfo("打开文件错误，请选择正确的文件");
                 }

@@ -7,6 +7,7 @@ using Obdevan.Gab.Common.Utility;
 using System.IO;
 using System.ComponentModel;
 using Obdevan.Gab.Common.Excel;
+using ExcelEditor = Obdevan.Gab.Common.Excel.ExcelEditor;
 using Obdevan.Telralin.BatchClient.Common;
 using System.Collections;
 

@@ -2,6 +2,7 @@ using System;
 using Obdevan.Gab.Common.RecordUtilities;
 using Obdevan.Telralin.BatchClient.SavingAccount.Data;
 using Obdevan.Gab.Common.Excel;
+using ExcelEditor = Obdevan.Gab.Common.Excel.ExcelEditor;
 using Obdevan.Telralin.BatchClient.Common;
 
 namespace Obdevan.Telralin.BatchClient.SavingAccount.Operations

@@ -167,7 +167,7 @@ namespace Obdevan.Gab.BatchClient.Business.FundsTrusteeship.AccountingManagement
                 var cellsEx = ex as Gab.Common.Excel.Cells.CellsException;
                 // Only a spreadsheet open failure gets the friendly message; every other exception
                 // passes its own text to the user.
-                if (cellsEx != null && cellsEx.Code == Gab.Common.Excel.Cells.ExceptionType.Open)
+                if (cellsEx != null && cellsEx.Code == Gab.Common.Excel.Cells.ExceptionType.FileNotOpen)
                 {
                     act.Message = "打开文件错误，请选择正确的文件";
                 }

@@ -98,9 +98,9 @@ namespace Obdevan.Gab.BatchClient.Business.FundsTrusteeship.SpecialFundOpeningAc
                 log.Warn(e);
                 actionResult = new ActionResult();
                 actionResult.IsOK = false;
-                // Only a missing file gets the fixed prompt. Every other failure passes its own
+                // Only a file that cannot be opened gets the fixed prompt. Every other failure passes its own
                 // message through.
-                if (e is CellsException && ((CellsException)e).Code == ExceptionType.FileNotFound)
+                if (e is CellsException && ((CellsException)e).Code == ExceptionType.FileNotOpen)
                 {
                     actionResult.Message = "打开文件错误，请选择正确的文件";
                 }

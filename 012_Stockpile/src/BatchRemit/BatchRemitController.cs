@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using Obdevan.Telralin.BatchClient.Common;
 using Obdevan.Telralin.BatchClient.Common.FormUtility;
 using Obdevan.Gab.Common.Excel;
+using ExcelEditor = Obdevan.Gab.Common.Excel.ExcelEditor;
 using NLog;
 using Obdevan.Gab.Common.Utility;
 using Stockpile.Common.Import;

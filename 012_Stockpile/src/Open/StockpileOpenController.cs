@@ -11,6 +11,7 @@ using Obdevan.Telralin.BatchClient.Common;
 using Obdevan.Telralin.BatchClient.Common.FormUtility;
 using Obdevan.Gab.Common.Check;
 using Obdevan.Gab.Common.Excel;
+using ExcelEditor = Obdevan.Gab.Common.Excel.ExcelEditor;
 using Obdevan.Gab.Common.Presser;
 using Obdevan.Gab.Common.Utility;
 using Stockpile.Common;

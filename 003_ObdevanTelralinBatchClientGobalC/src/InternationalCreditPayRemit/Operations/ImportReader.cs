@@ -1,6 +1,7 @@
 using System;
 
 using Obdevan.Gab.Common.Excel;
+using ExcelEditor = Obdevan.Telralin.BatchClient.Common.ExcelEditor;
 using Obdevan.Gab.Common.RecordUtilities;
 using Obdevan.Telralin.BatchClient.Common;
 using Obdevan.Telralin.BatchClient.GobalCashManagement.Constant;
