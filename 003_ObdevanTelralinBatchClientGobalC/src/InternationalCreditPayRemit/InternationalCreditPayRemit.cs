@@ -156,9 +156,9 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.InternationalCreditPa
             }
             catch (CellsException cex)
             {
-                // A FileIO code gets a plain message to choose another file. Other Cells errors
+                // A file that cannot be opened gets a plain message to choose another file. Other Cells errors
                 // show their own message. Both are logged.
-                if (cex.Code == ExceptionType.FileIO)
+                if (cex.Code == ExceptionType.FileNotOpen)
                 {
                     ConstantInfo.ShowErrorInfo("打开文件错误，请选择正确的文件");
                 }
@@ -706,9 +706,9 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.InternationalCreditPa
 
                 // RecordExceeding shows no message here, and only success shows the count. The
                 // text file is deleted whatever the result.
-                if (result.Error != PressError.success && result.Error != PressError.RecordExceeding)
+                if (result.Error != PressError.None && result.Error != PressError.Cancel)
                     ConstantInfo.ShowTipsInfo(result.Message);
-                else if(result.Error == PressError.success)
+                else if(result.Error == PressError.None)
                     ConstantInfo.ShowTipsInfo(string.Format("共成功生成{0}笔记录。", system.Records.Rows.Count-1));
 
                 if (File.Exists(system.FileName))
