@@ -61,15 +61,15 @@ namespace BatchClient.Reader
                     int sn = (int)list.GetKey(i);
                     strByte = (byte[])list[sn];
                     amount = SendFileController.ReadAmount(strByte).Trim();
-                    // Amounts are stored in thousandths of a yuan, e.g. "123450" gives 123.450.
-                    readamount = decimal.Parse(amount) / 1000M;
+                    // Amounts are stored in fen, e.g. "12345" gives 123.45.
+                    readamount = decimal.Parse(amount) / 100M;
                     dr[this.amountCol] = readamount.ToString();
                     dr[this.accountCol] = SendFileController.ReadAccount(strByte).Trim();
                     dr[this.bankFCol] = SendFileController.ReadBankFlag(strByte).Trim();
                     dr[this.nameCol] = SendFileController.ReadName(strByte).Trim();
                     // Each row's amount goes into the other-bank total or the OBDEVAN total,
                     // depending on its bank flag.
-                    if (dr[this.bankFCol].ToString() == AppConstant.BankFlag.Other)
+                    if (dr[this.bankFCol].ToString() == AppConstant.BankFlag.Other_CHS)
                     {
                         OtherBankTotalAmount = OtherBankTotalAmount + readamount;
                     }
@@ -135,7 +135,7 @@ namespace BatchClient.Reader
                     proxyNumber = SendFileController.ReadAgentNo(tempbyte);
                     proxyAccount = SendFileController.ReadAccount(tempbyte);
                     unitName = SendFileController.ReadName(tempbyte);
-                    defaultAmount = decimal.Parse(strAmount) / 1000M;
+                    defaultAmount = decimal.Parse(strAmount) / 100M;
                 }
 
                 k = 0;
@@ -159,7 +159,7 @@ namespace BatchClient.Reader
                     {
                         unitName = SendFileController.ReadName(tempbyte);
                     }
-                    defaultnpiamount = decimal.Parse(strAmount) / 1000M;
+                    defaultnpiamount = decimal.Parse(strAmount) / 100M;
                 }
                 gather = new GatherInfo();
                 gather.SetValue(defaultAmount, defaultnpiamount, totalNum, sumNum, AmountUnit.YUAN);
