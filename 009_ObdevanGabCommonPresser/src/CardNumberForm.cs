@@ -82,7 +82,7 @@ namespace Obdevan.Gab.Common.Presser
             {
                 // The log lives beside the executable. Each line records only the time of day and
                 // the two digits as typed.
-                fs = new System.IO.FileStream(Application.StartupPath + "\\UKeyLog.log", System.IO.FileMode.OpenOrCreate, System.IO.FileAccess.Write);
+                fs = new System.IO.FileStream(Application.StartupPath + "\\UKeyLog.log", System.IO.FileMode.Append, System.IO.FileAccess.Write);
                 sw = new System.IO.StreamWriter(fs);
                 sw.WriteLine(DateTime.Now.ToLongTimeString() + "[U盾凭证号头两位]：" + txtCardNo.Text);
                 sw.Flush();
