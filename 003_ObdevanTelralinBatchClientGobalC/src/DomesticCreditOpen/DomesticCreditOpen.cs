@@ -206,9 +206,9 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.DomesticCreditOpen
             }
             catch (CellsException ex)
             {
-                // A missing workbook gets a plain message, and other Cells errors show their own
+                // A missing or unopenable workbook gets a plain message, and other Cells errors show their own
                 // text. Both are logged as warnings.
-                if (ex.Code == ExceptionType.WorkBookNotFoundByPath)
+                if (ex.Code == ExceptionType.FileNotOpen)
                 {
                     ConstantInfo.ShowErrorInfo("打开文件错误，请选择正确的文件");
                 }
@@ -876,11 +876,11 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.DomesticCreditOpen
                 PressResult result = presser.Press(generatePlainSys.FileName);
                 // NotAvailable shows no message at all. Any other error shows the presser's
                 // message, and only NoError reports the count.
-                if (result.Error != PressError.NoError && result.Error != PressError.NotAvailable)
+                if (result.Error != PressError.None && result.Error != PressError.Cancel)
                 {
                     ConstantInfo.ShowTipsInfo(result.Message);
                 }
-                else if (result.Error == PressError.NoError)
+                else if (result.Error == PressError.None)
                 {
                     // The count shown is one less than the rows in Records, so 11 rows report 10
                     // records.

@@ -62,11 +62,11 @@ namespace Obdevan.Gab.BatchClient.Business.FundsTrusteeship.SpecialFundOpeningAc
                 var presser = new PressBuilder().BuildPresser(sendType);
                 PressResult pr = presser.Press(sender.FileName);
                 // AbundantCharacter sets no message. IsOK stays false and no print copy is made.
-                if (pr.Error != PressError.NoError && pr.Error != PressError.AbundantCharacter)
+                if (pr.Error != PressError.None && pr.Error != PressError.Cancel)
                 {
                     result.Message = pr.Message;
                 }
-                else if(pr.Error == PressError.NoError)
+                else if(pr.Error == PressError.None)
                 {
                     result.IsOK = true;
 
@@ -98,9 +98,9 @@ namespace Obdevan.Gab.BatchClient.Business.FundsTrusteeship.SpecialFundOpeningAc
                 log.Warn(e);
                 actionResult = new ActionResult();
                 actionResult.IsOK = false;
-                // Only a missing file gets the fixed prompt. Every other failure passes its own
+                // Only a file that cannot be opened gets the fixed prompt. Every other failure passes its own
                 // message through.
-                if (e is CellsException && ((CellsException)e).Code == ExceptionType.FileNotFound)
+                if (e is CellsException && ((CellsException)e).Code == ExceptionType.FileNotOpen)
                 {
                     actionResult.Message = "打开文件错误，请选择正确的文件";
                 }

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using Obdevan.Telralin.BatchClient.Common;
 using Obdevan.Telralin.BatchClient.Common.FormUtility;
 using Obdevan.Gab.Common.Excel;
+using ExcelEditor = Obdevan.Gab.Common.Excel.ExcelEditor;
 using NLog;
 using Obdevan.Gab.Common.Utility;
 using Stockpile.Common.Import;
@@ -206,11 +207,11 @@ namespace Stockpile.BatchRemit
             {
                 return true;
             }
-            else if (result.State == PressResultState.ExecuteFail)
+            else if (result.State == PressResultState.Cancel)
             {
                 return false;
             }
-            else if (result.State == PressResultState.NotInitilize)
+            else if (result.State == PressResultState.InitSgnFailed)
             {
                 if (isFirst)
                 {
@@ -224,7 +225,7 @@ namespace Stockpile.BatchRemit
                     return PressFile(file, false, sendType);
                 }
             }
-            else if (result.State == PressResultState.NotRecognizePressType)
+            else if (result.State == PressResultState.InitZipFailed)
             {
                 if (isFirst)
                 {

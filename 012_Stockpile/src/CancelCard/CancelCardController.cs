@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using Obdevan.Telralin.BatchClient.Common;
 using Obdevan.Telralin.BatchClient.Common.FormUtility;
 using Obdevan.Gab.Common.Excel;
+using ExcelEditor = Obdevan.Gab.Common.Excel.ExcelEditor;
 using Obdevan.Gab.Common.Presser;
 using Obdevan.Gab.Common.RecordUtilities;
 using Obdevan.Gab.Common.Utility;
@@ -219,7 +220,7 @@ namespace Stockpile.CancelCard
             {
                 return false;
             }
-            else if (pe.State == PressResultState.SgnNotRegger)
+            else if (pe.State == PressResultState.InitSgnFailed)
             {
                 if (isFirst)
                 {
@@ -233,7 +234,7 @@ namespace Stockpile.CancelCard
                     return PressFile(file, false, sendType);
                 }
             }
-            else if (pe.State == PressResultState.ZipNotRegger)
+            else if (pe.State == PressResultState.InitZipFailed)
             {
                 if (isFirst)
                 {
