@@ -181,6 +181,10 @@ namespace BatchClient.Tests
         {
             foreach (Form form in Application.OpenForms)
             {
+                if (form.Text != "选择证书")
+                {
+                    continue;
+                }
                 foreach (Control control in form.Controls)
                 {
                     ListView list = control as ListView;
