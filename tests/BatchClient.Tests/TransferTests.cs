@@ -45,10 +45,16 @@ namespace BatchClient.Tests
             Directory.Delete(dir, true);
         }
 
-        static UnitInfo Unit(string fileType, string div)
+        // DBF keeps its field names in the header, so its data start at record 1.
+        static int StartRow(string fileType)
+        {
+            return fileType == "3" ? 1 : 2;
+        }
+
+        static UnitInfo Unit(string fileType)
         {
             UnitInfo unit = new UnitInfo("000000001", "001", "1", "U001", "测试单位", "6222020200112233440", "", "", "人民币");
-            unit.Formats = new FileFormat("0", fileType, div, "0", 2, 0, true, 3);
+            unit.Formats = new FileFormat("0", fileType, "|", "0", StartRow(fileType), 0, true, 3);
             DataFormat format = unit.Formats.DataFormat;
             format.AddDetail(AppDBDD.NAME_ID, 1, 0, "户名");
             format.AddDetail(AppDBDD.ACCOUNT_ID, 2, 0, "卡号");
@@ -85,6 +91,84 @@ namespace BatchClient.Tests
             return file;
         }
 
+        // Fields: NAME C20, ACCOUNT C32, AMOUNT N12.2, NOTES C20, ACTAMT N12.2, STATUS C20, offsets as
+        // FoxPro keeps them (after the deletion flag).
+        string WriteDbf()
+        {
+            string file = Path.Combine(dir, "pay.dbf");
+            string[] names = { "NAME", "ACCOUNT", "AMOUNT", "NOTES", "ACTAMT", "STATUS" };
+            char[] types = { 'C', 'C', 'N', 'C', 'N', 'C' };
+            byte[] lengths = { 20, 32, 12, 20, 12, 20 };
+            int recordLength = 1;
+            foreach (byte l in lengths) recordLength += l;
+            using (BinaryWriter w = new BinaryWriter(File.Create(file)))
+            {
+                w.Write((byte)3); w.Write((byte)126); w.Write((byte)12); w.Write((byte)13);
+                w.Write((uint)(rows.Length - 1));
+                w.Write((ushort)(32 + 32 * names.Length + 1));
+                w.Write((ushort)recordLength);
+                w.Write(new byte[20]);
+                int offset = 1;
+                for (int i = 0; i < names.Length; i++)
+                {
+                    byte[] name = new byte[11];
+                    System.Text.Encoding.ASCII.GetBytes(names[i]).CopyTo(name, 0);
+                    w.Write(name); w.Write((byte)types[i]); w.Write((uint)offset);
+                    w.Write(lengths[i]); w.Write((byte)(types[i] == 'N' ? 2 : 0)); w.Write(new byte[14]);
+                    offset += lengths[i];
+                }
+                w.Write((byte)0x0D);
+                for (int r = 1; r < rows.Length; r++)
+                {
+                    w.Write((byte)' ');
+                    for (int i = 0; i < names.Length; i++)
+                    {
+                        string value = i < rows[r].Length ? rows[r][i] : "";
+                        if (types[i] == 'N' && value.Length > 0) value = decimal.Parse(value).ToString("F2");
+                        byte[] bytes = AppConstant.AppEncoding.GetBytes(value);
+                        byte[] field = new byte[lengths[i]];
+                        for (int k = 0; k < field.Length; k++) field[k] = (byte)' ';
+                        bytes.CopyTo(field, types[i] == 'N' ? field.Length - bytes.Length : 0);
+                        w.Write(field);
+                    }
+                }
+                w.Write((byte)0x1A);
+            }
+            return file;
+        }
+
+        string WriteSource(string fileType)
+        {
+            return fileType == "0" ? WriteExcel() : fileType == "1" ? WriteText() : WriteDbf();
+        }
+
+        /// <summary>
+        /// The value at a row (record for DBF) and column of a source file.
+        /// </summary>
+        static string Cell(string fileType, string file, int row, int col)
+        {
+            if (fileType == "0")
+            {
+                Obdevan.Gab.Common.Excel.ExcelEditor excel = new Obdevan.Gab.Common.Excel.ExcelEditor(file);
+                string value = excel.ReadData(row, col);
+                excel.Close();
+                return value;
+            }
+            if (fileType == "1")
+            {
+                string[] fields = File.ReadAllLines(file, AppConstant.AppEncoding)[row - 1].Split('|');
+                return col <= fields.Length ? fields[col - 1] : null;
+            }
+            DBFEditor dbf = new DBFEditor(file);
+            dbf.Open();
+            dbf.MoveFirst();
+            for (int r = 1; r < row; r++) dbf.MoveNext();
+            string text = string.Empty;
+            dbf.GetFieldValue((uint)(col - 1), ref text);
+            dbf.Close();
+            return text.Trim();
+        }
+
         TransferConsole Transfer(UnitInfo unit, string file, ref string sheet)
         {
             TransferConsole console = new TransferConsole(unit, file, false, bar);
@@ -95,11 +179,12 @@ namespace BatchClient.Tests
         [Theory]
         [InlineData("0")]
         [InlineData("1")]
+        [InlineData("3")]
         public void TransferGivesSendRecordsAndRejectsBadAccount(string fileType)
         {
-            string file = fileType == "0" ? WriteExcel() : WriteText();
+            string file = WriteSource(fileType);
             string sheet = string.Empty;
-            TransferConsole console = Transfer(Unit(fileType, "|"), file, ref sheet);
+            TransferConsole console = Transfer(Unit(fileType), file, ref sheet);
 
             Assert.Equal(2, console.ObdevanList.Count);
             OBDEVANCustomUnChecked first = (OBDEVANCustomUnChecked)console.ObdevanList[0];
@@ -107,12 +192,75 @@ namespace BatchClient.Tests
             Assert.Equal("10050", first.Amount);
             Assert.Equal(2, ((Customer)console.ObdevanList[1]).SerialNum);
             Assert.Equal("3000", ((Customer)console.ObdevanList[1]).Amount);
-            Assert.Equal(new List<int> { 3 }, console.ErrorLines);
+            Assert.Equal(new List<int> { StartRow(fileType) + 1 }, console.ErrorLines);
             Assert.Equal("李四", console.ErrorTable.Rows[0][1]);
             Assert.Contains("14-19位", (string)console.ErrorTable.Rows[0][2]);
             Assert.Equal(2, console.Gather.CountOfOBDEVAN);
             Assert.Equal(130.50m, console.Gather.SumOfOBDEVAN);
             Assert.Equal(fileType == "0" ? "工资" : string.Empty, sheet);
+        }
+
+        /// <summary>
+        /// One 201-byte own-bank detail record of a bank return file.
+        /// </summary>
+        static string ReturnRecord(string status, string account, int serial, long amount, long actAmount)
+        {
+            char[] line = new string(' ', 201).ToCharArray();
+            Action<int, string> put = (pos, text) => text.CopyTo(0, line, pos, text.Length);
+            put(0, status);
+            put(3, AppConstant.RecordFlag.DETAIL);
+            put(4, "000000001");
+            put(16, account);
+            put(36, serial.ToString("D6"));
+            put(42, amount.ToString("D17"));
+            put(59, actAmount.ToString("D17"));
+            put(111, "20261213");
+            return new string(line);
+        }
+
+        [Theory]
+        [InlineData("0")]
+        [InlineData("1")]
+        [InlineData("3")]
+        public void ReturnWriteBackWritesBankResultsIntoCopyOfSource(string fileType)
+        {
+            // Format transfer, then the backup FormatTransfer keeps for the write-back.
+            string source = WriteSource(fileType);
+            string sheet = string.Empty;
+            UnitInfo unit = Unit(fileType);
+            TransferConsole console = Transfer(unit, source, ref sheet);
+            string id = "S0001";
+            string name = Path.GetFileName(source);
+            new TransferBackUp(Path.Combine(dir, "BackUp.xml")).AddBackUpDetail(id, name, sheet, console.ErrorLines, "0");
+            new FormatSaver(Path.Combine(dir, id + ".xml"), unit.Formats).Save();
+            File.Copy(source, Path.Combine(dir, id + name));
+
+            // The bank's return file: the first payee paid, the second refused.
+            string returnFile = Path.Combine(dir, "ret.txt");
+            File.WriteAllLines(returnFile, new[]
+            {
+                ReturnRecord("000", "6222020200112233445", 1, 10050, 10050),
+                ReturnRecord("101", "6222020200112233446", 2, 3000, 0),
+            }, AppConstant.AppEncoding);
+
+            // ReturnDeal's automatic mode: format, sheet and error lines from the backup, written
+            // into a copy of the backed-up source.
+            TransferBackUp backup = new TransferBackUp(Path.Combine(dir, "BackUp.xml"));
+            string copy = Path.Combine(dir, id + Path.GetFileNameWithoutExtension(name) + "tmp" + Path.GetExtension(name));
+            File.Copy(Path.Combine(dir, id + backup.GetBackUpDetailFileName(id)), copy);
+            unit.Formats = new FormatSaver(Path.Combine(dir, id + ".xml")).Read();
+            ReturnConsole returnConsole = new ReturnConsole(unit, bar);
+            Assert.True(returnConsole.WriteBack(returnFile, copy, backup.GetBackUpDetailSheetName(id), backup.GetBackUpErrorLines(id)));
+
+            int first = StartRow(fileType);
+            Assert.Equal("100.50", Cell(fileType, copy, first, 5));
+            Assert.Equal(ByteTool.GetCodeDesc("0", BankType.Obdevan), Cell(fileType, copy, first, 6));
+            Assert.Equal("李四", Cell(fileType, copy, first + 1, 1));
+            Assert.True(string.IsNullOrEmpty(Cell(fileType, copy, first + 1, 6)));
+            Assert.Equal("0.00", Cell(fileType, copy, first + 2, 5));
+            Assert.Equal(ByteTool.GetCodeDesc("101", BankType.Obdevan), Cell(fileType, copy, first + 2, 6));
+            Assert.Equal("工资", Cell(fileType, source, first, 4));
+            Assert.True(string.IsNullOrEmpty(Cell(fileType, source, first, 6)));
         }
     }
 }
