@@ -106,6 +106,12 @@ namespace BatchClient.Tests
             GatherInfo sum = new SendFileReader().ReadSum(file, out proxyNumber, out proxyAccount, out unitName);
             Assert.Equal(new[] { "12345", "6789" }, new[] { sum.MoneyStringOfOBDEVAN, sum.MoneyStringOfOther });
             Assert.Equal("123456789", proxyNumber);
+
+            var splitter = new BatchClient.FileWriter.WageFileSplitter();
+            Assert.True(splitter.Initialize() && splitter.Execute(file));
+            Assert.Equal(new[] { Path.Combine(dir, "send.plain"), Path.Combine(dir, "send_OBank.plain") }, splitter.OutFiles);
+            Assert.Equal(new[] { lines[2], lines[3] }, File.ReadAllLines(splitter.OutFiles[0], AppConstant.AppEncoding));
+            Assert.Equal(new[] { lines[4], lines[5] }, File.ReadAllLines(splitter.OutFiles[1], AppConstant.AppEncoding));
         }
 
         [Fact]
