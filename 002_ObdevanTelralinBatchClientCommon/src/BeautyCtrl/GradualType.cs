@@ -9,6 +9,10 @@ namespace Obdevan.Telralin.BatchClient.Common.BeautyCtrl
         VerticalCenter = 1,
         Horizontal = 2,
         HorizontalCenter = 3,
-        Diagonal = 4
+        Diagonal = 4,
+        // 中心为BarCenterColor，向四边渐变为BarBorderColor
+        Center = 5,
+        // 同Center
+        Middle = Center
     }
 }

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Obdevan.Gab.Common.Forms;
+using Obdevan.Telralin.BatchClient.Common;
 
 namespace Obdevan.Gab.BatchClient.Business.FundsTrusteeship.Importing
 {

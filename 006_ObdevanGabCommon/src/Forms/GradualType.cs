@@ -11,5 +11,9 @@ namespace Obdevan.Gab.Common.Forms
         Horizontal = 2,
         HorizontalCenter = 3,
         Diagonal = 4,
+        // 中心为BarCenterColor，向四边渐变为BarBorderColor
+        Center = 5,
+        // 同Center
+        Middle = Center
     }
 }

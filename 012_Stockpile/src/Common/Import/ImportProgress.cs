@@ -72,7 +72,7 @@ namespace Stockpile.Common.Import
         /// <summary>
         /// 批量转换高级进度条构造函数
         /// </summary>
-        public ImportProgress(List<string> al)
+        public ImportProgress(IList<string> al)
         {
             //控件初始化
             InitializeComponent();
