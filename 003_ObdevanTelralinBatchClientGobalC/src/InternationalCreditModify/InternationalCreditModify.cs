@@ -169,9 +169,9 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.InternationalCreditMo
             }
             catch (CellsException ex)
             {
-                // An InvalidIOperate code is reported as a wrong file choice. Other cell errors
+                // A file that cannot be opened is reported as a wrong file choice. Other cell errors
                 // show their own message.
-                if (ex.Code == ExceptionType.InvalidIOperate)
+                if (ex.Code == ExceptionType.FileNotOpen)
                 {
                     ConstantInfo.ShowErrorInfo("打开文件错误，请选择正确的文件");
                 }
@@ -785,11 +785,11 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.InternationalCreditMo
                 Common.Presser.IPresser presser = new Common.Presser.PressBuilder().BuildPresser(cboSendBankMode.SelectedIndex);
                 Common.Presser.PressResult result = presser.Press(generatePlainSystem.FileName);
                 // Error3 shows neither a failure message nor the success count.
-                if (result.Error != 0 && result.Error != Common.Presser.PressError.Error3)
+                if (result.Error != 0 && result.Error != Common.Presser.PressError.Cancel)
                 {
                     ConstantInfo.ShowTipsInfo(result.Message);
                 }
-                else if (result.Error == Common.Presser.PressError.Error0)
+                else if (result.Error == Common.Presser.PressError.None)
                 {
                     // One row of Records is not counted as an entry in the reported total.
                     ConstantInfo.ShowTipsInfo(string.Format("共成功生成{0}笔记录。",generatePlainSystem.Records.Rows.Count - 1));

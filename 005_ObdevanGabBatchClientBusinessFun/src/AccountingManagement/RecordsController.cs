@@ -115,11 +115,11 @@ namespace Obdevan.Gab.BatchClient.Business.FundsTrusteeship.AccountingManagement
 
                 // SendCentral is neither reported as an error nor marked successful, so the result
                 // stays not-OK with an empty message and no printable copy is made.
-                if (pr.Error != PressError.OK && pr.Error != PressError.SendCentral)
+                if (pr.Error != PressError.None && pr.Error != PressError.Cancel)
                 {
                     result.Message = pr.Message;
                 }
-                else if (pr.Error == PressError.OK)
+                else if (pr.Error == PressError.None)
                 {
                     result.IsOK = true;
 
@@ -167,7 +167,7 @@ namespace Obdevan.Gab.BatchClient.Business.FundsTrusteeship.AccountingManagement
                 var cellsEx = ex as Gab.Common.Excel.Cells.CellsException;
                 // Only a spreadsheet open failure gets the friendly message; every other exception
                 // passes its own text to the user.
-                if (cellsEx != null && cellsEx.Code == Gab.Common.Excel.Cells.ExceptionType.Open)
+                if (cellsEx != null && cellsEx.Code == Gab.Common.Excel.Cells.ExceptionType.FileNotOpen)
                 {
                     act.Message = "打开文件错误，请选择正确的文件";
                 }
