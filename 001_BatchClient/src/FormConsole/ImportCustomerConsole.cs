@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using NLog;
 using Obdevan.Gab.Common.Forms;
+using Obdevan.Telralin.BatchClient.Common;
 using System.Windows.Forms;
 
 namespace BatchClient.FormConsole

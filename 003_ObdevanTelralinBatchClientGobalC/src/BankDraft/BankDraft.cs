@@ -12,6 +12,7 @@ using Obdevan.Gab.Common.Excel;
 using Obdevan.Gab.Common.RecordUtilities;
 using Obdevan.Telralin.BatchClient.Common;
 using Obdevan.Telralin.BatchClient.Common.Presser;
+using ImportProgress = Stockpile.Common.Import.ImportProgress;
 
 namespace Obdevan.Telralin.BatchClient.GobalCashManagement.BankDraft
 {

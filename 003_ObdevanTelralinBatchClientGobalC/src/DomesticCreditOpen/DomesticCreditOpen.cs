@@ -12,6 +12,7 @@ using Obdevan.Telralin.BatchClient.GobalCashManagement.RuleCheck;
 using Obdevan.Telralin.BatchClient.GobalCashManagement.Constant;
 using Obdevan.Telralin.BatchClient.GobalCashManagement.DomesticCreditOpen.Operations;
 using NLog;
+using ImportProgress = Stockpile.Common.Import.ImportProgress;
 
 namespace Obdevan.Telralin.BatchClient.GobalCashManagement.DomesticCreditOpen
 {

@@ -13,6 +13,7 @@ using Obdevan.Telralin.BatchClient.GobalCashManagement.RuleCheck;
 using Obdevan.Gab.Common.Excel;
 using Obdevan.Gab.Common.Excel.Cells;
 using NLog;
+using ImportProgress = Stockpile.Common.Import.ImportProgress;
 
 namespace Obdevan.Telralin.BatchClient.GobalCashManagement.InternationalCreditModify
 {

@@ -15,6 +15,7 @@ using Obdevan.Telralin.BatchClient.GobalCashManagement.InheritControl;
 using Obdevan.Gab.Common.RecordUtilities;
 using Obdevan.Gab.Common.Excel.Cells;
 using NLog;
+using ImportProgress = Stockpile.Common.Import.ImportProgress;
 
 namespace Obdevan.Telralin.BatchClient.GobalCashManagement.InternationalCreditPayRemit
 {

@@ -16,6 +16,7 @@ using Obdevan.Gab.Common.Excel.Cells;
 using Obdevan.Gab.Common.RecordUtilities;
 using NLog;
 using Obdevan.Telralin.BatchClient.GobalCashManagement.InternationalCreditProtest.Operations;
+using ImportProgress = Stockpile.Common.Import.ImportProgress;
 namespace Obdevan.Telralin.BatchClient.GobalCashManagement.InternationalCreditProtest
 {
     public class InternationalCreditProtest : Form
