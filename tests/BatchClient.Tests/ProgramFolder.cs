@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace BatchClient.Tests
@@ -20,7 +21,7 @@ namespace BatchClient.Tests
                 {
                     string source = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, name);
                     string target = Path.Combine(Application.StartupPath, name);
-                    if (!File.Exists(target) || File.ReadAllBytes(target).Length != new FileInfo(source).Length)
+                    if (!File.Exists(target) || !File.ReadAllBytes(target).SequenceEqual(File.ReadAllBytes(source)))
                         File.Copy(source, target, true);
                 }
             }

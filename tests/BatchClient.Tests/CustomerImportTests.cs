@@ -1,0 +1,109 @@
+using System;
+using System.Collections;
+using System.IO;
+using BatchClient.Constant;
+using BatchClient.ImporteCustomer;
+using NPOI.HSSF.UserModel;
+using Xunit;
+using ZenveRex;
+
+namespace BatchClient.Tests
+{
+    /// <summary>
+    /// Customer import: each row of the file is read, judged against the stored and the already
+    /// accepted customers, and either saved or listed as an error, as ImportCustomerConsole does.
+    /// </summary>
+    public class CustomerImportTests : IDisposable
+    {
+        // 编号|姓名|账号|行别|行号|业务种类|协议书号|账号地址; 王五's account is too short, 赵六
+        // repeats 张三's number.
+        static readonly string[] lines =
+        {
+            "编号|姓名|账号|行别|行号|业务种类|协议书号|账号地址",
+            "1001|张三|6222020200112233445|2",
+            "1002|李四|6222020200112233446",
+            "1003|王五|12345|2",
+            "1001|赵六|6222020200112233447|2",
+            "1004|钱七|6228480000000000001|1|102100099996|12345|P001|北京",
+        };
+
+        readonly string dir = Path.Combine(Path.GetTempPath(), "customer" + Guid.NewGuid().ToString("N"));
+
+        public CustomerImportTests()
+        {
+            ProgramFolder.Install("Settings.xml", "import_error.txt");
+            Directory.CreateDirectory(dir);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(dir, true);
+        }
+
+        string WriteFile(bool isExcel)
+        {
+            if (!isExcel)
+            {
+                string txt = Path.Combine(dir, "customers.txt");
+                File.WriteAllLines(txt, lines, AppConstant.AppEncoding);
+                return txt;
+            }
+            string xls = Path.Combine(dir, "customers.xls");
+            HSSFWorkbook book = new HSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sheet = book.CreateSheet("客户");
+            for (int r = 0; r < lines.Length; r++)
+            {
+                string[] cells = lines[r].Split('|');
+                NPOI.SS.UserModel.IRow row = sheet.CreateRow(r);
+                for (int c = 0; c < cells.Length; c++)
+                    row.CreateCell(c).SetCellValue(cells[c]);
+            }
+            using (FileStream stream = File.Create(xls))
+                book.Write(stream);
+            return xls;
+        }
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void ImportAddsGoodRowsAndReportsBadOnes(bool isExcel)
+        {
+            string number = "000000001";
+            DBController db = new DBController(Path.Combine(dir, "UnitCustomInfos.xml"));
+            db.AddUnit(new UnitInfo(number, "001", "1", "1", "测试单位", "6222020200112233440", "102100099990", "测试单位", "人民币"));
+
+            CustomerImporter importer = isExcel ? (CustomerImporter)new ExcelCustomer() : new TxtCustomer();
+            importer.OpenFile(WriteFile(isExcel));
+            CustomerJudger judger = new CustomerJudger(db.FindUnitBaseInfo(number));
+            ArrayList existed = db.GetAllCustomersInfo(number);
+            ImportCustomerError errors = new ImportCustomerError();
+            for (int i = 1; i < importer.Count; i++)
+            {
+                ImportCustomerError.Error err;
+                CustomerInfo customer = importer.GetCustomer(i, out err);
+                if (err == ImportCustomerError.Error.NO_ERROR)
+                    err = judger.JudgeCustomer(customer, existed, number);
+                if (err != ImportCustomerError.Error.NO_ERROR)
+                {
+                    errors.AddError(customer, err, i + 1, isExcel);
+                    continue;
+                }
+                existed.Add(customer);
+                db.AddCustomer(number, customer);
+            }
+            importer.CloseFile();
+
+            ArrayList saved = new DBController(Path.Combine(dir, "UnitCustomInfos.xml")).GetAllCustomersInfo(number);
+            Assert.Equal(3, saved.Count);
+            CustomerInfo other = new DBController(Path.Combine(dir, "UnitCustomInfos.xml")).FindCustomer(number, "1004");
+            Assert.False(other.IsObdevan);
+            Assert.Equal("102100099996", other.BankNumber);
+            Assert.Equal(2, errors.ErrorTable.Rows.Count);
+            Assert.Equal(4, errors.ErrorTable.Rows[0][0]);
+            Assert.Equal("王五", errors.ErrorTable.Rows[0][1]);
+            Assert.Equal(isExcel ? "本行账号/卡号长度不对（C列）" : "本行账号/卡号长度不对", errors.ErrorTable.Rows[0][2]);
+            Assert.Equal(5, errors.ErrorTable.Rows[1][0]);
+            Assert.StartsWith("客户编号已存在", (string)errors.ErrorTable.Rows[1][2]);
+        }
+    }
+}
