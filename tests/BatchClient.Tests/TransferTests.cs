@@ -26,6 +26,10 @@ namespace BatchClient.Tests
             new[] { "王五", "6222020200112233446", "30", "奖金" },
         };
 
+        // Fixed-width text: byte position and length of the six fields.
+        static readonly int[] fixedPos = { 1, 11, 31, 43, 53, 65 };
+        static readonly int[] fixedLen = { 10, 20, 12, 10, 12, 6 };
+
         readonly string dir = Path.Combine(Path.GetTempPath(), "transfer" + Guid.NewGuid().ToString("N"));
         readonly Panel panel = new Panel();
         readonly ProgressBar bar = new ProgressBar();
@@ -55,22 +59,28 @@ namespace BatchClient.Tests
         {
             UnitInfo unit = new UnitInfo("000000001", "001", "1", "U001", "测试单位", "6222020200112233440", "", "", "人民币");
             unit.Formats = new FileFormat("0", fileType, "|", "0", StartRow(fileType), 0, true, 3);
-            DataFormat format = unit.Formats.DataFormat;
-            format.AddDetail(AppDBDD.NAME_ID, 1, 0, "户名");
-            format.AddDetail(AppDBDD.ACCOUNT_ID, 2, 0, "卡号");
-            format.AddDetail(AppDBDD.AMOUNT_ID, 3, 0, "应处理金额");
-            format.AddDetail(AppDBDD.NOTES_ID, 4, 0, "备注");
-            format.AddDetail(AppDBDD.ACT_AMOUNT_ID, 5, 0, "实处理金额");
-            format.AddDetail(AppDBDD.ACT_STATUS_ID, 6, 0, "处理标志");
+            string[] ids = { AppDBDD.NAME_ID, AppDBDD.ACCOUNT_ID, AppDBDD.AMOUNT_ID, AppDBDD.NOTES_ID, AppDBDD.ACT_AMOUNT_ID, AppDBDD.ACT_STATUS_ID };
+            for (int i = 0; i < ids.Length; i++)
+            {
+                if (fileType == "2")
+                    unit.Formats.DataFormat.AddDetail(ids[i], fixedPos[i], fixedLen[i], "");
+                else
+                    unit.Formats.DataFormat.AddDetail(ids[i], i + 1, 0, "");
+            }
             return unit;
         }
 
-        string WriteText()
+        string WriteText(bool fixedWidth)
         {
             string file = Path.Combine(dir, "pay.txt");
             List<string> lines = new List<string>();
             foreach (string[] row in rows)
-                lines.Add(string.Join("|", row));
+            {
+                string line = string.Empty;
+                for (int i = 0; i < row.Length && fixedWidth; i++)
+                    line += row[i] + new string(' ', fixedLen[i] - AppConstant.AppEncoding.GetByteCount(row[i]));
+                lines.Add(fixedWidth ? line : string.Join("|", row));
+            }
             File.WriteAllLines(file, lines, AppConstant.AppEncoding);
             return file;
         }
@@ -139,7 +149,7 @@ namespace BatchClient.Tests
 
         string WriteSource(string fileType)
         {
-            return fileType == "0" ? WriteExcel() : fileType == "1" ? WriteText() : WriteDbf();
+            return fileType == "0" ? WriteExcel() : fileType == "3" ? WriteDbf() : WriteText(fileType == "2");
         }
 
         /// <summary>
@@ -153,6 +163,12 @@ namespace BatchClient.Tests
                 string value = excel.ReadData(row, col);
                 excel.Close();
                 return value;
+            }
+            if (fileType == "2")
+            {
+                byte[] line = AppConstant.AppEncoding.GetBytes(File.ReadAllLines(file, AppConstant.AppEncoding)[row - 1]);
+                int length = Math.Min(fixedLen[col - 1], line.Length - fixedPos[col - 1] + 1);
+                return length <= 0 ? null : AppConstant.AppEncoding.GetString(line, fixedPos[col - 1] - 1, length).Trim();
             }
             if (fileType == "1")
             {
@@ -179,6 +195,7 @@ namespace BatchClient.Tests
         [Theory]
         [InlineData("0")]
         [InlineData("1")]
+        [InlineData("2")]
         [InlineData("3")]
         public void TransferGivesSendRecordsAndRejectsBadAccount(string fileType)
         {
@@ -221,6 +238,7 @@ namespace BatchClient.Tests
         [Theory]
         [InlineData("0")]
         [InlineData("1")]
+        [InlineData("2")]
         [InlineData("3")]
         public void ReturnWriteBackWritesBankResultsIntoCopyOfSource(string fileType)
         {
@@ -253,14 +271,82 @@ namespace BatchClient.Tests
             Assert.True(returnConsole.WriteBack(returnFile, copy, backup.GetBackUpDetailSheetName(id), backup.GetBackUpErrorLines(id)));
 
             int first = StartRow(fileType);
-            Assert.Equal("100.50", Cell(fileType, copy, first, 5));
+            // Fixed-width text keeps the amount field full with leading zeros.
+            Func<string, string> amount = a => fileType == "2" ? a.PadLeft(fixedLen[4], '0') : a;
+            Assert.Equal(amount("100.50"), Cell(fileType, copy, first, 5));
             Assert.Equal(ByteTool.GetCodeDesc("0", BankType.Obdevan), Cell(fileType, copy, first, 6));
             Assert.Equal("李四", Cell(fileType, copy, first + 1, 1));
             Assert.True(string.IsNullOrEmpty(Cell(fileType, copy, first + 1, 6)));
-            Assert.Equal("0.00", Cell(fileType, copy, first + 2, 5));
+            Assert.Equal(amount("0.00"), Cell(fileType, copy, first + 2, 5));
             Assert.Equal(ByteTool.GetCodeDesc("101", BankType.Obdevan), Cell(fileType, copy, first + 2, 6));
             Assert.Equal("工资", Cell(fileType, source, first, 4));
             Assert.True(string.IsNullOrEmpty(Cell(fileType, source, first, 6)));
+        }
+
+        /// <summary>
+        /// A JJDFX file (template 2) carries in Q1 the SM3 digest of its rows' accounts and amounts
+        /// in fen; a row changed after signing makes the transfer refuse the file.
+        /// </summary>
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void TransferChecksSm3OfJjdfxFile(bool altered)
+        {
+            UnitInfo unit = Unit("0");
+            unit.Formats = new FileFormat();
+            unit.Formats.SetTemplate("2", true);
+            string verify = Signed();
+            byte[] digest = new byte[32];
+            byte[] data = System.Text.Encoding.Default.GetBytes(verify);
+            Org.BouncyCastle.Crypto.Digests.SM3Digest sm3 = new Org.BouncyCastle.Crypto.Digests.SM3Digest();
+            sm3.BlockUpdate(data, 0, data.Length);
+            sm3.DoFinal(digest, 0);
+            string file = Path.Combine(dir, "pay.JJDFX");
+            WriteJjdfx(file, BitConverter.ToString(digest).Replace("-", ""), altered);
+
+            TransferConsole console = new TransferConsole(unit, file, false, bar);
+            console.SelectedTemplateID = "2";
+            string sheet = string.Empty;
+            bool result = false;
+            int boxes = Dialogs.CloseWhile(() => result = console.Analysis(ref sheet, "代发工资模板"));
+
+            Assert.Equal(!altered, result);
+            Assert.Equal(altered ? 1 : 0, boxes);
+            Assert.Equal(altered ? 0 : 2, console.ObdevanList.Count);
+        }
+
+        // Accounts and amounts as the bank signs them: account, then yuan times 100.
+        static string Signed()
+        {
+            string verify = string.Empty;
+            for (int r = 1; r < rows.Length; r++)
+                if (r != 2)
+                    verify += rows[r][1] + (double.Parse(rows[r][2]) * 100.0).ToString();
+            return verify;
+        }
+
+        // Template 2 columns: 户名 1, 卡号 2, 行别 3, 应处理金额 8; the digest in Q1. The bad
+        // account row is left out; the altered file pays 王五 more than was signed.
+        static void WriteJjdfx(string file, string digest, bool altered)
+        {
+            NPOI.HSSF.UserModel.HSSFWorkbook book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sheet = book.CreateSheet("工资");
+            NPOI.SS.UserModel.IRow head = sheet.CreateRow(0);
+            head.CreateCell(0).SetCellValue("户名");
+            head.CreateCell(16).SetCellValue(digest);
+            int line = 1;
+            for (int r = 1; r < rows.Length; r++)
+            {
+                if (r == 2)
+                    continue;
+                NPOI.SS.UserModel.IRow row = sheet.CreateRow(line++);
+                row.CreateCell(0).SetCellValue(rows[r][0]);
+                row.CreateCell(1).SetCellValue(rows[r][1]);
+                row.CreateCell(2).SetCellValue(AppConstant.BankFlag.OBDEVAN);
+                row.CreateCell(7).SetCellValue(altered && r == 3 ? "300" : rows[r][2]);
+            }
+            using (FileStream stream = File.Create(file))
+                book.Write(stream);
         }
     }
 }

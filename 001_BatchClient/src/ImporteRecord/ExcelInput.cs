@@ -52,11 +52,12 @@ namespace BatchClient.ImporteRecord
         }
 
         /// <summary>
-        /// All used rows of the sheet, the header rows included, as TxtInput counts lines.
+        /// The rows under the header row, so that for a sheet read from row 2 (the templates) the
+        /// last data row is 2 + count - 1 and no row past the sheet is read.
         /// </summary>
         public override int GetDataLineCount()
         {
-            return excel.TotalLines;
+            return excel.TotalLines > 0 ? excel.TotalLines - 1 : 0;
         }
 
         public override string GetValue(int row, int col, int len)
