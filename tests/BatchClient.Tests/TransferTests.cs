@@ -284,6 +284,35 @@ namespace BatchClient.Tests
         }
 
         /// <summary>
+        /// The write-back refuses, and leaves the source as it was, a return file with more records
+        /// than the source has accepted rows (the rejected row does not count), and a return file
+        /// that is not a .txt file.
+        /// </summary>
+        [Theory]
+        [InlineData(3, "ret.txt")]
+        [InlineData(2, "ret.dat")]
+        public void ReturnWriteBackRefusesReturnFileThatDoesNotMatch(int records, string returnName)
+        {
+            string source = WriteSource("1");
+            string sheet = string.Empty;
+            UnitInfo unit = Unit("1");
+            TransferConsole console = Transfer(unit, source, ref sheet);
+            string returnFile = Path.Combine(dir, returnName);
+            List<string> lines = new List<string>();
+            for (int serial = 1; serial <= records; serial++)
+                lines.Add(ReturnRecord("000", "6222020200112233445", serial, 100, 100));
+            File.WriteAllLines(returnFile, lines, AppConstant.AppEncoding);
+            byte[] before = File.ReadAllBytes(source);
+
+            bool result = true;
+            int boxes = Dialogs.CloseWhile(() => result = new ReturnConsole(unit, bar).WriteBack(returnFile, source, sheet, console.ErrorLines));
+
+            Assert.False(result);
+            Assert.Equal(1, boxes);
+            Assert.Equal(before, File.ReadAllBytes(source));
+        }
+
+        /// <summary>
         /// A JJDFX file (template 2) carries in Q1 the SM3 digest of its rows' accounts and amounts
         /// in fen; a row changed after signing makes the transfer refuse the file.
         /// </summary>

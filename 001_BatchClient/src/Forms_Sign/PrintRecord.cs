@@ -7,7 +7,6 @@ namespace BatchClient.Forms_Sign {
     /// transfer or customer import. Written by hand with only the tables and members the code
     /// uses.
     ///</summary>
-    [global::System.Serializable()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.Xml.Serialization.XmlRootAttribute("PrintRecord")]
     public class PrintRecord : global::System.Data.DataSet {
@@ -66,7 +65,6 @@ namespace BatchClient.Forms_Sign {
         /// One detail record of a send file: serial number, amount in yuan, account, bank flag
         /// text and name.
         /// </summary>
-        [global::System.Serializable()]
         public class SendInfoDataTable : global::System.Data.DataTable {
             
             public SendInfoDataTable() {
@@ -83,7 +81,6 @@ namespace BatchClient.Forms_Sign {
         /// One detail record of a return file: the amounts are in fen as the file holds them;
         /// dflag is the status text, dflag1 the raw status.
         /// </summary>
-        [global::System.Serializable()]
         public class ReturnInfoDataTable : global::System.Data.DataTable {
             
             public ReturnInfoDataTable() {
@@ -109,7 +106,6 @@ namespace BatchClient.Forms_Sign {
         /// <summary>
         /// Count and amount per bank group of a printed list.
         /// </summary>
-        [global::System.Serializable()]
         public class SumDataTable : global::System.Data.DataTable {
             
             private global::System.Data.DataColumn columnName;
@@ -163,7 +159,6 @@ namespace BatchClient.Forms_Sign {
         /// <summary>
         /// One error of a transfer or import: [0] line number, [1] name, [2] message.
         /// </summary>
-        [global::System.Serializable()]
         public class ResultDataTable : global::System.Data.DataTable {
             
             public ResultDataTable() {

@@ -11,7 +11,7 @@ using CrystalDecisions.Shared;
 using BatchClient.Forms_Sign;
 using BatchClient.Constant;
 using ZenveRex;
-using BatchClient.Forms_Sign.PrintRecord;
+using static BatchClient.Forms_Sign.PrintRecord;
 
 namespace BatchClient.Printer
 {
