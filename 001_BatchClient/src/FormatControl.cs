@@ -50,7 +50,7 @@ namespace BatchClient
 
             // Only fixed-width layouts use a length. For other types the length box is disabled
             // and cleared, so a stale value is never shown.
-            if (format.FileType == ZenveRex.FileFormatType.Fixed)
+            if (format.FileType == ZenveRex.FileFormatType.FixedTXT)
             {
                 lenBox.Enabled = true;
                 lenBox.Text = dataFormat.GetLengthString(id);
