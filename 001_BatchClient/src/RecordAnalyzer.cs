@@ -224,8 +224,9 @@ namespace BatchClient
         /// <param name="dcValue">账户结构</param>
         protected void CheckProtocol(string prtcl, DRCRF dcValue)
         {
-            // A debit unit requires the protocol number and a credit unit forbids it.
-            if (dcValue == DRCRF.DEBIT)
+            // A credit (collecting) unit debits its customers' accounts, so it requires the
+            // protocol number; a debit unit forbids it.
+            if (dcValue == DRCRF.LEND)
             {
                 if (!Judger.IsNotNull(prtcl))
                 {

@@ -15,6 +15,7 @@ namespace BatchClient.Tests
     /// </summary>
     public class CustomerImportTests : IDisposable
     {
+        // A collecting (credit) unit, so the other-bank row carries its protocol number.
         // 编号|姓名|账号|行别|行号|业务种类|协议书号|账号地址; 王五's account is too short, 赵六
         // repeats 张三's number.
         static readonly string[] lines =
@@ -70,7 +71,7 @@ namespace BatchClient.Tests
         {
             string number = "000000001";
             DBController db = new DBController(Path.Combine(dir, "UnitCustomInfos.xml"));
-            db.AddUnit(new UnitInfo(number, "001", "1", "1", "测试单位", "6222020200112233440", "102100099990", "测试单位", "人民币"));
+            db.AddUnit(new UnitInfo(number, "001", "2", "1", "测试单位", "6222020200112233440", "102100099990", "测试单位", "人民币"));
 
             CustomerImporter importer = isExcel ? (CustomerImporter)new ExcelCustomer() : new TxtCustomer();
             importer.OpenFile(WriteFile(isExcel));

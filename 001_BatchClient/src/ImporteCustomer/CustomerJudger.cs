@@ -10,7 +10,7 @@ namespace BatchClient.ImporteCustomer
         {
             if (info != null)
             {
-                flag = (info.ProxyFlag == DRCRF.DEBIT);
+                flag = (info.ProxyFlag == DRCRF.LEND);
             }
         }
         /// <summary>
@@ -100,7 +100,7 @@ namespace BatchClient.ImporteCustomer
                 {
                     return ImportCustomerError.Error.INVALID_OTHER_BANKNUM;
                 }
-                // When flag is set (debit proxy mode, or no unit info), an other-bank agreement
+                // When flag is set (credit proxy mode, or no unit info), an other-bank agreement
                 // number is required and must pass the number and GB2312 checks; otherwise it must
                 // be empty.
                 if (flag && !Judger.CheckPorotocolNotNull(custInfo))
