@@ -163,9 +163,9 @@ namespace BatchClient.Forms_Sign {
             
             public ResultDataTable() {
                 this.TableName = "Result";
-                this.Columns.Add("line", typeof(int));
-                this.Columns.Add("name", typeof(string));
-                this.Columns.Add("message", typeof(string));
+                this.Columns.Add("line", typeof(int)).Caption = "行号";
+                this.Columns.Add("name", typeof(string)).Caption = "姓名";
+                this.Columns.Add("message", typeof(string)).Caption = "错误原因";
             }
         }
         
