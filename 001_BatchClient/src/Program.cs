@@ -1,6 +1,7 @@
 using System.Collections;
 
 using BatchClient.Constant;
+using ZenveRex;
 
 namespace BatchClient
 {
@@ -13,6 +14,23 @@ namespace BatchClient
         private static BusinessTypeArray appBusinessType2;
         private static SortedList appOBDEVANReturnErrorCode;
         private static SortedList appOtherReturnErrorCode;
+        private static DBController appDBC;
+
+        /// <summary>
+        /// 程序目录下UnitCustomInfos.xml的数据库, 各窗体共用; 第一次使用时打开(文件不存在时新建)
+        /// </summary>
+        public static DBController AppDBC
+        {
+            get
+            {
+                if (appDBC == null)
+                {
+                    appDBC = new DBController(AppConstant.DB_FILE_COMPLETE_NAME);
+                }
+                return appDBC;
+            }
+            set { appDBC = value; }
+        }
 
         /// <summary>
         /// 业务种类表: 两F结构用BusinessType2.txt, 否则用BusinessType.txt
