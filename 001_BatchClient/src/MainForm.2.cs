@@ -3,11 +3,8 @@ using System.Collections;
 using System.Windows.Forms;
 using ZenveRex;
 using BatchClient.Constant;
-using BatchClient.Forms;
 using Obdevan.Telralin.BatchClient.Common;
-using Obdevan.Telralin.BatchClient.Common.Web;
 using Obdevan.Gab.Common.Forms;
-using LVNET;
 using Microsoft.Win32;
 using NLog;
 
@@ -39,7 +36,7 @@ namespace BatchClient
 				txtEmpNum.Focus();
 				return false;
 			}
-			if (!Obdevan.Gab.Common.Judger.CheckCustomerIDNum(txtEmpNum.Text.Trim()))
+			if (!Judger.CheckCustomerIDNum(txtEmpNum.Text.Trim()))
 			{
 				MessageBox.Show("编号为10位以内的数字！", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
 				this.txtEmpNum.Focus();
@@ -79,7 +76,7 @@ namespace BatchClient
                     this.txtBankNum.Focus();
                     return false;
                 }
-                if ( !Obdevan.Gab.Common.Judger.CheckBankNumber(this.txtBankNum.Text.Trim()))
+                if ( !Judger.CheckBankNumber(this.txtBankNum.Text.Trim()))
                 {
                     Obdevan.Gab.Common.Forms.SimpleMessageBox.Warn("跨行行号应为12位的数字！");
                     this.txtBankNum.Focus();
@@ -121,11 +118,11 @@ namespace BatchClient
                 }
 
                 UnitInfo unitInfo = Program.AppDBC.FindUnitBaseInfo(this.lblProxyNumber.Text.Trim());
-                // Agreement number rules depend on the unit's ProxyFlag. CREDIT requires a
+                // Agreement number rules depend on the unit's ProxyFlag. LEND (credit) requires a
                 // non-empty number with no Chinese or invisible characters that passes
                 // CheckProtocolNum. DEBIT requires it to be empty. Any other flag skips these
                 // checks.
-                if (unitInfo.ProxyFlag == DRCRF.CREDIT)
+                if (unitInfo.ProxyFlag == DRCRF.LEND)
                 {
                     if (this.txtProtocol.Text.Trim().Length == 0)
                     {

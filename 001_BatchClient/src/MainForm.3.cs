@@ -7,19 +7,13 @@ using Obdevan.Gab.Common.Forms;
 using BatchClient.Controller;
 using BatchClient.Constant;
 using BatchClient.FormConsole;
-using BatchClient.FormImportExport;
-using BatchClient.TransferProcess;
 using BatchClient.FileWriter;
 using BatchClient.Forms;
-using BatchClient.Forms__SP;
-using BatchClient.Forms_Button;
 using BatchClient.Forms_Sign;
 using BatchClient.TableData;
-using Obdevan.Gab.Common.Utility.ByteStream;
 using NLog;
 using Obdevan.Gab.Common;
 using Obdevan.Gab.Common.Utility;
-using BatchClient.Xml;
 using Obdevan.Telralin.BatchClient.Common;
 using Obdevan.Telralin.BatchClient.Common.FormUtility;
 using Obdevan.Telralin.BatchClient.Common.Presser;
@@ -432,7 +426,7 @@ namespace BatchClient
                     {
                         if (!cinfo.IsObdevan)
                         {
-                            AppBusinessType businessType = Program.GetAppBusinessType(AppSetting.IsTwoOtherFlag);
+                            BusinessTypeArray businessType = Program.GetAppBusinessType(AppSetting.IsTwoOtherFlag);
                             if (!businessType.ExistBusinessType(cinfo.BusinessType))
                             {
                                 MessageBox.Show(string.Format("业务种类已升级，请在“员工/客户管理页”重新设置员工/客户(编号{0})的业务种类，否则无法生成送银行文件",

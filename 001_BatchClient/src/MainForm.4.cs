@@ -8,8 +8,6 @@ using Obdevan.Telralin.BatchClient.Common;
 
 using Obdevan.Gab.Common.Forms;
 
-using OBDEVANClientDB;
-
 using BatchClient.Classes;
 using BatchClient.Forms_Sign;
 using BatchClient.Tools;
@@ -17,7 +15,6 @@ using BatchClient.Constant;
 using BatchClient.Forms;
 using BatchClient.Properties;
 using Obdevan.Gab.Common;
-using Obdevan.Gab.Common.RecordUtilities.Exel;
 using Obdevan.Telralin.BatchClient.GobalCashManagement;
 
 namespace BatchClient
@@ -450,7 +447,7 @@ namespace BatchClient
                 // number is pre-selected, both by name in the text box and by value in the combo.
                 string unitAgentNo = Program.AppDBC.GetExistedBusinessType(this.lblProxyNumber.Text.Trim());
                     
-                txtBusinessTp.Text = Program.AppBusinessType.GetBusinessTypeName(unitAgentNo);                
+                txtBusinessTp.Text = Program.GetAppBusinessType(AppSetting.IsTwoOtherFlag).GetBusinessTypeName(unitAgentNo);                
                 cobBusinessTp.SelectedValue = unitAgentNo;
             }
             isUsingBusTpCob = false;
@@ -785,7 +782,7 @@ namespace BatchClient
                             if (AppConstant.AppEncoding.GetByteCount(cellValue) > maxByteLen)
                             {
                                 string msg = "您第{0}行输入的{1}备注超过了{2}个字节，不能复制。";
-                                FormUtility.ClientMessageBox.Info(string.Format(msg, cell.RowIndex + 1, bankName, maxByteLen));
+                                Obdevan.Telralin.BatchClient.Common.FormUtility.ClientMessageBox.Info(string.Format(msg, cell.RowIndex + 1, bankName, maxByteLen));
                                 return true;
                             }
                         }
@@ -796,7 +793,7 @@ namespace BatchClient
                             if (AppConstant.AppEncoding.GetByteCount(cellValue) > 40 * 3)
                             {
                                 string msg = "您第{0}行输入的补充附言超过了{1}个字节，不能复制。";
-                                FormUtility.ClientMessageBox.Info(string.Format(msg, cell.RowIndex + 1, 40 * 3));
+                                Obdevan.Telralin.BatchClient.Common.FormUtility.ClientMessageBox.Info(string.Format(msg, cell.RowIndex + 1, 40 * 3));
                                 return true;
                             }
                         }
@@ -1122,11 +1119,11 @@ namespace BatchClient
                     // file the user picked. Copy errors are shown as a warning instead of being
                     // thrown.
                     File.Copy(AppConstant.TempateFilePath + sourceFileName, dlgSave.FileName, true);
-                    FormUtility.ClientMessageBox.Info(this, "保存成功！");
+                    Obdevan.Telralin.BatchClient.Common.FormUtility.ClientMessageBox.Info(this, "保存成功！");
                 }
                 catch (Exception ex)
                 {
-                    FormUtility.ClientMessageBox.Warn(this, ex.Message);
+                    Obdevan.Telralin.BatchClient.Common.FormUtility.ClientMessageBox.Warn(this, ex.Message);
                 }
             }
         }

@@ -4,12 +4,8 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Obdevan.Telralin.BatchClient.Common;
 using Obdevan.Telralin.BatchClient.Common.FormUtility;
+using Obdevan.Gab.Common.Forms;
 using Obdevan.Gab.BatchClient.Business.FundsTrusteeship;
-using Obdevan.Gab.BatchClient.Business.FundsTrusteeship.AccountingManagement.Gathering;
-using Obdevan.Gab.BatchClient.Business.FundsTrusteeship.AccountingManagement.Payment;
-using Obdevan.Gab.BatchClient.Business.FundsTrusteeship.AccountingManagement.WithDraw;
-using Obdevan.Gab.BatchClient.Business.FundsTrusteeship.ACIFundBathMaintain;
-using Obdevan.Gab.BatchClient.Business.FundsTrusteeship.SpecialFundOpeningAccount;
 using BatchClient;
 using Stockpile.CurrentOpen;
 using Stockpile.SSJM;
@@ -129,17 +125,17 @@ namespace BatchClient
         {
             // Unlike the other menu actions, this one does not open a dialog here;
             // FundsTrusteeshipViewManager.AciveForm is handed the business type instead.
-            FundsTrusteeshipViewManager.AciveForm(FundsTrusteeshipBusinessType.AccountingManagementGathering);
+            FundsTrusteeshipViewManager.AciveForm(FundsTrusteeshipBusinessType.AccountingGathering);
         }
 
         private void mnuCustodyPayment_Click(object sender, EventArgs e)
         {
-            FundsTrusteeshipViewManager.AciveForm(FundsTrusteeshipBusinessType.AccountingManagementPayment);
+            FundsTrusteeshipViewManager.AciveForm(FundsTrusteeshipBusinessType.AccountingPayment);
         }
 
         private void mnuCustodyWithDraw_Click(object sender, EventArgs e)
         {
-            FundsTrusteeshipViewManager.AciveForm(FundsTrusteeshipBusinessType.AccountingManagementWithDraw);
+            FundsTrusteeshipViewManager.AciveForm(FundsTrusteeshipBusinessType.AccountingWithDraw);
         }
 
         private void mnuDownloadStockpileOpenTemplate_Click(object sender, EventArgs e)
@@ -147,6 +143,11 @@ namespace BatchClient
             // SaveTemplate is given the name of a template; the second argument is null in every
             // call shown here.
             this.SaveTemplate("积存金批量开户批量导入模板", null);
+        }
+
+        private void mnuDownloadStockpileBatchTemplate_Click(object sender, EventArgs e)
+        {
+            this.SaveTemplate("积存金批量业务批量导入模板", null);
         }
 
         private void mnuStockpileOpenTransfer_Click(object sender, EventArgs e)

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Obdevan.Telralin.BatchClient.Common.DataImport;
 using ZenveRex;
 using BatchClient.Constant;
 using Obdevan.Gab.Common;
@@ -10,7 +9,6 @@ using System.Collections;
 using System.Data;
 using System.Text;
 using Obdevan.Gab.Common.RecordUtilities;
-using Obdevan.Gab.BatchClient.Business.FundsTrusteeship;
 using Obdevan.Gab.Common.Forms;
 using Obdevan.Telralin.BatchClient.Common;
 using Obdevan.Telralin.BatchClient.Common.FormUtility;

@@ -1,19 +1,12 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
-using Obdevan.Telralin.BatchClient.Business.FundsTrusteeship.Csv;
-using Obdevan.Telralin.BatchClient.Business.GobalCashManagement.CircleDeposit;
 using Obdevan.Telralin.BatchClient.Common;
-using Obdevan.Telralin.BatchClient.Common.Configuration;
-using Obdevan.Telralin.BatchClient.Common.Gab.BatchClient.Util.Csv;
 using Obdevan.Telralin.BatchClient.Report;
 using Obdevan.Gab.Common;
 using Obdevan.Gab.Common.Forms;
-using Obdevan.Gab.Common.ExceptionHandling;
 using BatchClient.Constant;
-using Obdevan.Gab.Common.RecordUtilities.Impl;
+using Obdevan.Telralin.BatchClient.GobalCashManagement;
 
 namespace BatchClient
 {
@@ -263,6 +256,28 @@ namespace BatchClient
 		private System.Windows.Forms.ToolStripMenuItem tsmSZRMBTransfer;
 		private System.Windows.Forms.ToolStripSeparator toolStripSeparator12;
 		private System.Windows.Forms.ToolStripMenuItem tsmUpdateSZRMBStatus;
+		private System.Windows.Forms.ToolStripMenuItem mnuStockpileOpen;
+		private System.Windows.Forms.ToolStripMenuItem mnuStockpileBatch;
+		private System.Windows.Forms.ToolStripMenuItem mnuCustodyGathering;
+		private System.Windows.Forms.ToolStripMenuItem mnuCustodyPayment;
+		private System.Windows.Forms.ToolStripMenuItem mnuCustodyWithDraw;
+		private System.Windows.Forms.ToolStripMenuItem mnuSpecialFundOpening;
+		private System.Windows.Forms.ToolStripMenuItem mnuACIFundBathMaintain;
+		private System.Windows.Forms.ToolStripMenuItem aciDwldTmpl;
+		private System.Windows.Forms.ToolStripMenuItem aciTransfer;
+		private System.Windows.Forms.ToolStripMenuItem mnuAXZHZZHPLXH_Dwld;
+		private System.Windows.Forms.ToolStripMenuItem mnuGobalCash;
+		private System.Windows.Forms.ToolStripMenuItem mnuBankDraft;
+		private System.Windows.Forms.ToolStripMenuItem mnuCashierCheque;
+		private System.Windows.Forms.ToolStripMenuItem mnuSignCheck;
+		private System.Windows.Forms.ToolStripMenuItem mnuForeignBillOpen;
+		private System.Windows.Forms.ToolStripMenuItem mnuForeignBillStopPayment;
+		private System.Windows.Forms.ToolStripMenuItem mnuDomesticCreditOpen;
+		private System.Windows.Forms.ToolStripMenuItem mnuDomesticModify;
+		private System.Windows.Forms.ToolStripMenuItem mnuInterCreditOpen;
+		private System.Windows.Forms.ToolStripMenuItem mnuInterCreditModify;
+		private System.Windows.Forms.ToolStripMenuItem mnuInterCreditPayRemit;
+		private System.Windows.Forms.ToolStripMenuItem mnuInterCreditProtest;
 
 		private bool isSelectUnitCust;
 		private bool isSelectCusRow;
@@ -274,7 +289,7 @@ namespace BatchClient
 		//是否使用双模版
 		private bool isUseTwoOther;
 
-		private bool isSimple=true;
+		private bool isSimple=false;
 
 		private bool verifyNameFlag;
 
