@@ -412,7 +412,7 @@ namespace Obdevan.Telralin.BatchClient.SavingAccount.Forms
             // 
             this.rbtnPension.AutoSize = true;
             this.rbtnPension.Location = new System.Drawing.Point(306, 16);
-            this.rbtnPension.Name = "rbtnDeposit";
+            this.rbtnPension.Name = "rbtnPension";
             this.rbtnPension.Size = new System.Drawing.Size(95, 16);
             this.rbtnPension.TabIndex = 18;
             this.rbtnPension.TabStop = true;
@@ -586,6 +586,8 @@ namespace Obdevan.Telralin.BatchClient.SavingAccount.Forms
             this.MaximizeBox = false;
             this.Name = "SavingBatchReturnDealForm";
             this.Text = "储蓄批量开户回盘回写";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.StockpileOpenReturnDealForm_FormClosing);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.StockpileOpenReturnDealForm_KeyDown);
             this.panel1.ResumeLayout(false);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();

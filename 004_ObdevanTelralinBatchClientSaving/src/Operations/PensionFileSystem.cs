@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using Obdevan.Telralin.BatchClient.SavingAccount.Data;
-using Obdevan.Telralin.BatchClient.SavingAccount.Transfer;
 using Obdevan.Gab.Common.RecordUtilities;
 
 namespace Obdevan.Telralin.BatchClient.SavingAccount.Operations
