@@ -174,13 +174,13 @@ namespace BatchClient.FormConsole
                 CustomerInfo cinfo = Program.AppDBC.FindCustomerByAccount(currentUnit.AgentNo, rec.Account);
                 // cinfo is dereferenced without a null check. Existence was already confirmed
                 // above by HasCustomerByAccount.
-                if (currentUnit.ProxyFlag == DRCRF.CreditCross && !string.IsNullOrEmpty(cinfo.Protocol))
+                if (currentUnit.ProxyFlag == DRCRF.DEBIT && !string.IsNullOrEmpty(cinfo.Protocol))
                 {
                     string str = string.Format(customerPrtclNullMsg, rec.Account);
                     SimpleMessageBox.Warn(str);
                     return false;
                 }
-                else if (currentUnit.ProxyFlag == DRCRF.DebitCross && string.IsNullOrEmpty(cinfo.Protocol))
+                else if (currentUnit.ProxyFlag == DRCRF.LEND && string.IsNullOrEmpty(cinfo.Protocol))
                 {
                     string str = string.Format(customerPrtcNotlNullMsg, rec.Account);
                     SimpleMessageBox.Warn(str);
@@ -340,7 +340,7 @@ namespace BatchClient.FormConsole
         /// <param name="obdevanNum"></param>
         /// <param name="oNum"></param>
         private void GenerateGatherInfo(decimal obdevanAmt, decimal oAmt, int obdevanNum, int oNum) {
-            gather.SetValue(obdevanAmt, oAmt, obdevanNum, oNum, AmountUnit.Yuan);
+            gather.SetValue(obdevanAmt, oAmt, obdevanNum, oNum, AmountUnit.YUAN);
         }
 
         /// <summary>

@@ -8,16 +8,12 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using BatchClient.Constant;
 using BatchClient.Controller;
-using BatchClient.CustomForms;
-using BatchClient.DbAccess;
-using BatchClient.DbAccess.BPS;
 using BatchClient.FileWriter;
 using BatchClient.FormConsole;
 using BatchClient.ImporteRecord;
-using BatchClient.Util;
 using Obdevan.Telralin.BatchClient.Common;
 using Obdevan.Telralin.BatchClient.Common.FormUtility;
-using Obdevan.Gab.BatchClient.DataAccess;
+using OBDEVANCustomControls = Obdevan.Telralin.BatchClient.GobalCashManagement;
 using Obdevan.Gab.Common;
 using Obdevan.Gab.Common.Forms;
 using Obdevan.Gab.Common.RecordUtilities;
@@ -388,7 +384,7 @@ namespace BatchClient.Forms
 				string id = dataFormat.GetIDByIndex(i);				
 				// For fixed-length text, every field that has a start position also needs a
 				// length.
-				if (format.FileType == ZenveRex.FileFormatType.txt_s && dataFormat.GetStartPos(id) > 0 && dataFormat.GetLength(id) == 0)
+				if (format.FileType == ZenveRex.FileFormatType.FixedTXT && dataFormat.GetStartPos(id) > 0 && dataFormat.GetLength(id) == 0)
 				{
 					SimpleMessageBox.Warn(DataFormatNotComplete);
 					return false;
@@ -400,7 +396,7 @@ namespace BatchClient.Forms
 			// column.
 			if (this.combCheckName.SelectedIndex == 0)
 			{
-				if (format.FileType != ZenveRex.FileFormatType.txt_s)
+				if (format.FileType != ZenveRex.FileFormatType.FixedTXT)
 				{
 					if (format.DataFormat.GetStartPos("9") == 0)
 					{
@@ -566,7 +562,7 @@ namespace BatchClient.Forms
 
 
 			// The batch simple template only accepts units whose flag is debit.
-			if (this.combUseTemplate.SelectedItem.ToString().Equals("批量代发业务简化模板") && flag != ZenveRex.DRCRF.D)
+			if (this.combUseTemplate.SelectedItem.ToString().Equals("批量代发业务简化模板") && flag != ZenveRex.DRCRF.DEBIT)
 			{
 				SimpleMessageBox.Warn("批量代发业务借贷标志只能为借");
 				return;
@@ -962,22 +958,22 @@ namespace BatchClient.Forms
 				this.txtFileFormat.Text = "未定";
 				this.txtTotalCount.Text = string.Empty;
 			}
-			else if (format.FileType == ZenveRex.FileFormatType.excel)
+			else if (format.FileType == ZenveRex.FileFormatType.EXCEL)
 			{
 				this.txtFileFormat.Text = "Excel文件/WPS表格";
 				fileFilter = @"EXCEL文件/WPS表格|*.xls;*.xlsx;*.et;*.JJDFX";
 			}
-			else if (format.FileType == ZenveRex.FileFormatType.txt_s)
+			else if (format.FileType == ZenveRex.FileFormatType.FixedTXT)
 			{
 				this.txtFileFormat.Text = "定长txt文件";
 				fileFilter = @"文本文档(*.txt)|*.txt";
 			}
-			else if (format.FileType == ZenveRex.FileFormatType.txt_v)
+			else if (format.FileType == ZenveRex.FileFormatType.RangeTXT)
 			{
 				this.txtFileFormat.Text = "变长txt文件";
 				fileFilter = @"文本文档(*.txt)|*.txt";
 			}
-			else if (format.FileType == ZenveRex.FileFormatType.dbf)
+			else if (format.FileType == ZenveRex.FileFormatType.DBF)
 			{
 				this.txtFileFormat.Text = "dbf文件";
 				fileFilter = @"dbf文件(*.dbf)|*.dbf";

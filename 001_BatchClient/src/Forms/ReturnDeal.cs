@@ -660,7 +660,7 @@ namespace BatchClient.Forms
                     string id = df.GetIDByIndex(i);
                     // In a fixed-length format, a field with a start position but zero length
                     // counts as incomplete.
-                    if (format.FileType == FileFormatType.CommonFixedLength && df.GetStartPos(id) > 0 && df.GetLength(id) == 0)
+                    if (format.FileType == FileFormatType.FixedTXT && df.GetStartPos(id) > 0 && df.GetLength(id) == 0)
                     {
                         SimpleMessageBox.Warn(dataFormatNotComplete);
                         return false;

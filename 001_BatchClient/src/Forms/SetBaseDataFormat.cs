@@ -3,6 +3,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using Obdevan.Telralin.BatchClient.GobalCashManagement;
 
 namespace BatchClient.Forms
 {
@@ -131,9 +132,9 @@ namespace BatchClient.Forms
 			// With no format or no data format, the boxes and labels keep their designer values.
 			if (FileFormat != null && FileFormat.DataFormat!=null)
 			{
-				// Any type other than FixLength is column-based: the start box holds a column
+				// Any type other than FixedTXT is column-based: the start box holds a column
 				// number, and no length is required.
-				if (FileFormat.FileType != FileFormatType.FixLength)
+				if (FileFormat.FileType != FileFormatType.FixedTXT)
 				{
                     this.lblStartPos1.Text = "第几列";
                     this.lblStartPos2.Text = "第几列";

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
+using Obdevan.Telralin.BatchClient.GobalCashManagement;
 
 namespace BatchClient.Forms
 {
@@ -260,7 +261,7 @@ namespace BatchClient.Forms
             format.DivSignal = this.txtSignal.Text.Trim();
             format.IsFilterZero = this.combIsFilter.SelectedIndex == 1;
             // Any index but 0, including no selection, saves Cent.
-            format.Unit = (this.combUnit.SelectedIndex == 0) ? ZenveRex.AmountUnit.Yuan : ZenveRex.AmountUnit.Cent;
+            format.Unit = (this.combUnit.SelectedIndex == 0) ? ZenveRex.AmountUnit.YUAN : ZenveRex.AmountUnit.FEN;
 
             int startRow;
             // A failed parse leaves 0, and this method does no checking, so callers run

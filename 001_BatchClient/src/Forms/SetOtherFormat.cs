@@ -9,7 +9,7 @@ namespace BatchClient.Forms
 	/// 设置跨行格式控件。<br />
 	/// 主要包括跨行行号。对应“数据格式转换->文件格式管理”中的第五步和第六步的组合。
 	/// </summary>
-	public class SetOtherFormat : BatchClient.Forms.FormatControl
+	public class SetOtherFormat : BatchClient.FormatControl
 	{
 		#region 控件初始化
 
@@ -39,7 +39,7 @@ namespace BatchClient.Forms
 		private System.Windows.Forms.Label label3;
 		/// <summary>
 		/// Stays false until SetValue finds a DataFormat. It is true only for
-		/// FileFormatTypeITEM_SPLIT, where each field needs both a start position and a length.
+		/// FixedTXT, where each field needs both a start position and a length.
 		/// </summary>
 		private bool needLength;
 
@@ -392,9 +392,9 @@ namespace BatchClient.Forms
 				{
 					ZenveRex.DataFormat format = FileFormat.DataFormat;
 
-					// For every type other than ITEM_SPLIT, a field is located by column number
+					// For every type other than FixedTXT, a field is located by column number
 					// alone, so the position label changes and lengths are not used.
-					if (FileFormat.FileType != ZenveRex.FileFormatType.FileFormatTypeITEM_SPLIT)
+					if (FileFormat.FileType != ZenveRex.FileFormatType.FixedTXT)
 					{
                         this.lblStartPos.Text = "第几列";
 						needLength = false;
