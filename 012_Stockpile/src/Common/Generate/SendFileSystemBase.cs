@@ -36,7 +36,7 @@ namespace Stockpile.Common.Generate
         public SendFileSystemBase(Agent agent, DataTable table, string xmlFilePath)
         {
             this.GolbalVar = agent;
-            Reader = new DataTableReader() { DataTable = table };
+            Reader = new Obdevan.Gab.Common.RecordUtilities.DataTableReader() { DataTable = table };
             RecordXml = xmlFilePath;
         }
 
