@@ -8,9 +8,7 @@ using Obdevan.Telralin.BatchClient.Common;
 
 using Obdevan.Gab.Common.Forms;
 
-using BatchClient.Classes;
 using BatchClient.Forms_Sign;
-using BatchClient.Tools;
 using BatchClient.Constant;
 using BatchClient.Forms;
 using BatchClient.Properties;
