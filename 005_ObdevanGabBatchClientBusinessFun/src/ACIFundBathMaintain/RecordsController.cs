@@ -75,8 +75,8 @@ namespace Obdevan.Gab.BatchClient.Business.FundsTrusteeship.ACIFundBathMaintain
             // 根据发送设置进行压缩或加密
             IPresser presser = new PressBuilder().BuildPresser(sendType);
             PressResult r = presser.Press(fileSystem.FileName);
-            // Fail returns without a message. Any other error except Void passes its message to
-            // the caller.
+            // Cancel returns without a message. Any other error passes its message to the
+            // caller.
             if (r.Error != PressError.None && r.Error != PressError.Cancel)
             {
                 result.Message = r.Message;

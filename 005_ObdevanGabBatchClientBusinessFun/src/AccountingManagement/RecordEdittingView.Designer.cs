@@ -33,7 +33,7 @@ namespace Obdevan.Gab.BatchClient.Business.FundsTrusteeship.AccountingManagement
             this.label22 = new System.Windows.Forms.Label();
             this.label10 = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
-            this.txbRBANKNO = new Obdevan.Gab.Common.Forms.NumericTextBox();
+            this.txbRBANKNO = new Obdevan.Telralin.BatchClient.GobalCashManagement.NumericTextBox();
             this.cbxRAMTTYPE = new System.Windows.Forms.ComboBox();
             this.label12 = new System.Windows.Forms.Label();
             this.cbxRELOF = new System.Windows.Forms.ComboBox();
@@ -66,7 +66,7 @@ namespace Obdevan.Gab.BatchClient.Business.FundsTrusteeship.AccountingManagement
             this.txtAmount = new Obdevan.Gab.Common.Forms.AmountTextBox();
             this.txtTrusteeAccountName = new System.Windows.Forms.TextBox();
             this.label2 = new System.Windows.Forms.Label();
-            this.txtTrusteeAccount = new Obdevan.Gab.Common.Forms.NumericTextBox();
+            this.txtTrusteeAccount = new Obdevan.Telralin.BatchClient.GobalCashManagement.NumericTextBox();
             this.label1 = new System.Windows.Forms.Label();
             this.btnSaveExit = new System.Windows.Forms.Button();
             this.btnCancel = new System.Windows.Forms.Button();
@@ -582,7 +582,7 @@ namespace Obdevan.Gab.BatchClient.Business.FundsTrusteeship.AccountingManagement
         private System.Windows.Forms.TextBox txtSummary;
         private System.Windows.Forms.TextBox txtTrusteeAccountName;
         private System.Windows.Forms.Label label2;
-        private Obdevan.Gab.Common.Forms.NumericTextBox txtTrusteeAccount;
+        private Obdevan.Telralin.BatchClient.GobalCashManagement.NumericTextBox txtTrusteeAccount;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Button btnSaveExit;
         private System.Windows.Forms.Button btnCancel;
@@ -600,7 +600,7 @@ namespace Obdevan.Gab.BatchClient.Business.FundsTrusteeship.AccountingManagement
         private System.Windows.Forms.Label label22;
         private System.Windows.Forms.Label label10;
         private System.Windows.Forms.Label label5;
-        private Obdevan.Gab.Common.Forms.NumericTextBox txbRBANKNO;
+        private Obdevan.Telralin.BatchClient.GobalCashManagement.NumericTextBox txbRBANKNO;
         private System.Windows.Forms.ComboBox cbxRAMTTYPE;
         private System.Windows.Forms.Label label12;
         private System.Windows.Forms.ComboBox cbxRELOF;

@@ -113,7 +113,7 @@ namespace Obdevan.Gab.BatchClient.Business.FundsTrusteeship.AccountingManagement
                 IPresser presser = new PressBuilder().BuildPresser(sendType);
                 PressResult pr = presser.Press(fs.FileName);
 
-                // SendCentral is neither reported as an error nor marked successful, so the result
+                // Cancel is neither reported as an error nor marked successful, so the result
                 // stays not-OK with an empty message and no printable copy is made.
                 if (pr.Error != PressError.None && pr.Error != PressError.Cancel)
                 {

@@ -59,6 +59,13 @@ namespace Obdevan.Gab.BatchClient.Business.FundsTrusteeship.Checker
                 hasErrorMsg = true;
             }
             
+            result = CheckCURRTYPE(checkingRecord);
+            if (!String.IsNullOrEmpty(result))
+            {
+                this.SendError(result, param);
+                hasErrorMsg = true;
+            }
+
             result = CheckOPERTYPE(checkingRecord);
             if (!String.IsNullOrEmpty(result))
             {

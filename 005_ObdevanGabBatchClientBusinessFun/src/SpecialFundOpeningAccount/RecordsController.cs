@@ -61,7 +61,7 @@ namespace Obdevan.Gab.BatchClient.Business.FundsTrusteeship.SpecialFundOpeningAc
             {
                 var presser = new PressBuilder().BuildPresser(sendType);
                 PressResult pr = presser.Press(sender.FileName);
-                // AbundantCharacter sets no message. IsOK stays false and no print copy is made.
+                // Cancel sets no message. IsOK stays false and no print copy is made.
                 if (pr.Error != PressError.None && pr.Error != PressError.Cancel)
                 {
                     result.Message = pr.Message;
