@@ -5,9 +5,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Obdevan.Telralin.BatchClient.Common.ConfigAccess.ConfigObject;
 using Obdevan.Telralin.BatchClient.Common.FormUtility;
-using Obdevan.Telralin.BatchClient.Common.ConfigAccess;
 using System.IO;
 using Obdevan.Telralin.BatchClient.Common.BeautyCtrl;
 

@@ -1,0 +1,176 @@
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using NPOI.HSSF.UserModel;
+using Obdevan.Telralin.BatchClient.Common;
+using Stockpile.CancelCard;
+using Stockpile.Common.Generate;
+using Xunit;
+
+namespace BatchClient.Tests
+{
+    /// <summary>
+    /// Stockpile (012) modules: transfer of a template-shaped workbook through the module's
+    /// controller (import dialog, rule XML, error report) and its send-file system, and the
+    /// write-back of a bank return file into the source workbook.
+    /// </summary>
+    public class StockpileTests : IDisposable
+    {
+        static readonly Encoding gb = Encoding.GetEncoding("gb18030");
+        readonly string dir = Path.Combine(Path.GetTempPath(), "stockpile" + Guid.NewGuid().ToString("N"));
+        readonly Form owner;
+
+        public StockpileTests()
+        {
+            Directory.CreateDirectory(dir);
+            Application.DoEvents();
+            owner = new Form();
+        }
+
+        public void Dispose()
+        {
+            owner.Dispose();
+            Directory.Delete(dir, true);
+        }
+
+        static void Install(string module)
+        {
+            ProgramFolder.Install("Stockpile/" + module + "Check.xml", "Stockpile/" + module + "Send.xml");
+        }
+
+        // The shipped template with the rows filled in under its header.
+        string Workbook(string template, params string[][] rows)
+        {
+            string file = Path.Combine(dir, template + ".xls");
+            HSSFWorkbook book;
+            using (FileStream stream = File.OpenRead(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", template + ".xls")))
+                book = new HSSFWorkbook(stream);
+            for (int r = 0; r < rows.Length; r++)
+            {
+                NPOI.SS.UserModel.IRow row = book.GetSheetAt(0).CreateRow(r + 1);
+                for (int c = 0; c < rows[r].Length; c++)
+                    row.CreateCell(c).SetCellValue(rows[r][c]);
+            }
+            using (FileStream stream = File.Create(file))
+                book.Write(stream);
+            return file;
+        }
+
+        // Runs a controller's DoTransfer; the import dialog starts by itself on a one-sheet
+        // workbook, and the error report (ResultForm) is closed after its rows are kept.
+        static DataTable Transfer(Func<DataTable> doTransfer, out DataTable errors)
+        {
+            DataTable reported = null;
+            DataTable result = null;
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !f.InvokeRequired).ToArray())
+                    {
+                        ResultForm report = form as ResultForm;
+                        if (report != null)
+                        {
+                            reported = report.ResultDetail;
+                            form.Close();
+                        }
+                        else if (!(form is Stockpile.Common.Import.ImportProgress))
+                            form.Close();
+                    }
+                };
+                timer.Start();
+                result = doTransfer();
+            }
+            errors = reported;
+            return result;
+        }
+
+        static string[] Send<T>(SendFileSystemBase<T> fileSystem, string file) where T : DataTable, new()
+        {
+            fileSystem.Read();
+            fileSystem.Summarize();
+            fileSystem.FileName = file;
+            fileSystem.Write();
+            return File.ReadAllLines(file, gb);
+        }
+
+        // A bank return record: the status, then the send record padded to the return length,
+        // with the bank's fields written at their byte offsets.
+        static string Return(string status, string send, int length, params object[] fields)
+        {
+            byte[] bytes = gb.GetBytes((status + send).PadRight(length));
+            Array.Resize(ref bytes, length);
+            for (int i = 0; i < fields.Length; i += 2)
+                gb.GetBytes((string)fields[i + 1]).CopyTo(bytes, (int)fields[i]);
+            return gb.GetString(bytes);
+        }
+
+        static string WriteBack(Action<BackgroundWorker, DoWorkEventArgs> doWriteBack)
+        {
+            DoWorkEventArgs e = new DoWorkEventArgs(null);
+            using (BackgroundWorker worker = new BackgroundWorker { WorkerReportsProgress = true })
+                doWriteBack(worker, e);
+            return (string)e.Result;
+        }
+
+        static string Cell(string file, int row, int col)
+        {
+            return new Obdevan.Gab.Common.Excel.ExcelEditor(file).ReadData(row, col);
+        }
+
+        static readonly SortedList codes = new SortedList { { "0", "成功" }, { "12", "账户已销户" } };
+
+        [Fact]
+        public void CancelCardTransferReportsBadRowAndWritesSendFile()
+        {
+            Install("CancelCard");
+            string[] good = { "6222020200112233445", "张三", "110101199001011234", "退役" };
+            string[] bad = { "622202020011", "李四", "110101199001015678", "" };
+            DataTable errors;
+
+            Assert.Null(Transfer(() => CancelCardController.Instance.DoTransfer(Workbook("军保卡销卡批量转换模板", good, bad), owner), out errors));
+            DataRow error = Assert.Single(errors.Rows.Cast<DataRow>());
+            Assert.Equal(3, error["Line"]);
+            Assert.Contains("卡号", (string)error["Error"]);
+
+            DataTable table = Transfer(() => CancelCardController.Instance.DoTransfer(Workbook("军保卡销卡批量转换模板", good, good), owner), out errors);
+            Assert.Null(errors);
+            string[] lines = Send(new CancelCardFileSystem(new Agent("123456789", string.Empty), table, "6222020200112233440", "1"), Path.Combine(dir, "send.txt"));
+
+            Assert.Equal(3, lines.Length);
+            Assert.All(lines, l => Assert.Equal(426, gb.GetByteCount(l)));
+            Assert.StartsWith("2123456789   00000000000000001" + good[0], lines[0]);
+            Assert.StartsWith("1123456789   00000000000000003", lines[2]);
+            Assert.Equal("00000000000002", gb.GetString(gb.GetBytes(lines[2]), 109, 14));
+        }
+
+        [Fact]
+        public void CancelCardWriteBackFillsSourceRows()
+        {
+            string source = Workbook("军保卡销卡批量转换模板", new[] { "6222020200112233445", "张三", "1", "" }, new[] { "6222020200112233446", "李四", "2", "" });
+            string send = "2123456789   0000000000000000{0}";
+            string returnFile = Path.Combine(dir, "return.txt");
+            File.WriteAllLines(returnFile, new[]
+            {
+                Return("000", string.Format(send, 2), 429, 126, "00000000000012345", 143, "2026-12-01", 153, "C00000000000002", 168, "1"),
+                Return("012", string.Format(send, 1), 429),
+                Return("000", "1123456789   00000000000000003", 429),
+            }, gb);
+
+            string result = WriteBack((w, e) => CancelCardController.Instance.DoWriteBack(source, returnFile, true, codes, w, e));
+
+            Assert.Equal("已成功回写完毕。", result);
+            Assert.Equal("账户已销户", Cell(source, 2, 5));
+            Assert.Equal("成功", Cell(source, 3, 5));
+            Assert.Equal("123.45", Cell(source, 3, 6));
+            Assert.Equal("2026-12-01", Cell(source, 3, 7));
+            Assert.Equal("C00000000000002", Cell(source, 3, 8));
+            Assert.Equal("1", Cell(source, 3, 9));
+        }
+    }
+}
