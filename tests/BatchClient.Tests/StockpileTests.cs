@@ -8,6 +8,7 @@ using System.Text;
 using System.Windows.Forms;
 using NPOI.HSSF.UserModel;
 using Obdevan.Telralin.BatchClient.Common;
+using Stockpile.BatchRemit;
 using Stockpile.CancelCard;
 using Stockpile.Common.Generate;
 using Xunit;
@@ -171,6 +172,49 @@ namespace BatchClient.Tests
             Assert.Equal("2026-12-01", Cell(source, 3, 7));
             Assert.Equal("C00000000000002", Cell(source, 3, 8));
             Assert.Equal("1", Cell(source, 3, 9));
+        }
+
+        [Fact]
+        public void BatchRemitTransferReportsBadRowAndWritesSendFile()
+        {
+            Install("BatchRemit");
+            string[] good = { "1", "6222020200112233445", "P001", "2026-12-01", "1", "" };
+            string[] bad = { "1", "6222020200112233446", "P001", "2026/12/01", "1", "" };
+            DataTable errors;
+
+            Assert.Null(Transfer(() => BatchRemitController.Instance.DoTransfer(Workbook("批量开汇款套餐批量转换模板", bad, good), owner), out errors));
+            DataRow error = Assert.Single(errors.Rows.Cast<DataRow>());
+            Assert.Equal(2, error["Line"]);
+            Assert.Contains("生效日期", (string)error["Error"]);
+
+            DataTable table = Transfer(() => BatchRemitController.Instance.DoTransfer(Workbook("批量开汇款套餐批量转换模板", good), owner), out errors);
+            string[] lines = Send(new BatchRemitFileSystem(new Agent("123456789", string.Empty), table, "6222020200112233440"), Path.Combine(dir, "send.txt"));
+
+            Assert.Equal(2, lines.Length);
+            Assert.All(lines, l => Assert.Equal(500, gb.GetByteCount(l)));
+            Assert.StartsWith("2123456789   000000000000000011" + good[1] + "P001      2026-12-011", lines[0]);
+            Assert.StartsWith("1123456789   00000000000000002", lines[1]);
+        }
+
+        [Fact]
+        public void BatchRemitWriteBackFillsSourceRows()
+        {
+            string[] row = { "1", "6222020200112233445", "P001", "2026-12-01", "1", "" };
+            string source = Workbook("批量开汇款套餐批量转换模板", row);
+            string returnFile = Path.Combine(dir, "return.txt");
+            File.WriteAllLines(returnFile, new[]
+            {
+                Return("000", "2123456789   00000000000000001", 503, 111, "00000000000000500", 128, "2026-12-01", 138, "C00000000000001",
+                    153, "03", 155, "2026-12-01", 165, "2027-11-30", 175, "1", 176, "00012", 181, "A01", 184, "0", 185, "000000007"),
+                Return("000", "1123456789   00000000000000002", 503),
+            }, gb);
+
+            string result = WriteBack((w, e) => BatchRemitController.Instance.DoWriteBack(source, returnFile, true, codes, w, e));
+
+            Assert.Equal("已成功回写完毕。", result);
+            string[] expected = { "成功", "5.00", "2026-12-01", "C00000000000001", "03", "2026-12-01", "2027-11-30", "1", "00012", "A01", "0", "000000007" };
+            for (int i = 0; i < expected.Length; i++)
+                Assert.Equal(expected[i], Cell(source, 2, 7 + i));
         }
     }
 }

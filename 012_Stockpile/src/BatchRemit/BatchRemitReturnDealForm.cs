@@ -12,7 +12,6 @@ using Obdevan.Gab.Common.Utility;
 using Obdevan.Gab.Common.Excel;
 using Obdevan.Telralin.BatchClient.Common.FormUtility;
 using Stockpile.Common.Generate;
-using Stockpile.Common.Comboxdll;
 
 namespace Stockpile.BatchRemit
 {
