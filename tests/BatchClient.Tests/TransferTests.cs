@@ -28,7 +28,7 @@ namespace BatchClient.Tests
 
         // Fixed-width text: byte position and length of the six fields.
         static readonly int[] fixedPos = { 1, 11, 31, 43, 53, 65 };
-        static readonly int[] fixedLen = { 10, 20, 12, 10, 12, 6 };
+        static readonly int[] fixedLen = { 10, 20, 12, 10, 12, 8 };
 
         readonly string dir = Path.Combine(Path.GetTempPath(), "transfer" + Guid.NewGuid().ToString("N"));
         readonly Panel panel = new Panel();
