@@ -2,26 +2,14 @@ using System;
 using System.Text;
 using System.IO;
 using ZenveRex;
-using Obdevan.Telralin.Batchclient;
 using Obdevan.Gab.Common.Utility;
-using BatchClient.Model;
 using BatchClient.Constant;
 using BatchClient.Controller;
 using BatchClient.Reader;
 using System.Data;
 using BatchClient.Printer;
-using BatchClient.Business;
-using Stockpile.Xinjiang.Batchclient.Receive;
-using Stockpile.Xinjiang.Batchclient.Receive.Response;
-using Stockpile.Xinjiang.Batchclient.Send;
-using Stockpile.Xinjiang.Batchclient.Query;
-using Stockpile.Xinjiang.Batchclient.Controller;
-using Obdevan.Telralin.BatchClient.SM4;
-using Stockpile.Xinjiang.Batchclient.Printer;
-using Stockpile.DataAccess;
 using Obdevan.Telralin.BatchClient.GobalCashManagement;
 using Obdevan.Gab.BatchClient.Business.FundsTrusteeship;
-using Obdevan.Gab.BatchClient.Business.CashPool;
 
 namespace BatchClient
 {

@@ -21,6 +21,7 @@ namespace BatchClient.Tests
                 {
                     string source = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, name);
                     string target = Path.Combine(Application.StartupPath, name);
+                    Directory.CreateDirectory(Path.GetDirectoryName(target));
                     if (!File.Exists(target) || !File.ReadAllBytes(target).SequenceEqual(File.ReadAllBytes(source)))
                         File.Copy(source, target, true);
                 }

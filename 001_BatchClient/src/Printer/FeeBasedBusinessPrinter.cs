@@ -1,4 +1,3 @@
-using Microsoft.VisualBasic;
 using System;
 using System.IO;
 using System.Text;
@@ -81,7 +80,7 @@ namespace BatchClient.Printer
                 SumDataTable dataTable = new SumDataTable();
 
                 SumRow row = dataTable.NewSumRow();
-                row.Name = "工商银行";
+                row.Name = AppConstant.BankFlag.OBDEVAN_CHS;
                 // All three summary rows take the same source (recount or getter), so the total
                 // row always equals the sum of the two rows above it.
                 if ((isAmyDoc == true || isADoc == true || isCDoc == true))
@@ -264,22 +263,22 @@ namespace BatchClient.Printer
                 otherRCountStr = (myobj.ToString().Length == 0 ? "0" : myobj.ToString());
                 ulong.TryParse(otherRCountStr, out otherRCount);
 
-                myobj = fileGetter.DataTable.Compute("sum(mamt)", "bankf='工商银行'");
+                myobj = fileGetter.DataTable.Compute("sum(mamt)", "bankf='示例行'");
                 ulong.TryParse(myobj.ToString(), out obdevanDSum);
                 if (isAmyDoc == true)
                 {
-                    myobj = fileGetter.DataTable.Compute("sum(samt)", "bankf='工商银行'");
+                    myobj = fileGetter.DataTable.Compute("sum(samt)", "bankf='示例行'");
                     ulong.TryParse(myobj.ToString(), out obdevanRSum);
                 }
                 else
                 {
                     // Outside the special-customer case, an OBDEVAN record counts as returned when
                     // dflag1 is "1", "2" or "09".
-                    myobj = fileGetter.DataTable.Compute("sum(samt)", "bankf='工商银行' and (dflag1='1' or dflag1='2' or dflag1='09')");
+                    myobj = fileGetter.DataTable.Compute("sum(samt)", "bankf='示例行' and (dflag1='1' or dflag1='2' or dflag1='09')");
                     ulong.TryParse(myobj.ToString(), out obdevanRSum);
                 }
 
-                myobj = fileGetter.DataTable.Compute("count(samt)", "bankf='工商银行'");
+                myobj = fileGetter.DataTable.Compute("count(samt)", "bankf='示例行'");
                 obdevanDCountStr = (myobj.ToString().Length == 0 ? "0" : myobj.ToString());
                 ulong.TryParse(obdevanDCountStr, out obdevanDCount);
                 if (isAmyDoc == true)
@@ -287,13 +286,13 @@ namespace BatchClient.Printer
                     // For special-customer files the returned count uses only "09", while the
                     // returned amount above sums samt over every OBDEVAN row; the two figures are
                     // not taken over the same set of rows.
-                    myobj = fileGetter.DataTable.Compute("count(samt)", "bankf='工商银行' and dflag1='09'");
+                    myobj = fileGetter.DataTable.Compute("count(samt)", "bankf='示例行' and dflag1='09'");
                     obdevanRCountStr = (myobj.ToString().Length == 0 ? "0" : myobj.ToString());
                     ulong.TryParse(obdevanRCountStr, out obdevanRCount);
                 }
                 else
                 {
-                    myobj = fileGetter.DataTable.Compute("count(samt)", "bankf='工商银行' and (dflag1='1' or dflag1='2' or dflag1='09')");
+                    myobj = fileGetter.DataTable.Compute("count(samt)", "bankf='示例行' and (dflag1='1' or dflag1='2' or dflag1='09')");
                     obdevanRCountStr = (myobj.ToString().Length == 0 ? "0" : myobj.ToString());
                     ulong.TryParse(obdevanRCountStr, out obdevanRCount);
                 }
@@ -476,7 +475,7 @@ namespace BatchClient.Printer
                     {
                         bankf = dr["bankf"].ToString();
                         flag09 = dr["dflag1"].ToString();
-                        if ((!string.IsNullOrEmpty(bankf)) && bankf.Equals("工商银行") && (!string.IsNullOrEmpty(flag09)) && flag09.Equals("09"))
+                        if ((!string.IsNullOrEmpty(bankf)) && bankf.Equals(AppConstant.BankFlag.OBDEVAN_CHS) && (!string.IsNullOrEmpty(flag09)) && flag09.Equals("09"))
                         {
                             dr["dflag1"] = "2";
                         }
@@ -527,14 +526,14 @@ namespace BatchClient.Printer
                 string obdevanDCountStr = "0";
                 string obdevanRCountStr = "0";
 
-                object myobj = fileGetter.DataTable.Compute("sum(mamt)", "bankf='工商银行'");
+                object myobj = fileGetter.DataTable.Compute("sum(mamt)", "bankf='示例行'");
                 ulong.TryParse(myobj.ToString(), out obdevanDSum);
-                myobj = fileGetter.DataTable.Compute("sum(samt)", "bankf='工商银行' and (dflag1='1' or dflag1='2')");
+                myobj = fileGetter.DataTable.Compute("sum(samt)", "bankf='示例行' and (dflag1='1' or dflag1='2')");
                 ulong.TryParse(myobj.ToString(), out obdevanRSum);
 
-                myobj = fileGetter.DataTable.Compute("count(samt)", "bankf='工商银行'");
+                myobj = fileGetter.DataTable.Compute("count(samt)", "bankf='示例行'");
                 obdevanDCountStr = (myobj.ToString().Length == 0 ? "0" : myobj.ToString());
-                myobj = fileGetter.DataTable.Compute("count(samt)", "bankf='工商银行' and (dflag1='1' or dflag1='2')");
+                myobj = fileGetter.DataTable.Compute("count(samt)", "bankf='示例行' and (dflag1='1' or dflag1='2')");
                 obdevanRCountStr = (myobj.ToString().Length == 0 ? "0" : myobj.ToString());
 
                 // The OBDEVAN summary figures come from the getter, while the "FromDetail" figures
@@ -711,7 +710,7 @@ namespace BatchClient.Printer
                                 {
                                     // An empty bank flag counts as OBDEVAN. ulong.Parse throws on
                                     // a non-numeric amount, which becomes the generic read error.
-                                    if (string.IsNullOrEmpty(bankFlag) || bankFlag.Equals("工商银行"))
+                                    if (string.IsNullOrEmpty(bankFlag) || bankFlag.Equals(AppConstant.BankFlag.OBDEVAN_CHS))
                                     {
                                         countOfOBDEVAN = countOfOBDEVAN + 1;
                                         // The amount is held in fen and divided by 100, e.g.
@@ -830,7 +829,7 @@ namespace BatchClient.Printer
                                     string bankFlag = BatchClient.Controller.SendFileController.ReadBankFlag(data);
                                     string amountALL = BatchClient.Controller.SendFileController.ReadAmount(data);
 
-                                    if (string.IsNullOrEmpty(bankFlag) || bankFlag.Equals("工商银行"))
+                                    if (string.IsNullOrEmpty(bankFlag) || bankFlag.Equals(AppConstant.BankFlag.OBDEVAN_CHS))
                                     {
                                         countOfOBDEVAN = countOfOBDEVAN + 1;
                                         sumOfOBDEVANAmt = sumOfOBDEVANAmt + ((decimal)ulong.Parse(amountALL) / (decimal)100.0);

@@ -161,7 +161,7 @@ namespace BatchClient.Printer
 
                 if (string.IsNullOrEmpty(bankFlag) || bankFlag.Equals("2"))
                 {
-                    row["bankf"] = "本行";
+                    row["bankf"] = AppConstant.BankFlag.OBDEVAN_CHS;
                 }
                 else
                 {
@@ -170,7 +170,7 @@ namespace BatchClient.Printer
             }
             else
             {
-                row["bankf"] = isOBDEVAN ? "本行" : "其它银行";
+                row["bankf"] = isOBDEVAN ? AppConstant.BankFlag.OBDEVAN_CHS : "其它银行";
             }
 
             string customerName = ReturnFileController.ReadName(bytesOfLine);
