@@ -83,6 +83,17 @@ namespace BatchClient
         }
 
         /// <summary>
+        /// 代码表文件修改后(代码维护), 下次使用时重新读入
+        /// </summary>
+        internal static void ClearCodeTables()
+        {
+            appBusinessType = null;
+            appBusinessType2 = null;
+            appOBDEVANReturnErrorCode = null;
+            appOtherReturnErrorCode = null;
+        }
+
+        /// <summary>
         /// 读代码表; 文件读不到时为空表, 代码原样显示
         /// </summary>
         private static SortedList ReadCodeInfo(string file)
