@@ -44,6 +44,7 @@ namespace BatchClient
                 sb.AppendFormat("\r\n格式设置文件：\r\n    {0}\r\n", cfgFile);
             }
             this.txtResult.Text = sb.ToString();
+            this.ActiveControl = this.btnOK;
         }
     }
 }
