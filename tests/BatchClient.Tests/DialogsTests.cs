@@ -129,6 +129,49 @@ namespace BatchClient.Tests
             Assert.Equal("not xml", File.ReadAllText(other));
         }
 
+        GenerateConsole Generate(string proxyFlag, string protocol, out int dialogs)
+        {
+            Program.AppDBC = new DBController(Path.Combine(dir, "UnitCustomInfos.xml"));
+            UnitInfo unit = new UnitInfo("000000001", "001", proxyFlag, "U001", "测试单位", "6222020200112233440", "102100099990", "测试单位", "人民币");
+            Program.AppDBC.AddUnit(unit);
+            Program.AppDBC.AddCustomer("000000001", new CustomerInfo("1", "张三", "6222020200112233445", true, "", "", "", ""));
+            Program.AppDBC.AddCustomer("000000001", new CustomerInfo("2", "李四", "6013821000012345", false, "313100000013", "00100", protocol, ""));
+            TableData.AmountTable table = new TableData.AmountTable("000000001");
+            table.Add(new TableData.AmountRecord("1", "张三", "6222020200112233445", 100.5m, "", "工资", "", true));
+            table.Add(new TableData.AmountRecord("2", "李四", "6013821000012345", 20m, "", "工资", "", false));
+            GenerateConsole console = new GenerateConsole(table, Program.AppDBC.FindUnitBaseInfo("000000001"), false, false);
+            bool done = false;
+            dialogs = Dialogs.CloseWhile(() => done = console.Excute());
+            Assert.Equal(dialogs == 0, done);
+            return console;
+        }
+
+        [Fact]
+        public void GenerateConsoleSplitsTheAmountsWithItsProgressWindow()
+        {
+            int dialogs;
+            GenerateConsole console = Generate("1", "", out dialogs);
+            Assert.Equal(0, dialogs);
+            Assert.Single(console.ObdevanList);
+            Assert.Single(console.OtherList);
+            Assert.Equal("10050", ((Customer)console.ObdevanList[0]).Amount);
+            Assert.Equal(2, ((Customer)console.OtherList[0]).SerialNum);
+            Assert.Equal(100.5m, console.Gather.SumOfOBDEVAN);
+            Assert.Equal(20m, console.Gather.SumOfOther);
+            Assert.Equal(1, console.Gather.CountOfOther);
+        }
+
+        [Theory]
+        [InlineData("1", "P-1")]   // a debit unit pays out: the other-bank customer has no protocol
+        [InlineData("2", "")]      // a credit unit collects: the protocol is required
+        public void GenerateConsoleRefusesAProtocolThatDoesNotFitTheUnit(string proxyFlag, string protocol)
+        {
+            int dialogs;
+            GenerateConsole console = Generate(proxyFlag, protocol, out dialogs);
+            Assert.Equal(1, dialogs);
+            Assert.Empty(console.OtherList);
+        }
+
         string Plain()
         {
             string plain = Path.Combine(dir, "ret.plain");
