@@ -10,6 +10,7 @@ using NPOI.HSSF.UserModel;
 using Obdevan.Telralin.BatchClient.Common;
 using Stockpile.BatchRemit;
 using Stockpile.CancelCard;
+using Stockpile.CircleDeposit;
 using Stockpile.Common.Generate;
 using Xunit;
 
@@ -215,6 +216,44 @@ namespace BatchClient.Tests
             string[] expected = { "成功", "5.00", "2026-12-01", "C00000000000001", "03", "2026-12-01", "2027-11-30", "1", "00012", "A01", "0", "000000007" };
             for (int i = 0; i < expected.Length; i++)
                 Assert.Equal(expected[i], Cell(source, 2, 7 + i));
+        }
+
+        [Fact]
+        public void CircleDepositTransferChecksByAgentTypeAndWritesSendFile()
+        {
+            Install("CircleDeposit");
+            string[] good = { "6222020200112233445", "100.5", "12", "撤消" };
+            string[] noSerial = { "6222020200112233446", "20", "", "撤消" };
+            DataTable errors;
+
+            Assert.Null(Transfer(() => CircleDepositController.Instance.DoTransfer(Workbook("批量圈存批量转换模板", good, noSerial), owner, "批量撤消圈存"), out errors));
+            DataRow error = Assert.Single(errors.Rows.Cast<DataRow>());
+            Assert.Equal(3, error["Line"]);
+            Assert.Contains("不能为空", (string)error["Error"]);
+
+            DataTable table = Transfer(() => CircleDepositController.Instance.DoTransfer(Workbook("批量圈存批量转换模板", good, good), owner, "批量撤消圈存"), out errors);
+            string[] lines = Send(new CircleDepositFileSystem(new Agent("123456789", DataMapper.AgentTypeMap["批量撤消圈存"]), table, "6222020200112233440"), Path.Combine(dir, "send.txt"));
+
+            Assert.Equal(3, lines.Length);
+            Assert.All(lines, l => Assert.Equal(223, gb.GetByteCount(l)));
+            Assert.StartsWith("2123456789002000000000000000016222020200112233445000000000000100501", lines[0]);
+            Assert.StartsWith("112345678900200000000000000003", lines[2]);
+            Assert.Equal("00000000000020100", lines[2].Substring(49, 17));
+        }
+
+        [Fact]
+        public void CircleDepositWriteBackFillsSourceRows()
+        {
+            string source = Workbook("批量圈存批量转换模板", new[] { "6222020200112233445", "100.5", "", "" });
+            string returnFile = Path.Combine(dir, "return.txt");
+            File.WriteAllLines(returnFile, new[] { Return("000", "212345678900100000000000000001", 226, 176, "00000000000010050", 193, "2026-12-01") }, gb);
+
+            string result = WriteBack((w, e) => CircleDepositController.Instance.DoWriteBack(source, returnFile, true, codes, w, e));
+
+            Assert.Equal("已成功回写完毕。", result);
+            Assert.Equal("成功", Cell(source, 2, 5));
+            Assert.Equal("100.50", Cell(source, 2, 6));
+            Assert.Equal("2026-12-01", Cell(source, 2, 7));
         }
     }
 }

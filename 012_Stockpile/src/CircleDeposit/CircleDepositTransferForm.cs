@@ -28,7 +28,7 @@ namespace Stockpile.CircleDeposit
         private System.Windows.Forms.ComboBox cboSendMethod;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.GroupBox groupBox1;
-        private Obdevan.Gab.Common.Forms.NumericTextBox txtAgentNo;
+        private Obdevan.Telralin.BatchClient.GobalCashManagement.NumericTextBox txtAgentNo;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Button btnTransfer;
         private System.Windows.Forms.Button btnExit;
@@ -57,7 +57,7 @@ namespace Stockpile.CircleDeposit
             this.cboAgentType = new System.Windows.Forms.ComboBox();
             this.label3 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
-            this.txtAgentNo = new Obdevan.Gab.Common.Forms.NumericTextBox();
+            this.txtAgentNo = new Obdevan.Telralin.BatchClient.GobalCashManagement.NumericTextBox();
             this.label4 = new System.Windows.Forms.Label();
             this.cboSendMethod = new System.Windows.Forms.ComboBox();
             this.label5 = new System.Windows.Forms.Label();
