@@ -145,11 +145,27 @@ namespace BatchClient
 
         private void dgAmtInput_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            ValidAmountTableCells(e);
+            // The validation writes the cell back; Mono raises CellValueChanged again for that
+            // write even when the value is the same, so the nested call is skipped.
+            if (isValidatingAmountCell)
+            {
+                return;
+            }
+            isValidatingAmountCell = true;
+            try
+            {
+                ValidAmountTableCells(e);
+            }
+            finally
+            {
+                isValidatingAmountCell = false;
+            }
             // RefreshEdit shows any value changed by the validation while the cell is in edit
             // mode.
             dgAmtInput.RefreshEdit();
         }
+
+        private bool isValidatingAmountCell;
 
         //直接左右鍵切换代付/主动签约tabpage和账户信息tabpage时做必要的操作。
 
