@@ -2046,7 +2046,7 @@ namespace BatchClient
             this.rtbAmtOTips.TabIndex = 78;
             this.rtbAmtOTips.ReadOnly = true;
             this.rtbAmtOTips.BackColor = System.Drawing.SystemColors.Info;
-            this.rtbAmtOTips.Text = "1. 金额必须小于1亿，为空的记录不生成送银行文件；\n2. 在列表上点右键可增加一行或删除当前行；\n3. Ctrl+C、Ctrl+V复制粘贴选中单元格的金额、备注或补充附言；\n4. 文件菜单可新建、打开、保存金额录入文件(*.bin)。";
+            this.rtbAmtOTips.Text = "1.金额必须小于1亿，为空的记录不生成送银行文件；\n2.在列表上点右键可增加一行或删除当前行；\n3.Ctrl+C、Ctrl+V复制粘贴选中单元格的金额、备注或补充附言；\n4.文件菜单可新建、打开、保存金额录入文件(*.bin)。";
             // 
             // amtUpPanel
             // 
