@@ -12,6 +12,7 @@ using Stockpile.BatchRemit;
 using Stockpile.CancelCard;
 using Stockpile.CircleDeposit;
 using Stockpile.Common.Generate;
+using Stockpile.Open;
 using Xunit;
 
 namespace BatchClient.Tests
@@ -232,7 +233,7 @@ namespace BatchClient.Tests
             Assert.Contains("不能为空", (string)error["Error"]);
 
             DataTable table = Transfer(() => CircleDepositController.Instance.DoTransfer(Workbook("批量圈存批量转换模板", good, good), owner, "批量撤消圈存"), out errors);
-            string[] lines = Send(new CircleDepositFileSystem(new Agent("123456789", DataMapper.AgentTypeMap["批量撤消圈存"]), table, "6222020200112233440"), Path.Combine(dir, "send.txt"));
+            string[] lines = Send(new CircleDepositFileSystem(new Agent("123456789", Stockpile.CircleDeposit.DataMapper.AgentTypeMap["批量撤消圈存"]), table, "6222020200112233440"), Path.Combine(dir, "send.txt"));
 
             Assert.Equal(3, lines.Length);
             Assert.All(lines, l => Assert.Equal(223, gb.GetByteCount(l)));
@@ -254,6 +255,67 @@ namespace BatchClient.Tests
             Assert.Equal("成功", Cell(source, 2, 5));
             Assert.Equal("100.50", Cell(source, 2, 6));
             Assert.Equal("2026-12-01", Cell(source, 2, 7));
+        }
+
+        static readonly string[] person = { "张三", "男", "身份证", "110101199001011234", "6222020200112233445", "", "S01" };
+
+        [Fact]
+        public void StockpileOpenTransferReportsBadRowAndWritesSendFile()
+        {
+            Install("StockpileOpen");
+            string[] unknownSex = { "李四", "未知", "护照", "E12345678", "6222020200112233446", "", "" };
+            DataTable errors;
+
+            Assert.Null(Transfer(() => StockpileOpenController.Instance.DoTransfer(Workbook("积存金批量开户批量导入模板", person, unknownSex), owner), out errors));
+            DataRow error = Assert.Single(errors.Rows.Cast<DataRow>());
+            Assert.Equal(3, error["Line"]);
+            Assert.Contains("性别", (string)error["Error"]);
+
+            DataTable table = Transfer(() => StockpileOpenController.Instance.DoTransfer(Workbook("积存金批量开户批量导入模板", person), owner), out errors);
+            string[] lines = Send(new StockpileOpenFileSystem(new Agent("123456789", string.Empty), table), Path.Combine(dir, "send.txt"));
+
+            Assert.Equal(2, lines.Length);
+            Assert.All(lines, l => Assert.Equal(311, gb.GetByteCount(l)));
+            byte[] detail = gb.GetBytes(lines[0]);
+            Assert.StartsWith("2123456789   000000001", lines[0]);
+            Assert.Equal("张三", gb.GetString(detail, 39, 53).Trim());
+            Assert.Equal("100", gb.GetString(detail, 92, 3));
+            Assert.Equal("6222020200112233445000000001", gb.GetString(detail, 129, 28));
+            Assert.Equal("000000002", gb.GetString(gb.GetBytes(lines[1]), 148, 9));
+        }
+
+        [Fact]
+        public void StockpileOpenWriteBackFillsSourceRows()
+        {
+            string source = Workbook("积存金批量开户批量导入模板", person);
+            string returnFile = Path.Combine(dir, "return.txt");
+            File.WriteAllLines(returnFile, new[]
+            {
+                Return("000", "2123456789   000000001", 314, 98, "6222000011112222333", 151, "000000001", 160, "2026-12-01"),
+                Return("000", "1123456789   000000001", 314, 151, "000000002"),
+            }, gb);
+
+            string result = WriteBack((w, e) => StockpileOpenController.Instance.DoWriteBack(source, returnFile, codes, w, e));
+
+            Assert.Equal("已成功回写完毕。", result);
+            Assert.Equal("成功", Cell(source, 2, 8));
+            Assert.Equal("6222000011112222333", Cell(source, 2, 9).Trim());
+            Assert.Equal("2026-12-01", Cell(source, 2, 10));
+        }
+
+        [Fact]
+        public void StockpileOpenInputCheckRejectsBadCardNumber()
+        {
+            Install("StockpileOpen");
+            Control[] inputs = person.Select(v => (Control)new TextBox { Text = v }).ToArray();
+            bool valid = false;
+
+            Assert.Equal(0, Dialogs.CloseWhile(() => valid = StockpileOpenController.Instance.CheckInput(inputs)));
+            Assert.True(valid);
+
+            inputs[4].Text = "622202020011";
+            Assert.Equal(1, Dialogs.CloseWhile(() => valid = StockpileOpenController.Instance.CheckInput(inputs)));
+            Assert.False(valid);
         }
     }
 }
