@@ -800,7 +800,7 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.BankDraft
             {
                 IPresser presser = new PressBuilder().BuildPresser(cboSendBankMode.SelectedIndex);
                 PressResult result = presser.Press(generatePlainSystem.FileName);
-                // SignCheckMsgMD5SingsIsEmpty shows neither the error text nor the success count.
+                // Cancel shows neither the error text nor the success count.
                 if (result.Error != PressError.None &&
                     result.Error != PressError.Cancel)      //此处调用IPresser接口的实现类的方法成功后会生成压缩包
                 {

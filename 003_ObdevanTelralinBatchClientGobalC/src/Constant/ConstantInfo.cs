@@ -25,6 +25,12 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.Constant
         public const int BookPool_ColumnNum = 48;
 
         /// <summary>
+        /// 单个文件的最大笔数，及其位数（编号输入框的长度）
+        /// </summary>
+        public const ulong MAX_ITEM_NUMBER_IN_FILE = 50000;
+        public const int MAX_ITEM_NUMBER_IN_FILE_Len = 5;
+
+        /// <summary>
         /// File format of the GBK_ENCODING file.
         /// </summary>
         public const String GBK_ENCODING = "gb18030";

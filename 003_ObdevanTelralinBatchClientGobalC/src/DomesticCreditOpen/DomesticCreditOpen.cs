@@ -875,8 +875,8 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.DomesticCreditOpen
             {
                 IPresser presser = (new PressBuilder()).BuildPresser(cboSendBankMode.SelectedIndex);
                 PressResult result = presser.Press(generatePlainSys.FileName);
-                // NotAvailable shows no message at all. Any other error shows the presser's
-                // message, and only NoError reports the count.
+                // Cancel shows no message at all. Any other error shows the presser's
+                // message, and only None reports the count.
                 if (result.Error != PressError.None && result.Error != PressError.Cancel)
                 {
                     ConstantInfo.ShowTipsInfo(result.Message);

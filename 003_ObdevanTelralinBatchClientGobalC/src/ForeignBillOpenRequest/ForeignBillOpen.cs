@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
 using Obdevan.Telralin.BatchClient.Common;
 using Obdevan.Telralin.BatchClient.Common.Presser;
 using Obdevan.Telralin.BatchClient.GobalCashManagement.Constant;
@@ -1947,7 +1946,7 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.ForeignBillOpenReques
                 // 数字签名, 1 = 加密压缩) must stay in line with this call and with the save filter above.
                 IPresser beforeOp = new PressBuilder().BuildPresser(cboSendBankMode.SelectedIndex);
                 PressResult presserResult = beforeOp.Press(generateSystem.FileName);
-                // PartFilesNotExist shows neither the error nor the success count. In every case
+                // Cancel shows neither the error nor the success count. In every case
                 // the plain .txt is still deleted below.
                 if (presserResult.Error != PressError.None && presserResult.Error != PressError.Cancel)
                 {

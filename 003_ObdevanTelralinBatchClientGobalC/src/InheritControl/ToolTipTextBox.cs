@@ -75,9 +75,9 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.InheritControl
                 toolTip.Show(this.strTips, this, 5000);
             }
 
-            // Attaches only on the first focus with a value type other than None. Once attached,
-            // the handlers stay even if TextBoxValueType later becomes None.
-            if (this.valueType != ValueType.None && isFirstEnter)
+            // Attaches only on the first focus with a value type other than any. Once attached,
+            // the handlers stay even if TextBoxValueType later becomes any.
+            if (this.valueType != ValueType.any && isFirstEnter)
             {
                 this.KeyPress += new KeyPressEventHandler(txbSleep_KeyPress);
                 this.Leave += new EventHandler(txtToPartChars);

@@ -258,8 +258,8 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.InternationalCreditMo
 
             dtpOpenDate.Format = DateTimePickerFormat.Custom;
             dtpOpenDate.CustomFormat = "yyyy-MM-dd";
-            dtpShippingDateModified.MaxDate = System.DateTime.MaxValue;
-            dtpValidDateModified.MaxDate = System.DateTime.MaxValue;
+            dtpShippingDateModified.MaxDate = DateTimePicker.MaximumDateTime;
+            dtpValidDateModified.MaxDate = DateTimePicker.MaximumDateTime;
             dtpShippingDateModified.Format = DateTimePickerFormat.Custom;
             dtpShippingDateModified.CustomFormat = "yyyy-MM-dd";
             txtShippingDateModified.Text = "";
@@ -785,7 +785,7 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.InternationalCreditMo
                 // The press mode is the send-mode index, 0 for signature and 1 for compression.
                 Common.Presser.IPresser presser = new Common.Presser.PressBuilder().BuildPresser(cboSendBankMode.SelectedIndex);
                 Common.Presser.PressResult result = presser.Press(generatePlainSystem.FileName);
-                // Error3 shows neither a failure message nor the success count.
+                // Cancel shows neither a failure message nor the success count.
                 if (result.Error != 0 && result.Error != Common.Presser.PressError.Cancel)
                 {
                     ConstantInfo.ShowTipsInfo(result.Message);

@@ -233,8 +233,8 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.InternationalCreditPa
             this.cboCurrencyType.SelectedIndex = 0;
 
             // Raising MaxDate lets any later date be picked.
-            this.dtpBillComeDate.MaxDate = System.DateTime.MaxValue;
-            this.dtpPayRemitDate.MaxDate = System.DateTime.MaxValue;
+            this.dtpBillComeDate.MaxDate = DateTimePicker.MaximumDateTime;
+            this.dtpPayRemitDate.MaxDate = DateTimePicker.MaximumDateTime;
             this.dtpBillComeDate.Format = DateTimePickerFormat.Custom;
             this.dtpBillComeDate.CustomFormat = "yyyy-MM-dd";
             this.txtBillComeDate.Text = "";
@@ -705,7 +705,7 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.InternationalCreditPa
                 IPresser pr = new PressBuilder().BuildPresser(this.cboSendBankMode.SelectedIndex);
                 PressResult result = pr.Press(system.FileName);
 
-                // RecordExceeding shows no message here, and only success shows the count. The
+                // Cancel shows no message here, and only success shows the count. The
                 // text file is deleted whatever the result.
                 if (result.Error != PressError.None && result.Error != PressError.Cancel)
                     ConstantInfo.ShowTipsInfo(result.Message);

@@ -861,7 +861,7 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.InternationalCreditPr
             cboSendBankMode.Items.Add("数字签名");
             cboSendBankMode.Items.Add("加密压缩");
             cboSendBankMode.SelectedIndex = 0;
-            dtpBillComeDate.MaxDate = DateTime.MaxValue;
+            dtpBillComeDate.MaxDate = DateTimePicker.MaximumDateTime;
             dtpBillComeDate.Format = DateTimePickerFormat.Custom;
             dtpBillComeDate.CustomFormat = "yyyy-MM-dd";
             // The date text is cleared before the change handler is attached.
@@ -1296,7 +1296,7 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.InternationalCreditPr
                 //压缩或数字签名文件
                 IPresser cprsr = new PressBuilder().BuildPresser(cboSendBankMode.SelectedIndex);
                 PressResult pr = cprsr.Press(transferSys.FileName);
-                // Error_NormalAbsolutely counts as success but shows no count. Any other code
+                // Cancel shows neither the message nor a count. Any other code
                 // shows the presser's message.
                 if (pr.Error != PressError.None && pr.Error != PressError.Cancel)
                 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using NLog;
 using Obdevan.Telralin.BatchClient.GobalCashManagement.Constant;
-using Obdevan.Telralin.BatchClient.GobalCashManagement.Util;
 
 namespace Obdevan.Telralin.BatchClient.GobalCashManagement.RuleCheck
 {

@@ -278,7 +278,7 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.RuleCheck
             }
 
             // jiao yan jin e
-            string errInfo = RuleCheck.Checker.CheckAmountValid(ctrl.Text.Trim(), strField, maxAmount);
+            string errInfo = Checker.CheckAmountValid(ctrl.Text.Trim(), strField, maxAmount);
             if (errInfo != "")
             {
                 return false;

@@ -13,7 +13,7 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.BankDraft.Operations
     /// </summary>
     class GeneratePlainSystem : FileTransferSystem<BankDraftDataSet.BankDraftDataDataTable>
     {
-        public GeneratePlainSystem(DataTableReader reader, GlobalCashAgent agent)
+        public GeneratePlainSystem(Obdevan.Gab.Common.RecordUtilities.DataTableReader reader, GlobalCashAgent agent)
         {
             this.Reader = reader;
             this.GolbalVar = agent;

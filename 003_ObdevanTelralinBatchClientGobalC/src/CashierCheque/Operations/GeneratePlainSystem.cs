@@ -94,7 +94,7 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.CashierCheque.Operati
             return dataRow[columnName];
 
         }
-        public GeneratePlainSystem(DataTableReader reader, GlobalCashAgent agent)
+        public GeneratePlainSystem(Obdevan.Gab.Common.RecordUtilities.DataTableReader reader, GlobalCashAgent agent)
         {
             this.Reader =reader ;
             this.GolbalVar = agent;

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using Obdevan.Gab.Common.RecordUtilities;
 using Obdevan.Telralin.BatchClient.GobalCashManagement.Data;
-using Obdevan.Telralin.BatchClient.GobalCashManagement.KeyTab;
 using Obdevan.Gab.Common;
 
 namespace Obdevan.Telralin.BatchClient.GobalCashManagement.DomesticCreditOpen.Operations

@@ -4,7 +4,6 @@ using Obdevan.Telralin.BatchClient.GobalCashManagement.Data.DataMapper;
 using System.Data;
 using Obdevan.Gab.Common.RecordUtilities;
 using Obdevan.Telralin.BatchClient.GobalCashManagement;
-using Obdevan.Telralin.BatchClient.GobalCashManagement.Properties;
 using Obdevan.Gab.Common;
 using System.Globalization;
 

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using Obdevan.Telralin.BatchClient.Common;
 using Obdevan.Gab.Common.RecordUtilities;
 using Obdevan.Telralin.BatchClient.GobalCashManagement.RuleCheck;
-using Obdevan.Telralin.BatchClient.GobalCashManagement.KeyTab;
 
 namespace Obdevan.Telralin.BatchClient.GobalCashManagement.ForeignBillOpenRequest.Operations
 {

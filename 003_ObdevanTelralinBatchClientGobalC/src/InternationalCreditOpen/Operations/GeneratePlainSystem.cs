@@ -55,9 +55,9 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.InternationalCreditOp
             // is sent as 1, so a mistyped entry is not rejected and goes out as code 1.
             if (columnName.ToUpper() == "CTYPE")
             {
-                if (dataRow[columnName] != null && DataMapper.InterCreditOpenDataMapper.CreditTypeLetterMap.ContainsKey(dataRow[columnName.ToUpper()].ToString()))
+                if (dataRow[columnName] != null && Data.DataMapper.InterCreditOpenDataMapper.CreditTypeLetterMap.ContainsKey(dataRow[columnName.ToUpper()].ToString()))
                 {
-                    return DataMapper.InterCreditOpenDataMapper.CreditTypeLetterMap[dataRow[columnName.ToUpper()].ToString()];
+                    return Data.DataMapper.InterCreditOpenDataMapper.CreditTypeLetterMap[dataRow[columnName.ToUpper()].ToString()];
                 }
                 else return 1;
             }
@@ -72,33 +72,33 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.InternationalCreditOp
             }
             if (columnName.ToUpper() == "USECRE")
             {
-                if (dataRow[columnName] != null && DataMapper.InterCreditOpenDataMapper.CreditAvaliableMap.ContainsKey(dataRow[columnName.ToUpper()].ToString()))
+                if (dataRow[columnName] != null && Data.DataMapper.InterCreditOpenDataMapper.CreditAvaliableMap.ContainsKey(dataRow[columnName.ToUpper()].ToString()))
                 {
-                    return DataMapper.InterCreditOpenDataMapper.CreditAvaliableMap[dataRow[columnName.ToUpper()].ToString()];
+                    return Data.DataMapper.InterCreditOpenDataMapper.CreditAvaliableMap[dataRow[columnName.ToUpper()].ToString()];
                 }
                 else return 1;
             }
             if (columnName.ToUpper() == "CREBY")
             {
-                if (dataRow[columnName] != null && DataMapper.InterCreditOpenDataMapper.ByMap.ContainsKey(dataRow[columnName.ToUpper()].ToString()))
+                if (dataRow[columnName] != null && Data.DataMapper.InterCreditOpenDataMapper.ByMap.ContainsKey(dataRow[columnName.ToUpper()].ToString()))
                 {
-                    return DataMapper.InterCreditOpenDataMapper.ByMap[dataRow[columnName.ToUpper()].ToString()];
+                    return Data.DataMapper.InterCreditOpenDataMapper.ByMap[dataRow[columnName.ToUpper()].ToString()];
                 }
                 else return 1;
             }
             if (columnName.ToUpper() == "PARTSHIP")
             {
-                if (dataRow[columnName] != null && DataMapper.InterCreditOpenDataMapper.PartShipMap.ContainsKey(dataRow[columnName.ToUpper()].ToString()))
+                if (dataRow[columnName] != null && Data.DataMapper.InterCreditOpenDataMapper.PartShipMap.ContainsKey(dataRow[columnName.ToUpper()].ToString()))
                 {
-                    return DataMapper.InterCreditOpenDataMapper.PartShipMap[dataRow[columnName.ToUpper()].ToString()];
+                    return Data.DataMapper.InterCreditOpenDataMapper.PartShipMap[dataRow[columnName.ToUpper()].ToString()];
                 }
                 else return 1;
             }
             if (columnName.ToUpper() == "TRANSHIP")
             {
-                if (dataRow[columnName] != null && DataMapper.InterCreditOpenDataMapper.TranShipMap.ContainsKey(dataRow[columnName.ToUpper()].ToString()))
+                if (dataRow[columnName] != null && Data.DataMapper.InterCreditOpenDataMapper.TranShipMap.ContainsKey(dataRow[columnName.ToUpper()].ToString()))
                 {
-                    return DataMapper.InterCreditOpenDataMapper.TranShipMap[dataRow[columnName.ToUpper()].ToString()];
+                    return Data.DataMapper.InterCreditOpenDataMapper.TranShipMap[dataRow[columnName.ToUpper()].ToString()];
                 }
                 else return 1;
             }

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using Obdevan.Gab.Common.RecordUtilities;
 using Obdevan.Telralin.BatchClient.Common;
-using Obdevan.Telralin.BatchClient.GobalCashManagement.Properties;
-using Obdevan.Telralin.BatchClient.Common.Operations;
 using Obdevan.Gab.Common.Excel;
 using Obdevan.Telralin.BatchClient.GobalCashManagement.RuleCheck;
 namespace Obdevan.Telralin.BatchClient.GobalCashManagement.InternationalCreditOpen.Operations

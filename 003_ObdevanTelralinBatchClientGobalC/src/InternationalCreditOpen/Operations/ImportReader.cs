@@ -1,7 +1,6 @@
 using System;
 using Obdevan.Gab.Common.RecordUtilities;
 using Obdevan.Telralin.BatchClient.Common;
-using Obdevan.Telralin.BatchClient.GobalCashManagement.Common;
 
 namespace Obdevan.Telralin.BatchClient.GobalCashManagement.InternationalCreditOpen.Operations
 {

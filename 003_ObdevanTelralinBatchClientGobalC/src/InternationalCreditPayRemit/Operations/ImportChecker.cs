@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Obdevan.Gab.Common.RecordUtilities;
 using Obdevan.Telralin.BatchClient.Common;
 using Obdevan.Telralin.BatchClient.GobalCashManagement.RuleCheck;
-using CommonTool=Obdevan.Telralin.BatchClient.GobalCashManagement.Common.CommonTool;
 
 namespace Obdevan.Telralin.BatchClient.GobalCashManagement.InternationalCreditPayRemit.Operations
 {

@@ -1,0 +1,51 @@
+using System.Collections.Generic;
+
+namespace Obdevan.Telralin.BatchClient.GobalCashManagement.Data.DataMapper
+{
+    /// <summary>
+    /// 各模块界面选项（下拉框文字）到送银行文件代码的对照表。
+    /// 币种代码取自托管业务的币种代码表；其余代码按选项顺序从1编号（汇票种类为101、102）。
+    /// </summary>
+    static class GeneralMapper
+    {
+        /// <summary>
+        /// 币种名称到币种代码（ConstantInfo.currencyType 与 newCurrencyType 中的名称）
+        /// </summary>
+        public static readonly Dictionary<string, int> NewCurrencyTypeMap = new Dictionary<string, int> {
+            {"人民币", 1}, {"美元", 14}, {"欧元", 38}, {"日元", 27}, {"港币", 13}, {"韩国元", 103}, {"英镑", 12},
+            {"瑞士法郎", 15}, {"加元", 28}, {"澳元", 29}, {"新加坡元", 18}, {"丹麦克朗", 22}, {"挪威克朗", 23},
+            {"瑞典克朗", 21}, {"澳门元", 81}, {"新西兰元", 87}, {"南非兰特", 88}, {"科威特第纳尔", 104},
+            {"博茨瓦纳普拉", 116}, {"肯尼亚先令", 117}, {"莱索托洛蒂", 118}, {"毛里求斯卢比", 119},
+            {"马拉维克瓦查", 120}, {"莫桑比克梅蒂尔卡", 108}, {"纳米比亚纳元", 109}, {"尼日利亚奈拉", 110},
+            {"乌干达先令", 111}, {"津巴布韦津元", 113}, {"斯威士兰里兰吉尼", 114}, {"赞比亚克瓦查", 80},
+            {"坦桑尼亚先令", 30}, {"加纳塞地", 43}, {"刚果法郎", 121} };
+
+        public static readonly Dictionary<string, int> CurrencyTypeMap = NewCurrencyTypeMap;
+    }
+
+    static class BankDraftDataMapper
+    {
+        public static readonly Dictionary<string, int> DraftTypeMap = new Dictionary<string, int> { {"全国汇票", 101}, {"华东三省一市汇票", 102} };
+        public static readonly Dictionary<string, int> CurrencyTypeMap = new Dictionary<string, int> { {"人民币", 1} };
+        public static readonly Dictionary<string, int> CashTransferMap = new Dictionary<string, int> { {"转账", 2} };
+    }
+
+    static class CashierChequeDataMapper
+    {
+        public static readonly Dictionary<string, int> CurrencyTypeMap = BankDraftDataMapper.CurrencyTypeMap;
+        public static readonly Dictionary<string, int> CashTransferMap = BankDraftDataMapper.CashTransferMap;
+    }
+
+    static class DomesticCreditOpenDataMapper
+    {
+        public static readonly Dictionary<string, int> CreditTypeMap = new Dictionary<string, int> { {"信开", 1}, {"电开", 2} };
+        public static readonly Dictionary<string, int> PayTypeMap = new Dictionary<string, int> { {"即期", 1}, {"延期", 2}, {"议付", 3} };
+        public static readonly Dictionary<string, int> BatchShippingMap = new Dictionary<string, int> { {"允许分批", 1}, {"不允许", 2} };
+        public static readonly Dictionary<string, int> TransportFlagMap = new Dictionary<string, int> { {"允许转运", 1}, {"不允许", 2} };
+    }
+
+    static class ForeignBillDataMapper
+    {
+        public static readonly Dictionary<string, int> CashSysIOFlagMap = new Dictionary<string, int> { {"系统内", 1}, {"系统外", 2} };
+    }
+}
