@@ -78,6 +78,38 @@ namespace Stockpile.Common
         }
 
         /// <summary>
+        /// 积存金批量业务检查规则(批量导入及手工录入)
+        /// </summary>
+        public static string StockpileBatchCheckPath
+        {
+            get { return GetPath("StockpileBatchCheck.xml"); }
+        }
+
+        /// <summary>
+        /// 积存金批量业务送盘记录结构
+        /// </summary>
+        public static string StockpileBatchSendPath
+        {
+            get { return GetPath("StockpileBatchSend.xml"); }
+        }
+
+        /// <summary>
+        /// 个人钱包批量业务检查规则
+        /// </summary>
+        public static string SZRMBCheckPath
+        {
+            get { return GetPath("SZRMBCheck.xml"); }
+        }
+
+        /// <summary>
+        /// 个人钱包批量业务送盘记录结构
+        /// </summary>
+        public static string SZRMBSendPath
+        {
+            get { return GetPath("SZRMBSend.xml"); }
+        }
+
+        /// <summary>
         /// 批量开活期及活期专户送盘记录结构
         /// </summary>
         public static string CurrentOpenSendPath
