@@ -38,7 +38,7 @@ namespace Obdevan.Telralin.BatchClient.SavingAccount.Forms
         /// </summary>
         private static readonly string[,] DepositGridColumns = new string[,]
         {
-            {"AMOUNT","金额"},{"SAVTERM","存期"},{"NEXTTERM","转存存期"},{"PRASINFF","利息前来账期限"}
+            {"AMOUNT","金额（元，两位小数）"},{"SAVTERM","存期"},{"NEXTTERM","转存存期"},{"PRASINFF","利息前来账期限"}
         };
 
         public SavingBatchForm()
