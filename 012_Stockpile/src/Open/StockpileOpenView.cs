@@ -264,12 +264,20 @@ namespace Stockpile.Open
             cboSex.SelectedIndex = 0;
             cboCertType.SelectedIndex = 0;
             cboSendMethod.SelectedIndex = 0;
+            dgvRecords.DataBindingComplete += new DataGridViewBindingCompleteEventHandler(dgvRecords_DataBindingComplete);
             dgvRecords.DataSource = _records;
+            this.CenterToParent();
+        }
+
+        /// <summary>
+        /// 列标题显示各列的中文名称
+        /// </summary>
+        void dgvRecords_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
             foreach (DataGridViewColumn column in dgvRecords.Columns)
             {
                 column.HeaderText = _records.Columns[column.DataPropertyName].Caption;
             }
-            this.CenterToParent();
         }
 
         /// <summary>
