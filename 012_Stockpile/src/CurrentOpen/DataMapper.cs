@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using System.Xml.Serialization;
+using Obdevan.Telralin.BatchClient.SavingAccount.Data;
 
 namespace Stockpile.CurrentOpen
 {

@@ -1,7 +1,6 @@
 using System;
 using Obdevan.Gab.Common.RecordUtilities;
 using System.Data;
-using Stockpile.QYKJHH.QYKJHHDataSetTableAdapters;
 using Stockpile.Common;
 using Stockpile.Common.Import;
 
