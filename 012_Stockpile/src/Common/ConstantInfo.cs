@@ -100,5 +100,69 @@ namespace Stockpile.Common
         {
             get { return GetPath("QYKJHHTotalCheck.xml"); }
         }
+
+        /// <summary>
+        /// 批量开活期及活期专户检查规则
+        /// </summary>
+        public static string CurrentOpenCheckPath
+        {
+            get { return GetPath("CurrentOpenCheck.xml"); }
+        }
+
+        /// <summary>
+        /// 对公收费分润送盘记录结构
+        /// </summary>
+        public static string DGSFFRSendPath
+        {
+            get { return GetPath("DGSFFRSend.xml"); }
+        }
+
+        /// <summary>
+        /// 企业跨境汇款汇款明细检查规则
+        /// </summary>
+        public static string QYKJHHCheckPath
+        {
+            get { return GetPath("QYKJHHCheck.xml"); }
+        }
+
+        /// <summary>
+        /// 企业跨境汇款送盘记录结构
+        /// </summary>
+        public static string QYKJHHSendPath
+        {
+            get { return GetPath("QYKJHHSend.xml"); }
+        }
+
+        /// <summary>
+        /// 税收居民身份信息补录检查规则
+        /// </summary>
+        public static string SSJMCheckPath
+        {
+            get { return GetPath("SSJMCheck.xml"); }
+        }
+
+        /// <summary>
+        /// 税收居民身份信息补录送盘记录结构
+        /// </summary>
+        public static string SSJMSendPath
+        {
+            get { return GetPath("SSJMSend.xml"); }
+        }
+
+        /// <summary>
+        /// 批量补录客户信息检查规则
+        /// </summary>
+        public static string BatchInfoSupplementCheckPath
+        {
+            get { return GetPath("BatchInfoSupplementCheck.xml"); }
+        }
+
+        /// <summary>
+        /// 批量补录客户信息送盘记录结构
+        /// </summary>
+        public static string BatchInfoSupplementSendPath
+        {
+            get { return GetPath("BatchInfoSupplementSend.xml"); }
+        }
     }
 }
