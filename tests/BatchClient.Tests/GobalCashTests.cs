@@ -206,5 +206,79 @@ namespace BatchClient.Tests
             Assert.Equal(new[] { "LC0001", "LC0002" }, records.Take(2).Select(r => r["CREDITNO"]));
             Assert.Equal("单据不符", records[1]["REASON"]);
         }
+
+        [Fact]
+        public void CashierCheque_ImportAndSendFile()
+        {
+            string[] good = { "100000000000001", "2024-05-06", "", "甲公司", "1234567890", "", "", "乙公司", "6222000011112222", "人民币", "转账", "500", "2024-05-20", "货款", "", "" };
+            // The third row's amount has three decimals.
+            string xls = Workbook("银行本票批量导入模板", good, With(good, 11, "1500.25"), With(good, 11, "12.345"));
+            var importSys = new GCM.CashierCheque.Operations.ImportSystem(new GCM.CashierCheque.Operations.ImportReader(xls), 0);
+            Import(importSys, importSys.ErrorTable, 4);
+
+            var records = Send(new GCM.CashierCheque.Operations.GeneratePlainSystem(Rows(importSys.Records), agent), "CashierCheque.xml");
+            Assert.Equal("001", records[0]["CURRTYPE"]);
+            Assert.Equal("002", records[0]["PFLAG"]);
+            Assert.Equal("0000000000200025", records[2]["AMOUNT"]);
+        }
+
+        [Fact]
+        public void SignCheck_ImportAndSendFile()
+        {
+            string[] good = { "100000000000001", "2024-05-06", "", "甲公司", "1234567890", "", "", "", "乙公司", "人民币", "800", "", "2024-05-08", "", "货款", "" };
+            // The third row is drawn before it is issued.
+            string xls = Workbook("签发支票批量导入模板", good, With(good, 9, "美元"), With(good, 12, "2024-05-01"));
+            var importSys = new GCM.SignCheck.Operations.ImportSystem(new GCM.SignCheck.Operations.ImportReader(xls), 0);
+            Import(importSys, importSys.ErrorTable, 4);
+
+            var records = Send(new GCM.SignCheck.Operations.GeneratePlainSystem(Rows(importSys.Records), agent), "SignCheck.xml");
+            Assert.Equal(new[] { "001", "014" }, records.Take(2).Select(r => r["CURRTYPE"]));
+            Assert.Equal(new[] { "00001", "00002" }, records.Take(2).Select(r => r["DSZLNO"]));
+        }
+
+        [Fact]
+        public void ForeignBillStopPayment_ImportAndSendFile()
+        {
+            string[] good = { "100000000000001", "YW0001", "HP0001", "2024-05-06", "甲公司", "", "001", "", "", "乙公司", "美元", "1000", "", "2024-05-06", "2024-05-06" };
+            // Yen amounts take no decimals.
+            string xls = Workbook("外汇汇票止付批量导入模板", good, With(good, 1, "YW0002"), With(With(good, 10, "日元"), 11, "1000.5"));
+            var importSys = new GCM.ForeignBillStopPayment.Operations.ImportSystem(new GCM.ForeignBillStopPayment.Operations.ImportReader(xls), 0);
+            Import(importSys, importSys.ErrorTable, 4);
+
+            var records = Send(new GCM.ForeignBillStopPayment.Operations.GeneratePlainSystem(Rows(importSys.Records), agent), "ForeignBillStopPayment.xml");
+            Assert.Equal("014", records[0]["CURRTYPE"]);
+            Assert.Equal(new[] { "YW0001", "YW0002" }, records.Take(2).Select(r => r["BUSSNO"]));
+        }
+
+        [Fact]
+        public void DomesticCreditModify_ImportAndSendFile()
+        {
+            string[] good = new[] { "100000000000001", "开证银行", "102100099996", "XYZ0001", "1", "原条款", "新条款", "" }.Concat(Enumerable.Repeat("", 24)).ToArray();
+            // The third row's bank number is not a number.
+            string xls = Workbook("国内信用证修改申请批量导入模板", good, With(good, 3, "XYZ0002"), With(good, 2, "10210009999A"));
+            var importSys = new GCM.DomesticCreditModify.Operations.ImportSystem(new GCM.DomesticCreditModify.Operations.ImportReader(xls), 0);
+            Import(importSys, importSys.ErrorTable, 4);
+
+            var records = Send(new GCM.DomesticCreditModify.Operations.GeneratePlainSystem(Rows(importSys.Records), agent), "DomesticCreditModify.xml");
+            Assert.Equal(new[] { "XYZ0001", "XYZ0002" }, records.Take(2).Select(r => r["CAGRRENO"]));
+            Assert.Equal("新条款", records[0]["CONTENT1"]);
+        }
+
+        [Fact]
+        public void InternationalCreditOpen_ImportAndSendFile()
+        {
+            string[] good = { "100000000000001", "IRREVOCABLE", "2024-12-31", "2024-05-06", "SHANGHAI", "1234567890", "", "ABC CO SHANGHAI", "", "XYZ GMBH HAMBURG",
+                "USD", "10000", "10/10", "ANY BANK", "BY NEGOTIATION", "AT SIGHT", "D", "", "", "ISSUING BANK", "ALLOWED", "NOT ALLOWED",
+                "", "", "SHANGHAI", "HAMBURG", "UCP LATEST VERSION", "", "2024-12-31", "GOODS", "DOCUMENTS" };
+            // The third row draws on a bank (flag A) but names no BIC.
+            string xls = Workbook("国际信用证开立申请批量导入模板", good, With(good, 1, "IRREVOCABLE TRANSFERABLE"), With(good, 16, "A"));
+            var importSys = new GCM.InternationalCreditOpen.Operations.ImportSystem(new GCM.InternationalCreditOpen.Operations.ImportReader(xls), 0);
+            Import(importSys, importSys.ErrorTable, 4);
+
+            var records = Send(new GCM.InternationalCreditOpen.Operations.GeneratePlainSystem(Rows(importSys.Records), agent), "InternationalCreditOpen.xml");
+            Assert.Equal(new[] { "001", "002" }, records.Take(2).Select(r => r["CTYPE"]));
+            Assert.Equal("003", records[0]["CREBY"]);
+            Assert.Equal("0000000001000000", records[0]["AMOUNT"]);
+        }
     }
 }

@@ -48,4 +48,13 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.Data.DataMapper
     {
         public static readonly Dictionary<string, int> CashSysIOFlagMap = new Dictionary<string, int> { {"系统内", 1}, {"系统外", 2} };
     }
+
+    static class InterCreditOpenDataMapper
+    {
+        public static readonly Dictionary<string, int> CreditTypeLetterMap = new Dictionary<string, int> { {"IRREVOCABLE", 1}, {"IRREVOCABLE TRANSFERABLE", 2} };
+        public static readonly Dictionary<string, int> CreditAvaliableMap = new Dictionary<string, int> { {"ANY BANK", 1}, {"ISSUING BANK", 2}, {"ADVISING BANK", 3} };
+        public static readonly Dictionary<string, int> ByMap = new Dictionary<string, int> { {"BY PAYMENT", 1}, {"BY ACCEPTANCE", 2}, {"BY NEGOTIATION", 3}, {"BY DEF PAYMENT", 4}, {"BY MIXED PYMT", 5} };
+        public static readonly Dictionary<string, int> PartShipMap = new Dictionary<string, int> { {"ALLOWED", 1}, {"NOT ALLOWED", 2} };
+        public static readonly Dictionary<string, int> TranShipMap = PartShipMap;
+    }
 }
