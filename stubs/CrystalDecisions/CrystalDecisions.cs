@@ -215,6 +215,7 @@ namespace CrystalDecisions.Windows.Forms
             dgvParameters.Columns.Add("Value", "值");
             dgvRows.Dock = DockStyle.Fill;
             dgvRows.Name = "dgvRows";
+            dgvRows.DataBindingComplete += (sender, e) => dgvRows.AutoResizeColumns();
             Controls.Add(dgvRows);
             Controls.Add(dgvParameters);
             Controls.Add(lblTitle);
