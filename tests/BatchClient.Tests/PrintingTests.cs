@@ -26,7 +26,9 @@ namespace BatchClient.Tests
         {
             Directory.CreateDirectory(dir);
             ProgramFolder.Install("Settings.xml",
-                "PrintProfile/SpecialFundOpeningAccount_Return.xml", "PrintProfile/AccountingManagement_Return.xml", "PrintProfile/ACIFundBathMaintain_Return.xml");
+                "PrintProfile/SpecialFundOpeningAccount_Return.xml", "PrintProfile/AccountingManagement_Return.xml", "PrintProfile/ACIFundBathMaintain_Return.xml",
+                "PrintProfile/SpecialFundOpeningAccount_Send.xml", "PrintProfile/AccountingManagement_Send.xml", "PrintProfile/ACIFundBathMaintain_Send.xml",
+                "SendProfile/AccountingManagement.xml");
         }
 
         public void Dispose()
@@ -118,6 +120,35 @@ namespace BatchClient.Tests
                 new[] { "OtherSumCount", "OtherSumAmount", "OtherActSumCount", "OtherActSumAmount" }.Select(p => Parameter(report, p)));
             Assert.Equal("ret", Parameter(report, "fileName"));
             Assert.Equal("3", Parameter(report, "RecordCount"));
+        }
+
+        /// <summary>
+        /// A custody send file as 005's file system writes it (SendProfile layout) is read by the
+        /// send print profile: the summary gets the business, count and amount; the detail list the rows.
+        /// </summary>
+        [Fact]
+        public void CustodySendFileFromTheFileSystemPrintsItsSummaryAndDetails()
+        {
+            var table = new Obdevan.Gab.BatchClient.Business.FundsTrusteeship.FundsTrusteeshipDataSet.AccountingManagementDataTable();
+            foreach (string amount in new[] { "100.50", "20" })
+                table.Rows.Add("1001020338000000123", "某某公司托管户", "专项资金", amount, "张三", "6222020200001234567", "储蓄户", "货款", "无", "", "", "", "", "", "");
+            var type = Obdevan.Gab.BatchClient.Business.FundsTrusteeship.FundsTrusteeshipBusinessType.AccountingGathering;
+            var fs = new Obdevan.Gab.BatchClient.Business.FundsTrusteeship.Sending.AccountingManagementFileSystem(
+                new Obdevan.Gab.BatchClient.Business.FundsTrusteeship.AgentDocument("123456789", "001"), table, (int)type, type);
+            fs.Read();
+            fs.Summarize();
+            fs.FileName = Path.Combine(dir, "custody-send.txt");
+            Assert.Equal(3, fs.Write());
+
+            var controller = new PrinterController();
+            var summary = (ReportDocument)controller.PrintOtherSendFile(0, fs.FileName);
+            Assert.IsType<Obdevan.Gab.BatchClient.Business.FundsTrusteeship.Reports.SummaryReport>(summary);
+            Assert.Equal(new[] { "安心账户托管资金批量账务处理——转入", "123456789", "2", "120.50" },
+                new[] { "BUSINESS", "AGENTNO", "COUNTER", "AMOUNT" }.Select(p => Parameter(summary, p)));
+
+            var detail = (ReportDocument)controller.PrintOtherSendFile(1, fs.FileName);
+            Assert.Equal(new[] { "100.50", "20.00" }, ((DataTable)detail.DataSource).Rows.Cast<DataRow>().Select(r => (string)r["AMOUNT"]));
+            Assert.Equal("缴款账号", ((TextObject)detail.ReportDefinition.ReportObjects["Text5"]).Text);
         }
 
         [Fact]
