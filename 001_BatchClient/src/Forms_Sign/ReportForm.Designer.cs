@@ -35,7 +35,7 @@ namespace BatchClient.Forms_Sign
             this.ClientSize = new System.Drawing.Size(784, 561);
             this.Controls.Add(this.crystalReportViewer1);
             this.Name = "ReportForm";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "打印";
             this.ResumeLayout(false);
         }
