@@ -36,6 +36,8 @@ namespace BatchClient.Tests
         public CustodyTests()
         {
             Directory.CreateDirectory(dir);
+            // Mono's save dialog opens at the desktop folder and stops on a message box where there is none.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
             Directory.CreateDirectory(Path.Combine(Application.StartupPath, "SendProfile"));
             Directory.CreateDirectory(Path.Combine(Application.StartupPath, "Template"));
             ProgramFolder.Install("SendProfile/AccountingManagement.xml", "SendProfile/SpecialFundOpeningAccount.xml",
