@@ -448,6 +448,8 @@ namespace BatchClient
 
         private void InitAmountTableRow(ZenveRex.CustomerInfo cinfo)
         {
+            // Mono raises CellValueChanged for the cells of an added row; a loaded row is no edit.
+            this.isAmountCellChangedByCode = true;
             this.dgAmtInput.Rows.Add(
                 cinfo.ID,
                 cinfo.Name,
@@ -456,6 +458,7 @@ namespace BatchClient
                 string.Empty,
                 string.Empty
                 );
+            this.isAmountCellChangedByCode = false;
         }
 
         /// <summary>

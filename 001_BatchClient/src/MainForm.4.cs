@@ -147,25 +147,25 @@ namespace BatchClient
         {
             // The validation writes the cell back; Mono raises CellValueChanged again for that
             // write even when the value is the same, so the nested call is skipped.
-            if (isValidatingAmountCell)
+            if (isAmountCellChangedByCode)
             {
                 return;
             }
-            isValidatingAmountCell = true;
+            isAmountCellChangedByCode = true;
             try
             {
                 ValidAmountTableCells(e);
             }
             finally
             {
-                isValidatingAmountCell = false;
+                isAmountCellChangedByCode = false;
             }
             // RefreshEdit shows any value changed by the validation while the cell is in edit
             // mode.
             dgAmtInput.RefreshEdit();
         }
 
-        private bool isValidatingAmountCell;
+        private bool isAmountCellChangedByCode;
 
         //直接左右鍵切换代付/主动签约tabpage和账户信息tabpage时做必要的操作。
 

@@ -703,7 +703,10 @@ namespace BatchClient
                     record.Notes,
                     record.BackMark
                 };
+                // Mono raises CellValueChanged for the cells of an added row; a loaded row is no edit.
+                this.isAmountCellChangedByCode = true;
                 this.dgAmtInput.Rows.Add(row);
+                this.isAmountCellChangedByCode = false;
             }
         }
 

@@ -144,6 +144,10 @@ namespace BatchClient.Tests
             SelectTab("tpageAmt");
             DataGridView grid = Get<DataGridView>("dgAmtInput");
             Assert.Equal(1, grid.Rows.Count);
+            // Nothing typed yet: leaving the tab asks nothing.
+            TabControl tabs = Get<TabControl>("tabControl1");
+            Assert.Equal(0, Dialogs.CloseWhile(() => tabs.SelectedTab = Get<TabPage>("tpageUnit")));
+            Assert.Equal("tpageUnit", tabs.SelectedTab.Name);
             grid["AmtMoeny", 0].Value = "100.5";
             Assert.Equal("100.50", grid["AmtMoeny", 0].Value);
 
