@@ -68,19 +68,27 @@ namespace BatchClient.Tests
         /// <summary>
         /// Runs a transfer as the form does; the import dialog closes itself, the error list
         /// (ResultForm) is read and closed as a user would. Returns the records, or null with the
-        /// reported errors in <paramref name="errors"/>.
+        /// reported errors in <paramref name="errors"/>; any other dialog is closed and reported
+        /// there too, and an import dialog still open after 30 seconds is closed.
         /// </summary>
         static DataTable Transfer(Func<DataTable> doTransfer, out string[] errors)
         {
             string[] found = new string[0];
             DataTable result;
+            DateTime start = DateTime.Now;
             using (Timer timer = new Timer { Interval = 100 })
             {
                 timer.Tick += (s, e) =>
                 {
-                    foreach (var form in Application.OpenForms.OfType<Obdevan.Telralin.BatchClient.Common.ResultForm>().Where(f => f.Modal).ToArray())
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !f.InvokeRequired).ToArray())
                     {
-                        found = form.ResultDetail.Rows.Cast<DataRow>().Select(r => r["Line"] + ":" + r["Error"]).ToArray();
+                        var resultForm = form as Obdevan.Telralin.BatchClient.Common.ResultForm;
+                        if (resultForm != null)
+                            found = resultForm.ResultDetail.Rows.Cast<DataRow>().Select(r => r["Line"] + ":" + r["Error"]).ToArray();
+                        else if (form is ImportProgress && DateTime.Now - start < TimeSpan.FromSeconds(30))
+                            continue;
+                        else
+                            found = found.Concat(new[] { form.GetType().Name + ":" + form.Text }).ToArray();
                         form.Close();
                     }
                 };
