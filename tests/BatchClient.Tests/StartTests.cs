@@ -23,7 +23,7 @@ namespace BatchClient.Tests
         public StartTests()
         {
             Directory.CreateDirectory(dir);
-            ProgramFolder.Install("Settings.xml", "BusinessType.txt", "BusinessType2.txt");
+            ProgramFolder.Install("Settings.xml", "BusinessType.txt", "BusinessType2.txt", "import_error.txt");
             // An empty data folder: no database yet.
             File.Delete(AppConstant.DB_FILE_COMPLETE_NAME);
             Program.AppDBC = null;
@@ -129,6 +129,49 @@ namespace BatchClient.Tests
             Assert.False(other.IsObdevan);
             Assert.Equal("00104", other.BusinessType);
             Assert.Equal(2, Get<DataGridView>("dgCustom").Rows.Count);
+        }
+
+        /// <summary>
+        /// 导入员工/客户 on the customer tab: the chosen text file's good row is stored and listed, the
+        /// bad one is shown in the error list.
+        /// </summary>
+        [Fact]
+        public void CustomersImportedFromTheCustomerTabAreListed()
+        {
+            AddUnitAndCustomers(false);
+            string file = Path.Combine(dir, "customers.txt");
+            File.WriteAllLines(file, new[] { "编号|姓名|账号|行别", "2|李四|6222020200112233446|2", "3|王五|12345|2" }, AppConstant.AppEncoding);
+            int errors = -1;
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                bool started = false;
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
+                    {
+                        if (f is Forms_Sign.ImportCustomerForm && !started)
+                        {
+                            started = true;
+                            Control[] box = f.Controls.Find("txtFile", true);
+                            box[0].Text = file;
+                            Button import = (Button)f.Controls.Find("btnImport", true)[0];
+                            f.BeginInvoke((Action)import.PerformClick);
+                        }
+                        else if (f is Obdevan.Telralin.BatchClient.Common.ResultForm)
+                        {
+                            errors = ((Obdevan.Telralin.BatchClient.Common.ResultForm)f).ResultDetail.Rows.Count;
+                            f.Close();
+                        }
+                        else if (!(f is Forms_Sign.ImportCustomerForm))
+                            f.Close();
+                    }
+                };
+                timer.Start();
+                Click("btnCusImport");
+            }
+            Assert.Equal(1, errors);
+            Assert.Equal(new[] { "1", "2" }, Get<DataGridView>("dgCustom").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["CustNum"].Value.ToString()).ToArray());
+            Assert.Equal("李四", Program.AppDBC.FindCustomer("123456789", "2").Name);
         }
 
         /// <summary>
