@@ -1,19 +1,16 @@
 using System;
 using System.Collections;
-using System.ComponentModel;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Text;
 using System.Windows.Forms;
-using NPOI.HSSF.UserModel;
-using Obdevan.Telralin.BatchClient.Common;
 using Stockpile.BatchRemit;
 using Stockpile.CancelCard;
 using Stockpile.CircleDeposit;
 using Stockpile.Common.Generate;
 using Stockpile.Open;
 using Xunit;
+using static BatchClient.Tests.StockpileFiles;
 
 namespace BatchClient.Tests
 {
@@ -24,7 +21,6 @@ namespace BatchClient.Tests
     /// </summary>
     public class StockpileTests : IDisposable
     {
-        static readonly Encoding gb = Encoding.GetEncoding("gb18030");
         readonly string dir = Path.Combine(Path.GetTempPath(), "stockpile" + Guid.NewGuid().ToString("N"));
         readonly Form owner;
 
@@ -46,86 +42,6 @@ namespace BatchClient.Tests
             ProgramFolder.Install("Stockpile/" + module + "Check.xml", "Stockpile/" + module + "Send.xml");
         }
 
-        // The shipped template with the rows filled in under its header.
-        string Workbook(string template, params string[][] rows)
-        {
-            string file = Path.Combine(dir, template + ".xls");
-            HSSFWorkbook book;
-            using (FileStream stream = File.OpenRead(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", template + ".xls")))
-                book = new HSSFWorkbook(stream);
-            for (int r = 0; r < rows.Length; r++)
-            {
-                NPOI.SS.UserModel.IRow row = book.GetSheetAt(0).CreateRow(r + 1);
-                for (int c = 0; c < rows[r].Length; c++)
-                    row.CreateCell(c).SetCellValue(rows[r][c]);
-            }
-            using (FileStream stream = File.Create(file))
-                book.Write(stream);
-            return file;
-        }
-
-        // Runs a controller's DoTransfer; the import dialog starts by itself on a one-sheet
-        // workbook, and the error report (ResultForm) is closed after its rows are kept.
-        static DataTable Transfer(Func<DataTable> doTransfer, out DataTable errors)
-        {
-            DataTable reported = null;
-            DataTable result = null;
-            using (Timer timer = new Timer { Interval = 100 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !f.InvokeRequired).ToArray())
-                    {
-                        ResultForm report = form as ResultForm;
-                        if (report != null)
-                        {
-                            reported = report.ResultDetail;
-                            form.Close();
-                        }
-                        else if (!(form is Stockpile.Common.Import.ImportProgress))
-                            form.Close();
-                    }
-                };
-                timer.Start();
-                result = doTransfer();
-            }
-            errors = reported;
-            return result;
-        }
-
-        static string[] Send<T>(SendFileSystemBase<T> fileSystem, string file) where T : DataTable, new()
-        {
-            fileSystem.Read();
-            fileSystem.Summarize();
-            fileSystem.FileName = file;
-            fileSystem.Write();
-            return File.ReadAllLines(file, gb);
-        }
-
-        // A bank return record: the status, then the send record padded to the return length,
-        // with the bank's fields written at their byte offsets.
-        static string Return(string status, string send, int length, params object[] fields)
-        {
-            byte[] bytes = gb.GetBytes((status + send).PadRight(length));
-            Array.Resize(ref bytes, length);
-            for (int i = 0; i < fields.Length; i += 2)
-                gb.GetBytes((string)fields[i + 1]).CopyTo(bytes, (int)fields[i]);
-            return gb.GetString(bytes);
-        }
-
-        static string WriteBack(Action<BackgroundWorker, DoWorkEventArgs> doWriteBack)
-        {
-            DoWorkEventArgs e = new DoWorkEventArgs(null);
-            using (BackgroundWorker worker = new BackgroundWorker { WorkerReportsProgress = true })
-                doWriteBack(worker, e);
-            return (string)e.Result;
-        }
-
-        static string Cell(string file, int row, int col)
-        {
-            return new Obdevan.Gab.Common.Excel.ExcelEditor(file).ReadData(row, col);
-        }
-
         static readonly SortedList codes = new SortedList { { "0", "成功" }, { "12", "账户已销户" } };
 
         [Fact]
@@ -134,15 +50,15 @@ namespace BatchClient.Tests
             Install("CancelCard");
             string[] good = { "6222020200112233445", "张三", "110101199001011234", "退役" };
             string[] bad = { "622202020011", "李四", "110101199001015678", "" };
-            DataTable errors;
+            string[] errors;
 
-            Assert.Null(Transfer(() => CancelCardController.Instance.DoTransfer(Workbook("军保卡销卡批量转换模板", good, bad), owner), out errors));
-            DataRow error = Assert.Single(errors.Rows.Cast<DataRow>());
-            Assert.Equal(3, error["Line"]);
-            Assert.Contains("卡号", (string)error["Error"]);
+            Assert.Null(Transfer(() => CancelCardController.Instance.DoTransfer(Fill(dir, "军保卡销卡批量转换模板", good, bad), owner), out errors));
+            string error = Assert.Single(errors);
+            Assert.StartsWith("3:", error);
+            Assert.Contains("卡号", error);
 
-            DataTable table = Transfer(() => CancelCardController.Instance.DoTransfer(Workbook("军保卡销卡批量转换模板", good, good), owner), out errors);
-            Assert.Null(errors);
+            DataTable table = Transfer(() => CancelCardController.Instance.DoTransfer(Fill(dir, "军保卡销卡批量转换模板", good, good), owner), out errors);
+            Assert.Empty(errors);
             string[] lines = Send(new CancelCardFileSystem(new Agent("123456789", string.Empty), table, "6222020200112233440", "1"), Path.Combine(dir, "send.txt"));
 
             Assert.Equal(3, lines.Length);
@@ -155,14 +71,14 @@ namespace BatchClient.Tests
         [Fact]
         public void CancelCardWriteBackFillsSourceRows()
         {
-            string source = Workbook("军保卡销卡批量转换模板", new[] { "6222020200112233445", "张三", "1", "" }, new[] { "6222020200112233446", "李四", "2", "" });
+            string source = Fill(dir, "军保卡销卡批量转换模板", new[] { "6222020200112233445", "张三", "1", "" }, new[] { "6222020200112233446", "李四", "2", "" });
             string send = "2123456789   0000000000000000{0}";
             string returnFile = Path.Combine(dir, "return.txt");
             File.WriteAllLines(returnFile, new[]
             {
-                Return("000", string.Format(send, 2), 429, 126, "00000000000012345", 143, "2026-12-01", 153, "C00000000000002", 168, "1"),
-                Return("012", string.Format(send, 1), 429),
-                Return("000", "1123456789   00000000000000003", 429),
+                Record("000" + string.Format(send, 2), 429, 126, "00000000000012345", 143, "2026-12-01", 153, "C00000000000002", 168, "1"),
+                Record("012" + string.Format(send, 1), 429),
+                Record("000" + "1123456789   00000000000000003", 429),
             }, gb);
 
             string result = WriteBack((w, e) => CancelCardController.Instance.DoWriteBack(source, returnFile, true, codes, w, e));
@@ -182,14 +98,14 @@ namespace BatchClient.Tests
             Install("BatchRemit");
             string[] good = { "1", "6222020200112233445", "P001", "2026-12-01", "1", "" };
             string[] bad = { "1", "6222020200112233446", "P001", "2026/12/01", "1", "" };
-            DataTable errors;
+            string[] errors;
 
-            Assert.Null(Transfer(() => BatchRemitController.Instance.DoTransfer(Workbook("批量开汇款套餐批量转换模板", bad, good), owner), out errors));
-            DataRow error = Assert.Single(errors.Rows.Cast<DataRow>());
-            Assert.Equal(2, error["Line"]);
-            Assert.Contains("生效日期", (string)error["Error"]);
+            Assert.Null(Transfer(() => BatchRemitController.Instance.DoTransfer(Fill(dir, "批量开汇款套餐批量转换模板", bad, good), owner), out errors));
+            string error = Assert.Single(errors);
+            Assert.StartsWith("2:", error);
+            Assert.Contains("生效日期", error);
 
-            DataTable table = Transfer(() => BatchRemitController.Instance.DoTransfer(Workbook("批量开汇款套餐批量转换模板", good), owner), out errors);
+            DataTable table = Transfer(() => BatchRemitController.Instance.DoTransfer(Fill(dir, "批量开汇款套餐批量转换模板", good), owner), out errors);
             string[] lines = Send(new BatchRemitFileSystem(new Agent("123456789", string.Empty), table, "6222020200112233440"), Path.Combine(dir, "send.txt"));
 
             Assert.Equal(2, lines.Length);
@@ -202,13 +118,13 @@ namespace BatchClient.Tests
         public void BatchRemitWriteBackFillsSourceRows()
         {
             string[] row = { "1", "6222020200112233445", "P001", "2026-12-01", "1", "" };
-            string source = Workbook("批量开汇款套餐批量转换模板", row);
+            string source = Fill(dir, "批量开汇款套餐批量转换模板", row);
             string returnFile = Path.Combine(dir, "return.txt");
             File.WriteAllLines(returnFile, new[]
             {
-                Return("000", "2123456789   00000000000000001", 503, 111, "00000000000000500", 128, "2026-12-01", 138, "C00000000000001",
+                Record("000" + "2123456789   00000000000000001", 503, 111, "00000000000000500", 128, "2026-12-01", 138, "C00000000000001",
                     153, "03", 155, "2026-12-01", 165, "2027-11-30", 175, "1", 176, "00012", 181, "A01", 184, "0", 185, "000000007"),
-                Return("000", "1123456789   00000000000000002", 503),
+                Record("000" + "1123456789   00000000000000002", 503),
             }, gb);
 
             string result = WriteBack((w, e) => BatchRemitController.Instance.DoWriteBack(source, returnFile, true, codes, w, e));
@@ -225,14 +141,14 @@ namespace BatchClient.Tests
             Install("CircleDeposit");
             string[] good = { "6222020200112233445", "100.5", "12", "撤消" };
             string[] noSerial = { "6222020200112233446", "20", "", "撤消" };
-            DataTable errors;
+            string[] errors;
 
-            Assert.Null(Transfer(() => CircleDepositController.Instance.DoTransfer(Workbook("批量圈存批量转换模板", good, noSerial), owner, "批量撤消圈存"), out errors));
-            DataRow error = Assert.Single(errors.Rows.Cast<DataRow>());
-            Assert.Equal(3, error["Line"]);
-            Assert.Contains("不能为空", (string)error["Error"]);
+            Assert.Null(Transfer(() => CircleDepositController.Instance.DoTransfer(Fill(dir, "批量圈存批量转换模板", good, noSerial), owner, "批量撤消圈存"), out errors));
+            string error = Assert.Single(errors);
+            Assert.StartsWith("3:", error);
+            Assert.Contains("不能为空", error);
 
-            DataTable table = Transfer(() => CircleDepositController.Instance.DoTransfer(Workbook("批量圈存批量转换模板", good, good), owner, "批量撤消圈存"), out errors);
+            DataTable table = Transfer(() => CircleDepositController.Instance.DoTransfer(Fill(dir, "批量圈存批量转换模板", good, good), owner, "批量撤消圈存"), out errors);
             string[] lines = Send(new CircleDepositFileSystem(new Agent("123456789", Stockpile.CircleDeposit.DataMapper.AgentTypeMap["批量撤消圈存"]), table, "6222020200112233440"), Path.Combine(dir, "send.txt"));
 
             Assert.Equal(3, lines.Length);
@@ -245,9 +161,9 @@ namespace BatchClient.Tests
         [Fact]
         public void CircleDepositWriteBackFillsSourceRows()
         {
-            string source = Workbook("批量圈存批量转换模板", new[] { "6222020200112233445", "100.5", "", "" });
+            string source = Fill(dir, "批量圈存批量转换模板", new[] { "6222020200112233445", "100.5", "", "" });
             string returnFile = Path.Combine(dir, "return.txt");
-            File.WriteAllLines(returnFile, new[] { Return("000", "212345678900100000000000000001", 226, 176, "00000000000010050", 193, "2026-12-01") }, gb);
+            File.WriteAllLines(returnFile, new[] { Record("000" + "212345678900100000000000000001", 226, 176, "00000000000010050", 193, "2026-12-01") }, gb);
 
             string result = WriteBack((w, e) => CircleDepositController.Instance.DoWriteBack(source, returnFile, true, codes, w, e));
 
@@ -264,14 +180,14 @@ namespace BatchClient.Tests
         {
             Install("StockpileOpen");
             string[] unknownSex = { "李四", "未知", "护照", "E12345678", "6222020200112233446", "", "" };
-            DataTable errors;
+            string[] errors;
 
-            Assert.Null(Transfer(() => StockpileOpenController.Instance.DoTransfer(Workbook("积存金批量开户批量导入模板", person, unknownSex), owner), out errors));
-            DataRow error = Assert.Single(errors.Rows.Cast<DataRow>());
-            Assert.Equal(3, error["Line"]);
-            Assert.Contains("性别", (string)error["Error"]);
+            Assert.Null(Transfer(() => StockpileOpenController.Instance.DoTransfer(Fill(dir, "积存金批量开户批量导入模板", person, unknownSex), owner), out errors));
+            string error = Assert.Single(errors);
+            Assert.StartsWith("3:", error);
+            Assert.Contains("性别", error);
 
-            DataTable table = Transfer(() => StockpileOpenController.Instance.DoTransfer(Workbook("积存金批量开户批量导入模板", person), owner), out errors);
+            DataTable table = Transfer(() => StockpileOpenController.Instance.DoTransfer(Fill(dir, "积存金批量开户批量导入模板", person), owner), out errors);
             string[] lines = Send(new StockpileOpenFileSystem(new Agent("123456789", string.Empty), table), Path.Combine(dir, "send.txt"));
 
             Assert.Equal(2, lines.Length);
@@ -287,12 +203,12 @@ namespace BatchClient.Tests
         [Fact]
         public void StockpileOpenWriteBackFillsSourceRows()
         {
-            string source = Workbook("积存金批量开户批量导入模板", person);
+            string source = Fill(dir, "积存金批量开户批量导入模板", person);
             string returnFile = Path.Combine(dir, "return.txt");
             File.WriteAllLines(returnFile, new[]
             {
-                Return("000", "2123456789   000000001", 314, 98, "6222000011112222333", 151, "000000001", 160, "2026-12-01"),
-                Return("000", "1123456789   000000001", 314, 151, "000000002"),
+                Record("000" + "2123456789   000000001", 314, 98, "6222000011112222333", 151, "000000001", 160, "2026-12-01"),
+                Record("000" + "1123456789   000000001", 314, 151, "000000002"),
             }, gb);
 
             string result = WriteBack((w, e) => StockpileOpenController.Instance.DoWriteBack(source, returnFile, codes, w, e));

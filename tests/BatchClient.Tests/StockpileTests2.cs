@@ -1,16 +1,12 @@
 using System;
 using System.Collections;
-using System.ComponentModel;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Text;
 using System.Windows.Forms;
-using Obdevan.Gab.Common.Utility;
 using Stockpile.Common.Generate;
-using Stockpile.Common.Import;
 using Xunit;
-using ExcelEditor = Obdevan.Gab.Common.Excel.ExcelEditor;
+using static BatchClient.Tests.StockpileFiles;
 
 namespace BatchClient.Tests
 {
@@ -21,7 +17,6 @@ namespace BatchClient.Tests
     /// </summary>
     public class StockpileTests2 : IDisposable
     {
-        static readonly Encoding gb = Encoding.GetEncoding("gb18030");
         readonly string dir = Path.Combine(Path.GetTempPath(), "stockpile2" + Guid.NewGuid().ToString("N"));
         readonly Form owner = new Form();
 
@@ -42,102 +37,7 @@ namespace BatchClient.Tests
             Directory.Delete(dir, true);
         }
 
-        /// <summary>
-        /// A copy of the shipped template with the given rows under the header of the given sheet.
-        /// </summary>
-        string Fill(string template, params string[][] rows)
-        {
-            string file = Path.Combine(dir, template + ".xls");
-            if (!File.Exists(file))
-                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", template + ".xls"), file);
-            return Fill(file, 0, rows);
-        }
-
-        static string Fill(string file, int sheet, params string[][] rows)
-        {
-            ExcelEditor editor = new ExcelEditor(file);
-            editor.SetCurrentSheetByName(editor.GetSheetsName()[sheet]);
-            for (int r = 0; r < rows.Length; r++)
-                for (int c = 0; c < rows[r].Length; c++)
-                    editor.WriteData(rows[r][c], r + 2, c + 1);
-            editor.Save();
-            editor.Close();
-            return file;
-        }
-
-        /// <summary>
-        /// Runs a transfer as the form does; the import dialog closes itself, the error list
-        /// (ResultForm) is read and closed as a user would. Returns the records, or null with the
-        /// reported errors in <paramref name="errors"/>; any other dialog is closed and reported
-        /// there too, and an import dialog still open after 30 seconds is closed.
-        /// </summary>
-        static DataTable Transfer(Func<DataTable> doTransfer, out string[] errors)
-        {
-            string[] found = new string[0];
-            DataTable result;
-            DateTime start = DateTime.Now;
-            using (Timer timer = new Timer { Interval = 100 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !f.InvokeRequired).ToArray())
-                    {
-                        var resultForm = form as Obdevan.Telralin.BatchClient.Common.ResultForm;
-                        if (resultForm != null)
-                            found = resultForm.ResultDetail.Rows.Cast<DataRow>().Select(r => r["Line"] + ":" + r["Error"]).ToArray();
-                        else if (form is ImportProgress && DateTime.Now - start < TimeSpan.FromSeconds(30))
-                            continue;
-                        else
-                            found = found.Concat(new[] { form.GetType().Name + ":" + form.Text }).ToArray();
-                        form.Close();
-                    }
-                };
-                timer.Start();
-                result = doTransfer();
-            }
-            errors = found;
-            return result;
-        }
-
-        static string[] ReadLines(string file)
-        {
-            return File.ReadAllLines(file, gb);
-        }
-
-        static string Field(string line, int start, int width)
-        {
-            return gb.GetString(gb.GetBytes(line), start, width);
-        }
-
-        /// <summary>
-        /// The bank's return file, Base64-encoded as the bank sends it.
-        /// </summary>
-        string ReturnFile(params string[] lines)
-        {
-            string plain = Path.Combine(dir, "plain.txt");
-            File.WriteAllLines(plain, lines, gb);
-            string file = Path.Combine(dir, "return.txt");
-            Base64.Encrypt(plain, file);
-            return file;
-        }
-
-        static string WriteBack(Action<BackgroundWorker, DoWorkEventArgs> doWriteBack)
-        {
-            DoWorkEventArgs e = new DoWorkEventArgs(null);
-            using (BackgroundWorker worker = new BackgroundWorker { WorkerReportsProgress = true })
-                doWriteBack(worker, e);
-            return (string)e.Result;
-        }
-
         static readonly SortedList errorCodes = new SortedList { { "0", "交易成功" }, { "12", "证件号码有误" } };
-
-        static string Cell(string file, int row, int col)
-        {
-            ExcelEditor editor = new ExcelEditor(file);
-            string value = editor.ReadData(row, col);
-            editor.Close();
-            return value;
-        }
 
         static string[] Row(int count, params string[] first)
         {
@@ -159,7 +59,7 @@ namespace BatchClient.Tests
         public void CurrentOpenTransferReportsBadRowThenWritesSendFile()
         {
             var controller = Stockpile.CurrentOpen.CurrentOpenController.Instance;
-            string src = Fill("批量开活期及活期专户模板", CurrentOpenRow("张三", "中国税收居民"), CurrentOpenRow("李四", "居民"), CurrentOpenRow("王五", "中国税收居民"));
+            string src = Fill(dir, "批量开活期及活期专户模板", CurrentOpenRow("张三", "中国税收居民"), CurrentOpenRow("李四", "居民"), CurrentOpenRow("王五", "中国税收居民"));
 
             string[] errors;
             Assert.Null(Transfer(() => controller.DoTransfer(src, owner), out errors));
@@ -173,7 +73,7 @@ namespace BatchClient.Tests
             string txt = Path.Combine(dir, "send.txt");
             Assert.Equal(3, controller.WriteSendFile(agent, records, txt));
 
-            string[] lines = ReadLines(txt);
+            string[] lines = File.ReadAllLines(txt, gb);
             Assert.Equal(4, lines.Length);
             Assert.All(lines, l => Assert.Equal(gb.GetByteCount(lines[0]), gb.GetByteCount(l)));
             // RECORDF, agent, COUNTER, serial (NOTES2), name; race 汉族 -> 001, ID card -> 0000, male -> 0001
@@ -187,8 +87,8 @@ namespace BatchClient.Tests
         [Fact]
         public void CurrentOpenWriteBackPutsResultsOnSourceRows()
         {
-            string src = Fill("批量开活期及活期专户模板", CurrentOpenRow("张三", "中国税收居民"), CurrentOpenRow("李四", "中国税收居民"));
-            string ret = ReturnFile(
+            string src = Fill(dir, "批量开活期及活期专户模板", CurrentOpenRow("张三", "中国税收居民"), CurrentOpenRow("李四", "中国税收居民"));
+            string ret = ReturnFile(dir,
                 "0002000000002" + "6222020200112233999".PadRight(34) + "123456789012345",
                 "0122000000001" + "".PadRight(34) + "".PadRight(15),
                 "0001000000000" + "".PadRight(49));
@@ -215,7 +115,7 @@ namespace BatchClient.Tests
         public void DgsffrTransferReportsBadAmountThenSumsFees()
         {
             var controller = Stockpile.DGSFFR.DGSFFRController.Instance;
-            string src = Fill("对公收费分润业务批量导入模板", DgsffrRow("12.5"), DgsffrRow("12.3.4"));
+            string src = Fill(dir, "对公收费分润业务批量导入模板", DgsffrRow("12.5"), DgsffrRow("12.3.4"));
 
             string[] errors;
             Assert.Null(Transfer(() => controller.DoTransfer(src, owner), out errors));
@@ -227,7 +127,7 @@ namespace BatchClient.Tests
             string txt = Path.Combine(dir, "send.txt");
             Assert.Equal(2, controller.WriteSendFile(agent, records, txt));
 
-            string[] lines = ReadLines(txt);
+            string[] lines = File.ReadAllLines(txt, gb);
             Assert.Equal(3, lines.Length);
             Assert.Equal("2123456789000000002000000001", Field(lines[1], 0, 28));
             // FEEAMT in fen after ACCNO..CURRTYPE: 28+19+3+12+12+12+20+10+17+19+3 = 155
@@ -239,8 +139,8 @@ namespace BatchClient.Tests
         [Fact]
         public void DgsffrStatusUpdateWritesResultAndDate()
         {
-            string src = Fill("对公收费分润业务批量导入模板", DgsffrRow("12.5"));
-            string ret = ReturnFile("0002000000001" + "2024-01-06");
+            string src = Fill(dir, "对公收费分润业务批量导入模板", DgsffrRow("12.5"));
+            string ret = ReturnFile(dir, "0002000000001" + "2024-01-06");
 
             string message = WriteBack((w, e) => Stockpile.DGSFFR.DGSFFRController.Instance.DoWriteBack(src, ret, false, errorCodes, w, e));
 
@@ -252,8 +152,8 @@ namespace BatchClient.Tests
         [Fact]
         public void DgsffrStatusUpdateRefusesReturnFileWithOtherCount()
         {
-            string src = Fill("对公收费分润业务批量导入模板", DgsffrRow("12.5"), DgsffrRow("7"));
-            string ret = ReturnFile("0002000000001" + "2024-01-06");
+            string src = Fill(dir, "对公收费分润业务批量导入模板", DgsffrRow("12.5"), DgsffrRow("7"));
+            string ret = ReturnFile(dir, "0002000000001" + "2024-01-06");
 
             string message = WriteBack((w, e) => Stockpile.DGSFFR.DGSFFRController.Instance.DoWriteBack(src, ret, false, errorCodes, w, e));
 
@@ -273,7 +173,7 @@ namespace BatchClient.Tests
         public void QykjhhDetailChecksUseRemitCurrencyFromTotalSheet()
         {
             var controller = Stockpile.QYKJHH.QYKJHHController.Instance;
-            string src = Fill("企业跨境汇款业务导入模板", new[] { "某某进出口公司", "ABC TRADING CO", "0200001234567890123", "JPY", "汇", "JPY",
+            string src = Fill(dir, "企业跨境汇款业务导入模板", new[] { "某某进出口公司", "ABC TRADING CO", "0200001234567890123", "JPY", "汇", "JPY",
                 "CHINA", "BEIJING", "NO 1 MAIN STREET", "张三", "010-12345678" });
             // JPY amounts may not have a fraction: the second row is refused.
             Fill(src, 1, QykjhhRow("1000"), QykjhhRow("100.50"), QykjhhRow("2000"));
@@ -288,7 +188,7 @@ namespace BatchClient.Tests
             string txt = Path.Combine(dir, "send.txt");
             Assert.Equal(3, controller.WriteSendFile(agent, records, txt));
 
-            string[] lines = ReadLines(txt);
+            string[] lines = File.ReadAllLines(txt, gb);
             Assert.Equal(4, lines.Length);
             // The summary carries the remitter (currency JPY -> 392), the count and the total in fen.
             string sum = lines[3];
@@ -300,7 +200,7 @@ namespace BatchClient.Tests
         [Fact]
         public void QykjhhTotalSheetErrorsStopBeforeDetails()
         {
-            string src = Fill("企业跨境汇款业务导入模板", new[] { "某某进出口公司", "ABC TRADING CO", "0200-0012", "USD", "汇", "XXX",
+            string src = Fill(dir, "企业跨境汇款业务导入模板", new[] { "某某进出口公司", "ABC TRADING CO", "0200-0012", "USD", "汇", "XXX",
                 "CHINA", "BEIJING", "NO 1 MAIN STREET", "张三", "010-12345678" });
             Fill(src, 1, QykjhhRow("1000"));
 
@@ -323,7 +223,7 @@ namespace BatchClient.Tests
         {
             var controller = Stockpile.SSJM.SSJMController.Instance;
             string[] resident = Row(19, "123456789012345", "", "", "", "中国", "中国税收居民");
-            string src = Fill("税收居民身份信息补录导入模板", resident, SsjmForeigner(""));
+            string src = Fill(dir, "税收居民身份信息补录导入模板", resident, SsjmForeigner(""));
 
             string[] errors;
             Assert.Null(Transfer(() => controller.DoTransfer(src, owner), out errors));
@@ -334,7 +234,7 @@ namespace BatchClient.Tests
             string txt = Path.Combine(dir, "send.txt");
             Assert.Equal(2, controller.WriteSendFile(agent, records, txt));
 
-            string[] lines = ReadLines(txt);
+            string[] lines = File.ReadAllLines(txt, gb);
             Assert.Equal(3, lines.Length);
             // CINO, NAME, REG_TYPE (护照 -> 0001), REG_NO, NATIDNO (美国 -> USA), TAX_RES_IDENT_FLAG (非居民 -> 2)
             string foreigner = lines[1];
@@ -346,8 +246,8 @@ namespace BatchClient.Tests
         [Fact]
         public void SsjmStatusUpdateWritesResultAndClient()
         {
-            string src = Fill("税收居民身份信息补录导入模板", Row(19, "123456789012345", "", "", "", "中国", "中国税收居民"));
-            string ret = ReturnFile("0002000000001" + "123456789012345");
+            string src = Fill(dir, "税收居民身份信息补录导入模板", Row(19, "123456789012345", "", "", "", "中国", "中国税收居民"));
+            string ret = ReturnFile(dir, "0002000000001" + "123456789012345");
 
             string message = WriteBack((w, e) => Stockpile.SSJM.SSJMController.Instance.DoWriteBack(src, ret, false, errorCodes, w, e));
 
@@ -370,7 +270,7 @@ namespace BatchClient.Tests
             string[] byClient = Row(17, "根据客户编号补录", "", "123456789012345", "", "", "", "", "", "", "", "", "13800000002");
             // Three-element supplement without the document number.
             string[] bad = Row(17, "根据个人三要素补录", "", "", "王五", "身份证", "");
-            string src = Fill("批量补录客户信息批量转换模板", SupplementByAccount("6222020200112233445", "13800000001"), bad, byClient);
+            string src = Fill(dir, "批量补录客户信息批量转换模板", SupplementByAccount("6222020200112233445", "13800000001"), bad, byClient);
 
             string[] errors;
             Assert.Null(Transfer(() => controller.DoTransfer(src, owner), out errors));
@@ -381,7 +281,7 @@ namespace BatchClient.Tests
             string txt = Path.Combine(dir, "send.txt");
             Assert.Equal(3, controller.WriteSendFile(agent, records, txt));
 
-            string[] lines = ReadLines(txt);
+            string[] lines = File.ReadAllLines(txt, gb);
             // TYPE (账号/卡号 -> 2), ACCNO, CINO; sex 男 -> 1, nationality 中国 -> CHN
             Assert.Equal("26222020200112233445", Field(lines[0], 28, 20));
             Assert.Equal("1CHN", Field(lines[0], 28 + 1 + 19 + 15 + 60 + 4 + 32, 4));
@@ -393,7 +293,7 @@ namespace BatchClient.Tests
         {
             var controller = Stockpile.BatchInfoSupplement.BatchInfoSupplementController.Instance;
             // The mobile number stands in three rows (two are allowed): each row is refused.
-            string src = Fill("批量补录客户信息批量转换模板",
+            string src = Fill(dir, "批量补录客户信息批量转换模板",
                 SupplementByAccount("6222020200112233445", "13800000009"),
                 SupplementByAccount("6222020200112233446", "13800000009"),
                 SupplementByAccount("62220202001122334", "13800000009"));
@@ -407,8 +307,8 @@ namespace BatchClient.Tests
         [Fact]
         public void BatchInfoSupplementWriteBackWritesResultAndClient()
         {
-            string src = Fill("批量补录客户信息批量转换模板", SupplementByAccount("6222020200112233445", "13800000001"));
-            string ret = ReturnFile("0122000000001" + "123456789012345");
+            string src = Fill(dir, "批量补录客户信息批量转换模板", SupplementByAccount("6222020200112233445", "13800000001"));
+            string ret = ReturnFile(dir, "0122000000001" + "123456789012345");
 
             string message = WriteBack((w, e) => Stockpile.BatchInfoSupplement.BatchInfoSupplementController.Instance.DoWriteBack(src, ret, false, errorCodes, w, e));
 

@@ -1,18 +1,15 @@
 using System;
 using System.Collections;
-using System.ComponentModel;
 using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Text;
 using System.Windows.Forms;
-using Obdevan.Gab.Common.Utility;
 using Stockpile.Batch;
 using Stockpile.Common.Generate;
 using Stockpile.SZRMB;
 using Xunit;
-using ExcelEditor = Obdevan.Gab.Common.Excel.ExcelEditor;
+using static BatchClient.Tests.StockpileFiles;
 
 namespace BatchClient.Tests
 {
@@ -23,7 +20,6 @@ namespace BatchClient.Tests
     /// </summary>
     public class StockpileTests3 : IDisposable
     {
-        static readonly Encoding gb = Encoding.GetEncoding("gb18030");
         readonly string dir = Path.Combine(Path.GetTempPath(), "stockpile3" + Guid.NewGuid().ToString("N"));
         readonly Form owner = new Form();
         static readonly SortedList codes = new SortedList { { "0", "交易成功" }, { "12", "账户状态不正常" } };
@@ -41,90 +37,6 @@ namespace BatchClient.Tests
             Directory.Delete(dir, true);
         }
 
-        // A copy of the shipped template with the rows under its header.
-        string Fill(string template, params string[][] rows)
-        {
-            string file = Path.Combine(dir, Guid.NewGuid().ToString("N") + ".xls");
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Template", template + ".xls"), file);
-            ExcelEditor editor = new ExcelEditor(file);
-            for (int r = 0; r < rows.Length; r++)
-                for (int c = 0; c < rows[r].Length; c++)
-                    editor.WriteData(rows[r][c], r + 2, c + 1);
-            editor.Save();
-            editor.Close();
-            return file;
-        }
-
-        // Runs a transfer as the form does; the import dialog starts by itself on a one-sheet
-        // workbook and the error list (ResultForm) is read and closed.
-        static DataTable Transfer(Func<DataTable> doTransfer, out string[] errors)
-        {
-            string[] found = new string[0];
-            DataTable result;
-            using (Timer timer = new Timer { Interval = 100 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (var form in Application.OpenForms.OfType<Obdevan.Telralin.BatchClient.Common.ResultForm>().Where(f => f.Modal).ToArray())
-                    {
-                        found = form.ResultDetail.Rows.Cast<DataRow>().Select(r => r["Line"] + ":" + r["Error"]).ToArray();
-                        form.Close();
-                    }
-                };
-                timer.Start();
-                result = doTransfer();
-            }
-            errors = found;
-            return result;
-        }
-
-        static string[] Send<T>(SendFileSystemBase<T> fileSystem, string file) where T : DataTable, new()
-        {
-            fileSystem.Read();
-            fileSystem.Summarize();
-            fileSystem.FileName = file;
-            fileSystem.Write();
-            return File.ReadAllLines(file, gb);
-        }
-
-        static string Field(string line, int start, int width)
-        {
-            return gb.GetString(gb.GetBytes(line), start, width);
-        }
-
-        // The bank's return file, Base64-encoded as the bank sends it: each line is the status and
-        // the send record, with the bank's results at their byte offsets.
-        string ReturnFile(params object[][] lines)
-        {
-            string plain = Path.Combine(dir, "plain.txt");
-            File.WriteAllLines(plain, lines.Select(fields =>
-            {
-                byte[] bytes = gb.GetBytes(((string)fields[0]).PadRight(303));
-                for (int i = 1; i < fields.Length; i += 2)
-                    gb.GetBytes((string)fields[i + 1]).CopyTo(bytes, (int)fields[i]);
-                return gb.GetString(bytes);
-            }).ToArray(), gb);
-            string file = Path.Combine(dir, "return.txt");
-            Base64.Encrypt(plain, file);
-            return file;
-        }
-
-        static string WriteBack(Action<BackgroundWorker, DoWorkEventArgs> doWriteBack)
-        {
-            DoWorkEventArgs e = new DoWorkEventArgs(null);
-            using (BackgroundWorker worker = new BackgroundWorker { WorkerReportsProgress = true })
-                doWriteBack(worker, e);
-            return (string)e.Result;
-        }
-
-        static string Cell(string file, int row, int col)
-        {
-            ExcelEditor editor = new ExcelEditor(file);
-            string value = editor.ReadData(row, col);
-            editor.Close();
-            return value;
-        }
-
         [Fact]
         public void StockpileBatchTransferReportsBadRowAndWritesSendFile()
         {
@@ -132,12 +44,12 @@ namespace BatchClient.Tests
             string[] bad = { "6222020200112233446", "李四", "-12", "" };
             string[] errors;
 
-            Assert.Null(Transfer(() => StockpileBatchController.Instance.DoTransfer(Fill("积存金批量业务批量导入模板", good, bad), owner), out errors));
+            Assert.Null(Transfer(() => StockpileBatchController.Instance.DoTransfer(Fill(dir, "积存金批量业务批量导入模板", good, bad), owner), out errors));
             string error = Assert.Single(errors);
             Assert.StartsWith("3:", error);
             Assert.Contains("金额", error);
 
-            DataTable table = Transfer(() => StockpileBatchController.Instance.DoTransfer(Fill("积存金批量业务批量导入模板", good, good), owner), out errors);
+            DataTable table = Transfer(() => StockpileBatchController.Instance.DoTransfer(Fill(dir, "积存金批量业务批量导入模板", good, good), owner), out errors);
             Assert.Empty(errors);
             string[] lines = Send(new StockpileBatchFileSystem(new Agent("123456789", ""), table, "6222020200112233440"), Path.Combine(dir, "send.txt"));
 
@@ -154,12 +66,12 @@ namespace BatchClient.Tests
         [Fact]
         public void StockpileBatchWriteBackFillsSourceRows()
         {
-            string source = Fill("积存金批量业务批量导入模板", new[] { "6222020200112233445", "张三", "100", "" }, new[] { "6222020200112233446", "李四", "200", "" });
+            string source = Fill(dir, "积存金批量业务批量导入模板", new[] { "6222020200112233445", "张三", "100", "" }, new[] { "6222020200112233446", "李四", "200", "" });
             string send = "2123456789   0000000000000000";
-            string returnFile = ReturnFile(
-                new object[] { "012" + send + "2" },
-                new object[] { "000" + send + "1", 217, "JCJ0001", 251, "00000000000010000", 268, "2026-12-01" },
-                new object[] { "000" + "1123456789   00000000000000003" });
+            string returnFile = ReturnFile(dir,
+                Record("012" + send + "2", 303),
+                Record("000" + send + "1", 303, 217, "JCJ0001", 251, "00000000000010000", 268, "2026-12-01"),
+                Record("000" + "1123456789   00000000000000003", 303));
 
             string result = WriteBack((w, e) => StockpileBatchController.Instance.DoWriteBack(source, returnFile, false, codes, w, e));
 
@@ -202,12 +114,12 @@ namespace BatchClient.Tests
             string[] bad = { "001234567890123", "赵六", "100", "" };
             string[] errors;
 
-            Assert.Null(Transfer(() => SZRMBController.Instance.DoTransfer(Fill("个人钱包批量业务模板", bad, good), owner), out errors));
+            Assert.Null(Transfer(() => SZRMBController.Instance.DoTransfer(Fill(dir, "个人钱包批量业务模板", bad, good), owner), out errors));
             string error = Assert.Single(errors);
             Assert.StartsWith("2:", error);
             Assert.Contains("钱包编号", error);
 
-            DataTable table = Transfer(() => SZRMBController.Instance.DoTransfer(Fill("个人钱包批量业务模板", good), owner), out errors);
+            DataTable table = Transfer(() => SZRMBController.Instance.DoTransfer(Fill(dir, "个人钱包批量业务模板", good), owner), out errors);
             string[] lines = Send(new SZRMBFileSystem(new Agent("123456789", ""), table, "6222020200112233440"), Path.Combine(dir, "send.txt"));
 
             Assert.Equal(2, lines.Length);
@@ -221,10 +133,10 @@ namespace BatchClient.Tests
         [Fact]
         public void SZRMBWriteBackFillsSourceRows()
         {
-            string source = Fill("个人钱包批量业务模板", new[] { "0012345678901234", "王五", "5000", "" });
-            string returnFile = ReturnFile(
-                new object[] { "000" + "2123456789   00000000000000001", 214, "00000000000500000", 231, "2026-12-01" },
-                new object[] { "000" + "1123456789   00000000000000002" });
+            string source = Fill(dir, "个人钱包批量业务模板", new[] { "0012345678901234", "王五", "5000", "" });
+            string returnFile = ReturnFile(dir,
+                Record("000" + "2123456789   00000000000000001", 303, 214, "00000000000500000", 231, "2026-12-01"),
+                Record("000" + "1123456789   00000000000000002", 303));
 
             string result = WriteBack((w, e) => SZRMBController.Instance.DoWriteBack(source, returnFile, false, codes, w, e));
 
