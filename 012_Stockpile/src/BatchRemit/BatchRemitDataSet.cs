@@ -97,14 +97,6 @@ namespace Stockpile.BatchRemit {
                 }
             }
             
-            public BatchRemitDataSet.BatchRemitRow NewBatchRemitRow() {
-                return ((BatchRemitDataSet.BatchRemitRow)(this.NewRow()));
-            }
-            
-            public void AddBatchRemitRow(BatchRemitDataSet.BatchRemitRow row) {
-                this.Rows.Add(row);
-            }
-            
             public override global::System.Data.DataTable Clone() {
                 BatchRemitDataSet.BatchRemitDataTable cln = ((BatchRemitDataSet.BatchRemitDataTable)(base.Clone()));
                 cln.InitVars();

@@ -81,14 +81,6 @@ namespace Stockpile.CancelCard {
                 }
             }
             
-            public CancelCardDataSet.CancelCardRow NewCancelCardRow() {
-                return ((CancelCardDataSet.CancelCardRow)(this.NewRow()));
-            }
-            
-            public void AddCancelCardRow(CancelCardDataSet.CancelCardRow row) {
-                this.Rows.Add(row);
-            }
-            
             public override global::System.Data.DataTable Clone() {
                 CancelCardDataSet.CancelCardDataTable cln = ((CancelCardDataSet.CancelCardDataTable)(base.Clone()));
                 cln.InitVars();

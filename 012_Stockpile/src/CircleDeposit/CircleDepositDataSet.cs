@@ -81,14 +81,6 @@ namespace Stockpile.CircleDeposit {
                 }
             }
             
-            public CircleDepositDataSet.CircleDepositRow NewCircleDepositRow() {
-                return ((CircleDepositDataSet.CircleDepositRow)(this.NewRow()));
-            }
-            
-            public void AddCircleDepositRow(CircleDepositDataSet.CircleDepositRow row) {
-                this.Rows.Add(row);
-            }
-            
             public override global::System.Data.DataTable Clone() {
                 CircleDepositDataSet.CircleDepositDataTable cln = ((CircleDepositDataSet.CircleDepositDataTable)(base.Clone()));
                 cln.InitVars();

@@ -81,14 +81,6 @@ namespace Stockpile.SZRMB {
                 }
             }
             
-            public SZRMBDataSet.SZRMBRow NewSZRMBRow() {
-                return ((SZRMBDataSet.SZRMBRow)(this.NewRow()));
-            }
-            
-            public void AddSZRMBRow(SZRMBDataSet.SZRMBRow row) {
-                this.Rows.Add(row);
-            }
-            
             public override global::System.Data.DataTable Clone() {
                 SZRMBDataSet.SZRMBDataTable cln = ((SZRMBDataSet.SZRMBDataTable)(base.Clone()));
                 cln.InitVars();

@@ -9,20 +9,6 @@ namespace Stockpile.Common.Import {
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     public class ErrorDataSet : global::System.Data.DataSet {
         
-        private ErrorDataSet.ErrorDataTable tableError;
-        
-        public ErrorDataSet() {
-            this.DataSetName = "ErrorDataSet";
-            this.tableError = new ErrorDataTable();
-            base.Tables.Add(this.tableError);
-        }
-        
-        public ErrorDataSet.ErrorDataTable Error {
-            get {
-                return this.tableError;
-            }
-        }
-        
         public class ErrorDataTable : global::Obdevan.Telralin.BatchClient.GobalCashManagement.GobalVariable.ErrorDataTable {
         }
     }
