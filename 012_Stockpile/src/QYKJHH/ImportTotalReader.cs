@@ -35,14 +35,23 @@ namespace Stockpile.QYKJHH
             get
             {
                 ExcelEditor editor = Open();
-                int cols = 0;
-                while (editor.ReadData(1, cols + 1).Trim().Length > 0)
-                {
-                    cols++;
-                }
+                int cols = CountColumns(editor);
                 editor.Close();
                 return cols;
             }
+        }
+
+        /// <summary>
+        /// 第1行中填写了名称的列数
+        /// </summary>
+        private static int CountColumns(ExcelEditor editor)
+        {
+            int cols = 0;
+            while (editor.ReadData(1, cols + 1).Trim().Length > 0)
+            {
+                cols++;
+            }
+            return cols;
         }
 
         private ExcelEditor Open()
@@ -68,11 +77,7 @@ namespace Stockpile.QYKJHH
             {
                 return null;
             }
-            int cols = 0;
-            while (excelReader.ReadData(1, cols + 1).Trim().Length > 0)
-            {
-                cols++;
-            }
+            int cols = CountColumns(excelReader);
             object[] record = new object[cols];
             for (int col = 0; col < cols; col++)
             {
