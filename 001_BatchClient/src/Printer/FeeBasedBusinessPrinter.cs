@@ -20,6 +20,10 @@ namespace BatchClient.Printer
     /// <remarks></remarks>
     class FeeBasedBusinessPrinter
     {
+        /// <summary>
+        /// 本行记录的筛选条件：bankf 列为取文件的 getter 写入的本行名称
+        /// </summary>
+        private static readonly string OBDEVAN_FILTER = "bankf='" + AppConstant.BankFlag.OBDEVAN_CHS + "'";
 
         #region "报盘"
         /// <summary>
@@ -263,22 +267,22 @@ namespace BatchClient.Printer
                 otherRCountStr = (myobj.ToString().Length == 0 ? "0" : myobj.ToString());
                 ulong.TryParse(otherRCountStr, out otherRCount);
 
-                myobj = fileGetter.DataTable.Compute("sum(mamt)", "bankf='示例行'");
+                myobj = fileGetter.DataTable.Compute("sum(mamt)", OBDEVAN_FILTER);
                 ulong.TryParse(myobj.ToString(), out obdevanDSum);
                 if (isAmyDoc == true)
                 {
-                    myobj = fileGetter.DataTable.Compute("sum(samt)", "bankf='示例行'");
+                    myobj = fileGetter.DataTable.Compute("sum(samt)", OBDEVAN_FILTER);
                     ulong.TryParse(myobj.ToString(), out obdevanRSum);
                 }
                 else
                 {
                     // Outside the special-customer case, an OBDEVAN record counts as returned when
                     // dflag1 is "1", "2" or "09".
-                    myobj = fileGetter.DataTable.Compute("sum(samt)", "bankf='示例行' and (dflag1='1' or dflag1='2' or dflag1='09')");
+                    myobj = fileGetter.DataTable.Compute("sum(samt)", OBDEVAN_FILTER + " and (dflag1='1' or dflag1='2' or dflag1='09')");
                     ulong.TryParse(myobj.ToString(), out obdevanRSum);
                 }
 
-                myobj = fileGetter.DataTable.Compute("count(samt)", "bankf='示例行'");
+                myobj = fileGetter.DataTable.Compute("count(samt)", OBDEVAN_FILTER);
                 obdevanDCountStr = (myobj.ToString().Length == 0 ? "0" : myobj.ToString());
                 ulong.TryParse(obdevanDCountStr, out obdevanDCount);
                 if (isAmyDoc == true)
@@ -286,13 +290,13 @@ namespace BatchClient.Printer
                     // For special-customer files the returned count uses only "09", while the
                     // returned amount above sums samt over every OBDEVAN row; the two figures are
                     // not taken over the same set of rows.
-                    myobj = fileGetter.DataTable.Compute("count(samt)", "bankf='示例行' and dflag1='09'");
+                    myobj = fileGetter.DataTable.Compute("count(samt)", OBDEVAN_FILTER + " and dflag1='09'");
                     obdevanRCountStr = (myobj.ToString().Length == 0 ? "0" : myobj.ToString());
                     ulong.TryParse(obdevanRCountStr, out obdevanRCount);
                 }
                 else
                 {
-                    myobj = fileGetter.DataTable.Compute("count(samt)", "bankf='示例行' and (dflag1='1' or dflag1='2' or dflag1='09')");
+                    myobj = fileGetter.DataTable.Compute("count(samt)", OBDEVAN_FILTER + " and (dflag1='1' or dflag1='2' or dflag1='09')");
                     obdevanRCountStr = (myobj.ToString().Length == 0 ? "0" : myobj.ToString());
                     ulong.TryParse(obdevanRCountStr, out obdevanRCount);
                 }
@@ -526,14 +530,14 @@ namespace BatchClient.Printer
                 string obdevanDCountStr = "0";
                 string obdevanRCountStr = "0";
 
-                object myobj = fileGetter.DataTable.Compute("sum(mamt)", "bankf='示例行'");
+                object myobj = fileGetter.DataTable.Compute("sum(mamt)", OBDEVAN_FILTER);
                 ulong.TryParse(myobj.ToString(), out obdevanDSum);
-                myobj = fileGetter.DataTable.Compute("sum(samt)", "bankf='示例行' and (dflag1='1' or dflag1='2')");
+                myobj = fileGetter.DataTable.Compute("sum(samt)", OBDEVAN_FILTER + " and (dflag1='1' or dflag1='2')");
                 ulong.TryParse(myobj.ToString(), out obdevanRSum);
 
-                myobj = fileGetter.DataTable.Compute("count(samt)", "bankf='示例行'");
+                myobj = fileGetter.DataTable.Compute("count(samt)", OBDEVAN_FILTER);
                 obdevanDCountStr = (myobj.ToString().Length == 0 ? "0" : myobj.ToString());
-                myobj = fileGetter.DataTable.Compute("count(samt)", "bankf='示例行' and (dflag1='1' or dflag1='2')");
+                myobj = fileGetter.DataTable.Compute("count(samt)", OBDEVAN_FILTER + " and (dflag1='1' or dflag1='2')");
                 obdevanRCountStr = (myobj.ToString().Length == 0 ? "0" : myobj.ToString());
 
                 // The OBDEVAN summary figures come from the getter, while the "FromDetail" figures
