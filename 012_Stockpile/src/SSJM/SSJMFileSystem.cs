@@ -2,6 +2,7 @@ using System;
 using System.Data;
 
 using Stockpile.Common.Generate;
+using DataMapper = Stockpile.CurrentOpen.DataMapper;
 
 namespace Stockpile.SSJM
 {

@@ -1,5 +1,6 @@
 using System;
 using System.Text.RegularExpressions;
+using DataMapper = Stockpile.CurrentOpen.DataMapper;
 
 namespace Stockpile.SSJM
 {
