@@ -4,7 +4,6 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Text;
-using System.Windows.Forms;
 using System.Xml.Linq;
 using NPOI.HSSF.UserModel;
 using Obdevan.Gab.Common.RecordUtilities;
@@ -28,7 +27,6 @@ namespace BatchClient.Tests
         public GobalCashTests()
         {
             Directory.CreateDirectory(dir);
-            Directory.CreateDirectory(Path.Combine(Application.StartupPath, "SendProfile"));
         }
 
         public void Dispose()

@@ -35,7 +35,6 @@ namespace BatchClient.Tests
 
         public SavingTests()
         {
-            Directory.CreateDirectory(Path.Combine(Application.StartupPath, "data", "Saving"));
             ProgramFolder.Install(dataFiles.Select(n => "data/Saving/" + n + ".xml").ToArray());
             Directory.CreateDirectory(dir);
             form = new SavingBatchForm();
