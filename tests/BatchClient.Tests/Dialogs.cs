@@ -10,11 +10,12 @@ namespace BatchClient.Tests
 {
     /// <summary>
     /// Closes the modal dialogs (message boxes) that code under test opens on this thread, as a
-    /// user pressing their default button would, and counts them.
+    /// user pressing their default button would, and counts them. A dialog that answer handles
+    /// (returns true for) is left to it and not counted.
     /// </summary>
     static class Dialogs
     {
-        public static int CloseWhile(Action action)
+        public static int CloseWhile(Action action, Func<Form, bool> answer = null)
         {
             int closed = 0;
             using (Timer timer = new Timer { Interval = 100 })
@@ -23,6 +24,8 @@ namespace BatchClient.Tests
                 {
                     foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !f.InvokeRequired).ToArray())
                     {
+                        if (answer != null && answer(form))
+                            continue;
                         form.Close();
                         closed++;
                     }

@@ -61,21 +61,12 @@ namespace BatchClient.Tests
         /// </summary>
         void SelectTab(string page)
         {
-            using (Timer timer = new Timer { Interval = 100 })
+            Dialogs.CloseWhile(() => Get<TabControl>("tabControl1").SelectedTab = Get<TabPage>(page), f =>
             {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
-                    {
-                        if (f is AgentForm)
-                            f.DialogResult = DialogResult.OK;
-                        else
-                            f.Close();
-                    }
-                };
-                timer.Start();
-                Get<TabControl>("tabControl1").SelectedTab = Get<TabPage>(page);
-            }
+                if (f is AgentForm)
+                    f.DialogResult = DialogResult.OK;
+                return f is AgentForm;
+            });
         }
 
         void AddUnitAndCustomers(bool otherBank)
@@ -142,33 +133,21 @@ namespace BatchClient.Tests
             string file = Path.Combine(dir, "customers.txt");
             File.WriteAllLines(file, new[] { "编号|姓名|账号|行别", "2|李四|6222020200112233446|2", "3|王五|12345|2" }, AppConstant.AppEncoding);
             int errors = -1;
-            using (Timer timer = new Timer { Interval = 100 })
+            bool started = false;
+            Dialogs.CloseWhile(() => Click("btnCusImport"), f =>
             {
-                bool started = false;
-                timer.Tick += (s, e) =>
+                if (f is Forms_Sign.ImportCustomerForm && !started)
                 {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
-                    {
-                        if (f is Forms_Sign.ImportCustomerForm && !started)
-                        {
-                            started = true;
-                            Control[] box = f.Controls.Find("txtFile", true);
-                            box[0].Text = file;
-                            Button import = (Button)f.Controls.Find("btnImport", true)[0];
-                            f.BeginInvoke((Action)import.PerformClick);
-                        }
-                        else if (f is Obdevan.Telralin.BatchClient.Common.ResultForm)
-                        {
-                            errors = ((Obdevan.Telralin.BatchClient.Common.ResultForm)f).ResultDetail.Rows.Count;
-                            f.Close();
-                        }
-                        else if (!(f is Forms_Sign.ImportCustomerForm))
-                            f.Close();
-                    }
-                };
-                timer.Start();
-                Click("btnCusImport");
-            }
+                    started = true;
+                    Control[] box = f.Controls.Find("txtFile", true);
+                    box[0].Text = file;
+                    Button import = (Button)f.Controls.Find("btnImport", true)[0];
+                    f.BeginInvoke((Action)import.PerformClick);
+                }
+                else if (f is Obdevan.Telralin.BatchClient.Common.ResultForm)
+                    errors = ((Obdevan.Telralin.BatchClient.Common.ResultForm)f).ResultDetail.Rows.Count;
+                return f is Forms_Sign.ImportCustomerForm;
+            });
             Assert.Equal(1, errors);
             Assert.Equal(new[] { "1", "2" }, Get<DataGridView>("dgCustom").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["CustNum"].Value.ToString()).ToArray());
             Assert.Equal("李四", Program.AppDBC.FindCustomer("123456789", "2").Name);
