@@ -13,14 +13,16 @@ namespace BatchClient
         {
             string s1 = e.CellValue1 == null ? string.Empty : e.CellValue1.ToString().Trim();
             string s2 = e.CellValue2 == null ? string.Empty : e.CellValue2.ToString().Trim();
-            decimal d1, d2;
-            if (type != typeof(string) && decimal.TryParse(s1, out d1) && decimal.TryParse(s2, out d2))
+            decimal d1 = 0, d2 = 0;
+            bool n1 = type != typeof(string) && decimal.TryParse(s1, out d1);
+            bool n2 = type != typeof(string) && decimal.TryParse(s2, out d2);
+            if (n1 && n2)
             {
                 e.SortResult = d1.CompareTo(d2);
             }
-            else if (type != typeof(string) && (decimal.TryParse(s1, out d1) || decimal.TryParse(s2, out d2)))
+            else if (n1 || n2)
             {
-                e.SortResult = decimal.TryParse(s1, out d1) ? -1 : 1;
+                e.SortResult = n1 ? -1 : 1;
             }
             else
             {
