@@ -3,7 +3,6 @@ using System.Collections;
 using System.IO;
 using BatchClient.Constant;
 using BatchClient.ImporteCustomer;
-using NPOI.HSSF.UserModel;
 using Xunit;
 using ZenveRex;
 
@@ -49,19 +48,7 @@ namespace BatchClient.Tests
                 File.WriteAllLines(txt, lines, AppConstant.AppEncoding);
                 return txt;
             }
-            string xls = Path.Combine(dir, "customers.xls");
-            HSSFWorkbook book = new HSSFWorkbook();
-            NPOI.SS.UserModel.ISheet sheet = book.CreateSheet("客户");
-            for (int r = 0; r < lines.Length; r++)
-            {
-                string[] cells = lines[r].Split('|');
-                NPOI.SS.UserModel.IRow row = sheet.CreateRow(r);
-                for (int c = 0; c < cells.Length; c++)
-                    row.CreateCell(c).SetCellValue(cells[c]);
-            }
-            using (FileStream stream = File.Create(xls))
-                book.Write(stream);
-            return xls;
+            return Workbooks.Write(Path.Combine(dir, "customers.xls"), "客户", Array.ConvertAll(lines, l => l.Split('|')));
         }
 
         [Theory]

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using BatchClient.Constant;
 using BatchClient.CustomerData;
 using BatchClient.FormConsole;
-using NPOI.XSSF.UserModel;
 using Xunit;
 using ZenveRex;
 
@@ -85,22 +84,6 @@ namespace BatchClient.Tests
             return file;
         }
 
-        string WriteExcel()
-        {
-            string file = Path.Combine(dir, "pay.xlsx");
-            XSSFWorkbook book = new XSSFWorkbook();
-            NPOI.SS.UserModel.ISheet sheet = book.CreateSheet("工资");
-            for (int r = 0; r < rows.Length; r++)
-            {
-                NPOI.SS.UserModel.IRow line = sheet.CreateRow(r);
-                for (int c = 0; c < rows[r].Length; c++)
-                    line.CreateCell(c).SetCellValue(rows[r][c]);
-            }
-            using (FileStream stream = File.Create(file))
-                book.Write(stream);
-            return file;
-        }
-
         // Fields: NAME C20, ACCOUNT C32, AMOUNT N12.2, NOTES C20, ACTAMT N12.2, STATUS C20, offsets as
         // FoxPro keeps them (after the deletion flag).
         string WriteDbf()
@@ -149,7 +132,7 @@ namespace BatchClient.Tests
 
         string WriteSource(string fileType)
         {
-            return fileType == "0" ? WriteExcel() : fileType == "3" ? WriteDbf() : WriteText(fileType == "2");
+            return fileType == "0" ? Workbooks.Write(Path.Combine(dir, "pay.xlsx"), "工资", rows) : fileType == "3" ? WriteDbf() : WriteText(fileType == "2");
         }
 
         /// <summary>
