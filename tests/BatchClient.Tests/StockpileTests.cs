@@ -37,11 +37,6 @@ namespace BatchClient.Tests
             Directory.Delete(dir, true);
         }
 
-        static void Install(string module)
-        {
-            ProgramFolder.Install("Stockpile/" + module + "Check.xml", "Stockpile/" + module + "Send.xml");
-        }
-
         static readonly SortedList codes = new SortedList { { "0", "成功" }, { "12", "账户已销户" } };
 
         [Fact]

@@ -27,8 +27,7 @@ namespace BatchClient.Tests
         public StockpileTests3()
         {
             Directory.CreateDirectory(dir);
-            ProgramFolder.Install("Stockpile/StockpileBatchCheck.xml", "Stockpile/StockpileBatchSend.xml",
-                "Stockpile/SZRMBCheck.xml", "Stockpile/SZRMBSend.xml");
+            Install("StockpileBatch", "SZRMB");
         }
 
         public void Dispose()

@@ -21,6 +21,15 @@ namespace BatchClient.Tests
         public static readonly Encoding gb = Encoding.GetEncoding("gb18030");
 
         /// <summary>
+        /// Puts each module's rule XML and send-record profile into the program folder.
+        /// </summary>
+        public static void Install(params string[] modules)
+        {
+            foreach (string module in modules)
+                ProgramFolder.Install("Stockpile/" + module + "Check.xml", "Stockpile/" + module + "Send.xml");
+        }
+
+        /// <summary>
         /// A fresh copy of the shipped template in <paramref name="dir"/> with the rows under its header.
         /// </summary>
         public static string Fill(string dir, string template, params string[][] rows)
