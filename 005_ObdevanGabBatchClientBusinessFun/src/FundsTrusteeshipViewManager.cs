@@ -12,15 +12,12 @@ namespace Obdevan.Gab.BatchClient.Business.FundsTrusteeship
 		/// <returns>预定窗体。</returns>
 		private static System.Windows.Forms.Form GetForm(FundsTrusteeshipBusinessType type)
 		{            
-            // Special-fund opening has its own view and ACI maintenance only its transfer form;
-            // AccountingGathering, Payment and WithDraw open the accounting view.
+            // Every type except special-fund opening opens the accounting view, so
+            // AccountingGathering, Payment, WithDraw and ACIFundBathMaintain all land there.
             switch (type)
             {
                 case FundsTrusteeshipBusinessType.SpecialFundOpeningAccount:
                     return new SpecialFundOpeningAccount.RecordsView();
-
-                case FundsTrusteeshipBusinessType.ACIFundBathMaintain:
-                    return new ACIFundBathMaintain.ACIMaintainTransferForm();
 
                 default:
                     return new AccountingManagement.RecordsView(type);

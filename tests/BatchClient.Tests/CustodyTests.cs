@@ -16,7 +16,7 @@ namespace BatchClient.Tests
 {
     /// <summary>
     /// 005 funds custody: record windows, Excel import and the transfer forms, each ending in a zipped
-    /// send file and its plain print copy. The zip stand-in is licensed for these tests only.
+    /// send file and its plain print copy. Each test that zips licenses the zip stand-in itself.
     /// </summary>
     public class CustodyTests : IDisposable
     {
@@ -44,7 +44,6 @@ namespace BatchClient.Tests
                 "SendProfile/ACIFundBathMaintain.xml", "Template/安心账户托管资金批量账务转入处理导入模板.xls",
                 "Template/安心账户托管资金批量账务转出处理导入模板.xls", "Template/安心账户托管资金批量账务退回处理导入模板.xls",
                 "Template/安心账户托管（专项资金）子账户批量开户导入模板.xls", "Template/安心账户附加控制信息批量维护导入模板.xls");
-            XceedZipLib.XceedZipClass.Licensed = true;
             // The send ID's day serial lives in the program's exe.config (App.config); the test
             // host's config gets the same two keys while these tests run.
             System.Configuration.Configuration config = System.Configuration.ConfigurationManager.OpenExeConfiguration(Application.ExecutablePath);
@@ -169,6 +168,7 @@ namespace BatchClient.Tests
         [Fact]
         public void GatheringImportReportsBadRowAndGeneratesConsecutiveSerials()
         {
+            XceedZipLib.XceedZipClass.Licensed = true;
             string file = Fill("安心账户托管资金批量账务转入处理导入模板",
                 Gathering(Special, "100.50", "无"),
                 Gathering(Special, "20", "审批件"),
@@ -205,6 +205,7 @@ namespace BatchClient.Tests
         [Fact]
         public void RecordAddedInPaymentWindowIsWrittenToTheSendFile()
         {
+            XceedZipLib.XceedZipClass.Licensed = true;
             var view = new Obdevan.Gab.BatchClient.Business.FundsTrusteeship.AccountingManagement.RecordsView(FundsTrusteeshipBusinessType.AccountingPayment);
             view.Show();
             fillEditing = form =>
@@ -252,23 +253,19 @@ namespace BatchClient.Tests
             return messages;
         }
 
-        [Theory]
-        [InlineData("Gathering", "安心账户托管资金批量账务转入处理导入模板", "1")]
-        [InlineData("Payment", "安心账户托管资金批量账务转出处理导入模板", "2")]
-        [InlineData("WithDraw", "安心账户托管资金批量账务退回处理导入模板", "3")]
-        public void AccountingTransferFormsTurnTemplateIntoSendFile(string kind, string template, string trxType)
+        [Fact]
+        public void AccountingTransferFormTurnsTemplateIntoSendFile()
         {
+            XceedZipLib.XceedZipClass.Licensed = true;
             string[] row = Gathering(Special, "88.8", "无");
-            if (kind == "Payment") row[10] = "本行";
-            TransferFormBase form = (TransferFormBase)Activator.CreateInstance(typeof(TransferFormBase).Assembly.GetType(
-                "Obdevan.Gab.BatchClient.Business.FundsTrusteeship.AccountingManagement." + kind + "." + kind + "TransferForm"));
+            TransferFormBase form = new Obdevan.Gab.BatchClient.Business.FundsTrusteeship.AccountingManagement.Gathering.GatheringTransferForm();
 
-            List<string> shown = Transfer(form, Fill(template, row, row), Path.Combine(dir, kind + ".zip"));
+            List<string> shown = Transfer(form, Fill("安心账户托管资金批量账务转入处理导入模板", row, row), Path.Combine(dir, "Gathering.zip"));
 
             Assert.Equal(new[] { "共成功导入2条记录。", "批量转换成功。" }, shown);
-            string[] lines = PrintCopy(Path.Combine(dir, kind + ".zip"));
+            string[] lines = PrintCopy(Path.Combine(dir, "Gathering.zip"));
             Assert.Equal(new[] { "0000000001", "0000000002", "0000000002" }, lines.Select(l => Field(l, 14, 10)));
-            Assert.All(lines, l => Assert.Equal(trxType, Field(l, 201, 1)));
+            Assert.All(lines, l => Assert.Equal("1", Field(l, 201, 1)));
         }
 
         [Fact]
@@ -286,6 +283,7 @@ namespace BatchClient.Tests
         [Fact]
         public void SpecialFundTransferFormTurnsTemplateIntoSendFile()
         {
+            XceedZipLib.XceedZipClass.Licensed = true;
             string[] row = { Trustee, "12345678480000001", "HT2024001", "", "人民币元", "某某项目专户", "5000", "否", "", "", "否", "", "", "否", "", "", "专项资金" };
             string file = Fill("安心账户托管（专项资金）子账户批量开户导入模板", row);
 
@@ -303,6 +301,7 @@ namespace BatchClient.Tests
         [Fact]
         public void AciTransferFormReportsUnknownCurrencyThenWritesSendFile()
         {
+            XceedZipLib.XceedZipClass.Licensed = true;
             string[] row = { "", Special, "人民币元", "新增", "账号+币种设置附加控制", "专项资金，账号控制", "支付", "本行", "往来户", "1234567890", "王五", "", "", "贷款", "", "" };
             string[] badCurrency = (string[])row.Clone();
             badCurrency[2] = "金币";

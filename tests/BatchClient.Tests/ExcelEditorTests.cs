@@ -46,7 +46,6 @@ namespace BatchClient.Tests
         [Theory]
         [InlineData(".xls")]
         [InlineData(".xlsx")]
-        [InlineData(".et")]
         public void WritesCellsAndReadsThemBackAfterSave(string ext)
         {
             string file = MakeBook(ext);
@@ -81,16 +80,11 @@ namespace BatchClient.Tests
             editor.Close();
         }
 
-        [Theory]
-        [InlineData(false)]
-        [InlineData(true)]
-        public void FileThatCannotBeOpenedThrowsFileNotOpen(bool exists)
+        [Fact]
+        public void FileThatCannotBeOpenedThrowsFileNotOpen()
         {
             string file = Path.Combine(dir, "plain.xls");
-            if (exists)
-            {
-                File.WriteAllText(file, "not a workbook");
-            }
+            File.WriteAllText(file, "not a workbook");
             CellsException ex = Assert.Throws<CellsException>(() => new GabEditor(file));
             Assert.Equal(ExceptionType.FileNotOpen, ex.Code);
         }

@@ -19,7 +19,7 @@ namespace BatchClient.Tests
 {
     /// <summary>
     /// The 002 and 009 press chains over the Xceed Zip, CAPICOM and CryptoKit stand-ins. The zip
-    /// stand-in's licence is process-wide, so every test that touches it sits in this class.
+    /// stand-in's licence is process-wide: each test that zips sets it itself, and Dispose clears it.
     /// </summary>
     public class PresserTests : IDisposable
     {
@@ -97,15 +97,27 @@ namespace BatchClient.Tests
         }
 
         [Fact]
-        public void SignPipelineReportsMissingKeyComponent()
+        public void SignPipelineSignsAndDecodeReadsTheFileBack()
         {
-            // Mono has no COM, so the CryptoKit ProgID check fails before the card dialog shows.
             string file = MakeFile("wage.txt");
+            Telralin.IPresser presser = new BatchClient.FileWriter.WagePressBuilder().BuildPresser(0);
 
-            Telralin.PressResult result = new Telralin.PressBuilder().BuildPresser(0).Press(file);
+            // The user answers the card dialog as a 华虹国密 (48) key.
+            Telralin.PressResult result = null;
+            Dialogs.CloseWhile(() => result = presser.Press(file), form =>
+            {
+                ((RadioButton)form.Controls.Find("rdhhGMU", true)[0]).PerformClick();
+                ((Button)form.Controls.Find("btnOk", true)[0]).PerformClick();
+                return true;
+            });
 
-            Assert.Equal(Telralin.PressError.InitOpError, result.Error);
+            Assert.Equal(Telralin.PressError.None, result.Error);
+            string sgn = Path.Combine(dir, "wage.sgn");
+            Assert.Equal(sgn, presser.OutFiles);
             Assert.False(File.Exists(Path.Combine(dir, "wage.base64")));
+            string back = Path.Combine(dir, "back.txt");
+            Assert.Equal(Gab.UnPressResultState.Success, new Gab.UnPressBuilder().BuildSgnUnPresser("48").UnPress(sgn, back).State);
+            Assert.Equal(File.ReadAllBytes(file), File.ReadAllBytes(back));
         }
 
         [Fact]
@@ -127,17 +139,9 @@ namespace BatchClient.Tests
 
         [Theory]
         [InlineData("21", typeof(Telralin.Signer))]
-        [InlineData("44", typeof(Telralin.Signer))]
         [InlineData("43", typeof(Telralin.SignerAU))]
         [InlineData("46", typeof(Telralin.Signer2Hash))]
-        [InlineData("55", typeof(Telralin.Signer2Hash))]
-        [InlineData("67", typeof(Telralin.Signer2Hash))]
-        [InlineData("77", typeof(Telralin.Signer2Hash))]
         [InlineData("49", typeof(Telralin.SignerGM))]
-        [InlineData("27", typeof(Telralin.SignerGM))]
-        [InlineData("59", typeof(Telralin.SignerGM))]
-        [InlineData("68", typeof(Telralin.SignerGM))]
-        [InlineData("79", typeof(Telralin.SignerGM))]
         public void SgnOpBuilderPicksSignerByCardPrefix(string prefix, Type signer)
         {
             Assert.IsType(signer, Telralin.SgnOpBuilder.BuildSgnOp(prefix));

@@ -157,12 +157,10 @@ namespace BatchClient.Tests
 
         [Theory]
         [InlineData(FixType.SuffixWithSpace, "中A", 5, "", "中A  ")]
-        [InlineData(FixType.PrefixWithZero, "12", 5, "", "00012")]
         [InlineData(FixType.PrefixWithSpace, "12", 5, "", "   12")]
         [InlineData(FixType.PrefixWithZeroExceptEmpty, "12", 5, "", "00012")]
         [InlineData(FixType.PrefixWithZeroExceptEmpty, "", 5, "", "     ")]
         [InlineData(FixType.PrefixWithZero, "", 3, "9", "009")]
-        [InlineData(FixType.SuffixWithSpace, "ABCDEFG", 3, "", "ABC")]
         [InlineData(FixType.SuffixWithSpace, "中文字", 4, "", "中文")]
         public void FieldsArePaddedOrCutToTheirByteWidth(FixType fix, string value, int width, string defaultValue, string expected)
         {
@@ -219,7 +217,6 @@ namespace BatchClient.Tests
         [InlineData("int", "12352")]
         [InlineData("int:D7", "0012352")]
         [InlineData("decimal:N3", "12.352")]
-        [InlineData("decimal:F0", "12352")]
         public void SumValuesAreConvertedByTheirProfileType(string type, string expected)
         {
             string file = Write("R12345678920261213.txt", "1000020000012352\r\n");

@@ -14,43 +14,25 @@ namespace BatchClient.Tests
 {
     public class JudgerTests
     {
-        public static TheoryData<string, string, bool> AccountAndNumberRules = new TheoryData<string, string, bool>
+        [Fact]
+        public void AccountAndNumberRules()
         {
-            { "OBDEVANAccount", "12345678901234", true },
-            { "OBDEVANAccount", "1234567890123", false },
-            { "Account2121", "1234567890123456789", true },
-            { "Account2121", "123456789012345", false },
-            { "Account19", "6222021234567890128", true },
-            { "Account19", "6222021234567890127", false },
-            { "OtherAccount", "6013-8210000123", true },
-            { "OtherAccount", "6013 8210000123", false },
-            { "BankNumber", "102100099996", true },
-            { "BankNumber", "10210009999", false },
-            { "ProxyNumber", "123456789", true },
-            { "ProxyNumber", "12345678a", false },
-            { "CustomerID", "0000012345", true },
-            { "CustomerID", "12345678901", false },
-            { "Protocol", "AB-1234567", true },
-            { "Protocol", "协议1234", false },
-        };
-
-        [Theory]
-        [MemberData(nameof(AccountAndNumberRules))]
-        public void AccountAndNumberRule(string rule, string value, bool expected)
-        {
-            bool result;
-            switch (rule)
-            {
-                case "OBDEVANAccount": result = Judger.CheckOBDEVANAccountNum(value); break;
-                case "Account2121": result = Judger.CheckAccount2121(value); break;
-                case "Account19": result = Judger.CheckAccount19(value); break;
-                case "OtherAccount": result = Judger.CheckOtherAccountNum(value); break;
-                case "BankNumber": result = Judger.CheckBankNumber(value); break;
-                case "ProxyNumber": result = Judger.CheckNumberOfProxyNumber(value); break;
-                case "CustomerID": result = Judger.CheckCustomerIDNum(value); break;
-                default: result = Judger.IsNGB2312Saw(value) && Judger.CheckProtocolNum(value); break;
-            }
-            Assert.Equal(expected, result);
+            Assert.True(Judger.CheckOBDEVANAccountNum("12345678901234"));
+            Assert.False(Judger.CheckOBDEVANAccountNum("1234567890123"));
+            Assert.True(Judger.CheckAccount2121("1234567890123456789"));
+            Assert.False(Judger.CheckAccount2121("123456789012345"));
+            Assert.True(Judger.CheckAccount19("6222021234567890128"));
+            Assert.False(Judger.CheckAccount19("6222021234567890127"));
+            Assert.True(Judger.CheckOtherAccountNum("6013-8210000123"));
+            Assert.False(Judger.CheckOtherAccountNum("6013 8210000123"));
+            Assert.True(Judger.CheckBankNumber("102100099996"));
+            Assert.False(Judger.CheckBankNumber("10210009999"));
+            Assert.True(Judger.CheckNumberOfProxyNumber("123456789"));
+            Assert.False(Judger.CheckNumberOfProxyNumber("12345678a"));
+            Assert.True(Judger.CheckCustomerIDNum("0000012345"));
+            Assert.False(Judger.CheckCustomerIDNum("12345678901"));
+            Assert.True(Judger.IsNGB2312Saw("AB-1234567") && Judger.CheckProtocolNum("AB-1234567"));
+            Assert.False(Judger.IsNGB2312Saw("协议1234") && Judger.CheckProtocolNum("协议1234"));
         }
     }
 

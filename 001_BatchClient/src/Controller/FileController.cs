@@ -98,8 +98,8 @@ namespace BatchClient.Controller
         public static string ParseFileNameNoExtension(string fullFileName) {
             // 点的位置
             int extPos = fullFileName.LastIndexOf(".");
-            //从右向左第一个\的位置
-            int nodePos = fullFileName.LastIndexOf("\\");
+            //从右向左第一个\或/的位置
+            int nodePos = fullFileName.LastIndexOfAny(new char[] { '\\', '/' });
 
             // A dot before the last backslash belongs to a folder, so only the file name is
             // returned. Example: "C:\a.b\file" gives "file".
@@ -117,8 +117,8 @@ namespace BatchClient.Controller
         /// <param name="fullFileName">完整文件全名</param>
         /// <returns>文件的路径</returns>
         public static string ParseFileFullPath(string fullFileName) {
-            //从右向左第一个\的位置
-            int nodePos = fullFileName.LastIndexOf("\\");
+            //从右向左第一个\或/的位置
+            int nodePos = fullFileName.LastIndexOfAny(new char[] { '\\', '/' });
 
             if (nodePos >= 0) {
                 // 截取从开头到\的字符串

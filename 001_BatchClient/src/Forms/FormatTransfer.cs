@@ -118,11 +118,11 @@ namespace BatchClient.Forms
 			if( dlgOpen.ShowDialog(this) == DialogResult.OK)
 			{
 				txtSource.Text = dlgOpen.FileName;
-				// The path keeps its trailing backslash, so sourcePath + sourceName rebuilds the
-				// full path. "C:\data\pay.xls" gives path "C:\data\", name "pay.xls" and type
-				// "xls". With no backslash or no dot, LastIndexOf returns -1 and the whole string
+				// The path keeps its trailing backslash (or slash), so sourcePath + sourceName
+				// rebuilds the full path. "C:\data\pay.xls" gives path "C:\data\", name "pay.xls"
+				// and type "xls". With no separator or no dot, the index is -1 and the whole string
 				// is used.
-				int i = dlgOpen.FileName.LastIndexOf("\\");
+				int i = dlgOpen.FileName.LastIndexOfAny(new char[] { '\\', '/' });
 				this.sourceName = dlgOpen.FileName.Substring(i + 1);
 				this.sourcePath = dlgOpen.FileName.Substring(0,i + 1);
 
@@ -444,7 +444,7 @@ namespace BatchClient.Forms
 			// Derived again from the text box, since the path may be typed in rather than picked
 			// in the dialog.
 			string path = txtSource.Text.Trim();
-			int i = path.LastIndexOf("\\");
+			int i = path.LastIndexOfAny(new char[] { '\\', '/' });
 			this.sourceName = path.Substring(i + 1);
 			this.sourcePath = path.Substring(0, i+1);
 

@@ -478,9 +478,9 @@ namespace BatchClient.Forms
             string readFile = string.Empty;    // 读取返回文件
             UnitInfo unitInfo = null;
 
-            // Requires an absolute drive-letter path ending in .txt or .TXT. The check runs on the
-            // untrimmed text, so leading spaces fail it.
-            Regex regex = new Regex(@"^([a-zA-Z]:)\\(.+\\)*.+(\.txt|\.TXT)$");
+            // Requires an absolute path (drive letter, or "/" under Mono) ending in .txt or .TXT.
+            // The check runs on the untrimmed text, so leading spaces fail it.
+            Regex regex = new Regex(@"^(([a-zA-Z]:)\\|/)(.+\\)*.+(\.txt|\.TXT)$");
             // 验证上传本地文件文件路径
             if (!regex.IsMatch(this.txtReturn.Text))
             {
@@ -796,7 +796,7 @@ namespace BatchClient.Forms
             {
                 // The path is validated before the template check, so a malformed path stops the
                 // run even when a built-in template would be used.
-                Regex regex = new Regex(@"^([a-zA-Z]:)\\(.+\\)*.+(\.xml|\.XML|\.txt|\.TXT)$");//扩展名支持“.xml”、“.txt”
+                Regex regex = new Regex(@"^(([a-zA-Z]:)\\|/)(.+\\)*.+(\.xml|\.XML|\.txt|\.TXT)$");//扩展名支持“.xml”、“.txt”
                 if (!regex.IsMatch(this.txtConfigFile.Text))
                 {
                     SimpleMessageBox.Info("配置路径不正确。");

@@ -71,12 +71,11 @@ namespace Obdevan.Telralin.BatchClient.Common.Presser
             {
                 return true;
             }
-            // Only checks that the ProgID's COM component is registered and can be created; the
-            // instance is discarded.
+            // Only checks that the key component can be created, through the interop class the
+            // signers use; the instance is discarded.
             try
             {
-                Activator.CreateInstance(Type.GetTypeFromProgID(
-                    "CryptoKitAxAUICBCGAB.CryptoAgencyAUICBCGAB.1"));
+                new CRYPTOKITAXAUICBCGABLib.CryptoAgencyAUICBCGABClass();
             }
             catch (Exception)
             {

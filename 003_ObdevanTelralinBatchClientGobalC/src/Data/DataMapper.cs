@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.Linq;
+using Obdevan.Telralin.BatchClient.GobalCashManagement.Constant;
 
 namespace Obdevan.Telralin.BatchClient.GobalCashManagement.Data.DataMapper
 {
@@ -9,16 +11,12 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.Data.DataMapper
     static class GeneralMapper
     {
         /// <summary>
-        /// 币种名称到币种代码（ConstantInfo.currencyType 与 newCurrencyType 中的名称）
+        /// 币种名称到币种代码（ConstantInfo.currencyType 与 newCurrencyType 中的名称）。newCurrencyType
+        /// 与托管业务币种代码表（DataMapper.CURRTYPEMap）的前几项同序，按位置取其代码。
         /// </summary>
-        public static readonly Dictionary<string, int> NewCurrencyTypeMap = new Dictionary<string, int> {
-            {"人民币", 1}, {"美元", 14}, {"欧元", 38}, {"日元", 27}, {"港币", 13}, {"韩国元", 103}, {"英镑", 12},
-            {"瑞士法郎", 15}, {"加元", 28}, {"澳元", 29}, {"新加坡元", 18}, {"丹麦克朗", 22}, {"挪威克朗", 23},
-            {"瑞典克朗", 21}, {"澳门元", 81}, {"新西兰元", 87}, {"南非兰特", 88}, {"科威特第纳尔", 104},
-            {"博茨瓦纳普拉", 116}, {"肯尼亚先令", 117}, {"莱索托洛蒂", 118}, {"毛里求斯卢比", 119},
-            {"马拉维克瓦查", 120}, {"莫桑比克梅蒂尔卡", 108}, {"纳米比亚纳元", 109}, {"尼日利亚奈拉", 110},
-            {"乌干达先令", 111}, {"津巴布韦津元", 113}, {"斯威士兰里兰吉尼", 114}, {"赞比亚克瓦查", 80},
-            {"坦桑尼亚先令", 30}, {"加纳塞地", 43}, {"刚果法郎", 121} };
+        public static readonly Dictionary<string, int> NewCurrencyTypeMap = Enumerable.Range(0, ConstantInfo.newCurrencyType.Length)
+            .ToDictionary(i => ConstantInfo.newCurrencyType[i],
+                i => int.Parse(Obdevan.Gab.BatchClient.Business.FundsTrusteeship.DataMapper.CURRTYPEMap.Values.ElementAt(i)));
 
         public static readonly Dictionary<string, int> CurrencyTypeMap = NewCurrencyTypeMap;
     }
