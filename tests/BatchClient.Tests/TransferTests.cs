@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using BatchClient.Constant;
 using BatchClient.CustomerData;
@@ -264,6 +265,56 @@ namespace BatchClient.Tests
             Assert.Equal(ByteTool.GetCodeDesc("101", BankType.Obdevan), Cell(fileType, copy, first + 2, 6));
             Assert.Equal("工资", Cell(fileType, source, first, 4));
             Assert.True(string.IsNullOrEmpty(Cell(fileType, source, first, 6)));
+        }
+
+        /// <summary>
+        /// 回写回盘文件 with the return file, the customer's workbook and the format file given as
+        /// absolute "/" paths (as Mono's file dialogs give them), in the mode where the user picks
+        /// the source file and the format file.
+        /// </summary>
+        [Fact]
+        public void ReturnDealWritesBackReturnFileGivenAsSlashPath()
+        {
+            string source = WriteSource("0");
+            UnitInfo unit = Unit("0");
+            string config = Path.Combine(dir, "format.xml");
+            new FormatSaver(config, unit.Formats).Save();
+            Program.AppDBC = new DBController(Path.Combine(dir, "UnitCustomInfos.xml"));
+            Program.AppDBC.AddUnit(unit);
+            string returnFile = Path.Combine(dir, "S0001.txt");
+            File.WriteAllLines(returnFile, new[]
+            {
+                ReturnRecord("000", "6222020200112233445", 1, 10050, 10050),
+                ReturnRecord("101", "12345", 2, 2000, 0),
+                ReturnRecord("000", "6222020200112233446", 3, 3000, 3000),
+            }, AppConstant.AppEncoding);
+            Assert.StartsWith("/", returnFile);
+
+            using (BatchClient.Forms.ReturnDeal form = new BatchClient.Forms.ReturnDeal(new System.Collections.ArrayList { unit }))
+            {
+                Func<string, Control> control = name => form.Controls.Find(name, true)[0];
+                form.Show();
+                ((RadioButton)control("rbtnManualFileAndFormat")).PerformClick();
+                ((CheckBox)control("chkUseConfig")).Checked = true;
+                control("txtReturn").Text = returnFile;
+                control("txtWrite").Text = source;
+                control("txtConfigFile").Text = config;
+                // The user confirms the backup question and the success message.
+                int boxes = 0;
+                Dialogs.CloseWhile(() => ((Button)control("btnWrite")).PerformClick(), box =>
+                {
+                    boxes++;
+                    box.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+                    return true;
+                });
+                Assert.Equal(2, boxes);
+            }
+            Program.AppDBC = null;
+
+            Assert.Equal("100.50", Cell("0", source, 2, 5));
+            Assert.Equal(ByteTool.GetCodeDesc("0", BankType.Obdevan), Cell("0", source, 2, 6));
+            Assert.Equal(ByteTool.GetCodeDesc("101", BankType.Obdevan), Cell("0", source, 3, 6));
+            Assert.Equal("30.00", Cell("0", source, 4, 5));
         }
 
         /// <summary>
