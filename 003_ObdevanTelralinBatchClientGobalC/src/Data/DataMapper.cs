@@ -14,9 +14,9 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.Data.DataMapper
         /// 币种名称到币种代码（ConstantInfo.currencyType 与 newCurrencyType 中的名称）。newCurrencyType
         /// 与托管业务币种代码表（DataMapper.CURRTYPEMap）的前几项同序，按位置取其代码。
         /// </summary>
-        public static readonly Dictionary<string, int> NewCurrencyTypeMap = Enumerable.Range(0, ConstantInfo.newCurrencyType.Length)
-            .ToDictionary(i => ConstantInfo.newCurrencyType[i],
-                i => int.Parse(Obdevan.Gab.BatchClient.Business.FundsTrusteeship.DataMapper.CURRTYPEMap.Values.ElementAt(i)));
+        public static readonly Dictionary<string, int> NewCurrencyTypeMap = ConstantInfo.newCurrencyType
+            .Zip(Obdevan.Gab.BatchClient.Business.FundsTrusteeship.DataMapper.CURRTYPEMap.Values, (name, code) => new { name, code })
+            .ToDictionary(pair => pair.name, pair => int.Parse(pair.code));
 
         public static readonly Dictionary<string, int> CurrencyTypeMap = NewCurrencyTypeMap;
     }
