@@ -45,6 +45,7 @@ namespace BatchClient.Tests
 
         public void Dispose()
         {
+            Program.AppDBC = null;
             panel.Dispose();
             Directory.Delete(dir, true);
         }
@@ -309,7 +310,6 @@ namespace BatchClient.Tests
                 });
                 Assert.Equal(2, boxes);
             }
-            Program.AppDBC = null;
 
             Assert.Equal("100.50", Cell("0", source, 2, 5));
             Assert.Equal(ByteTool.GetCodeDesc("0", BankType.Obdevan), Cell("0", source, 2, 6));
