@@ -178,8 +178,7 @@ namespace BatchClient
 
             try
             {
-                // The name is decoded with its padding. GetFieldIndex trims both sides before
-                // matching.
+                // The name is decoded with its NUL padding; GetDataTable and GetFieldIndex strip it.
                 fieldName = AppConstant.AppEncoding.GetString(_dbfFields[fieldIndex].Name);
                 return true;
             }
@@ -539,6 +538,8 @@ namespace BatchClient
                 int intDay = Byte2Int32(day);
                 byte[] time = GetSubBytes(buf, 4, 4);
                 int intTime = Byte2Int32(time);
+                if (intDay == 0 && intTime == 0)
+                    return DateTime.MinValue;
                 DateTime dtTime = DateTime.MinValue;
                 dtTime = dtTime.AddDays(intDay - 1721426);
                 dtTime = dtTime.AddMilliseconds(intTime);
@@ -745,6 +746,7 @@ namespace BatchClient
                     if (this.GetFieldName(i, ref strFieldName))
                     {
 
+                        strFieldName = strFieldName.TrimEnd('\0');
                         dtColumn.ColumnName = strFieldName;
                         dtColumn.Caption = strFieldName;
                     }
@@ -913,7 +915,7 @@ namespace BatchClient
             for (uint i = 0; i < _fieldCount; ++i)
             {
                 string s = AppConstant.AppEncoding.GetString(_dbfFields[i].Name);
-                s = s.Trim();
+                s = s.TrimEnd('\0').Trim();
 
                 if (fieldName.Equals(s))
                 {
@@ -958,7 +960,7 @@ namespace BatchClient
             if (!this.IsFileOpened)
                 return;
 
-            if (this.IsBOF && this.IsEOF)
+            if (this.IsBOF)
                 return;
 
             try
