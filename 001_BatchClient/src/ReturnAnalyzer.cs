@@ -107,7 +107,6 @@ namespace BatchClient
                     ((ExcelInput)inputer).SetSheetByName(sheetName);
                 }
 
-                // When DataCount is -1, endRow is 0, so the loop does not run and the count is 0.
                 int endRow = GetDataEndRow();
 
                 for (errorLine = fileFormat.StartRow; errorLine <= endRow; errorLine++)
@@ -239,7 +238,7 @@ namespace BatchClient
             }
             else
             {
-                return 0;
+                return fileFormat.StartRow + inputer.GetDataLineCount() - 1;
             }
         }
     }

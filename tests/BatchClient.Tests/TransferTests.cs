@@ -202,6 +202,15 @@ namespace BatchClient.Tests
             Assert.Equal(fileType == "0" ? "工资" : string.Empty, sheet);
         }
 
+        [Fact]
+        public void TransferWithDataCountMinusOneReadsTheWholeFile()
+        {
+            UnitInfo unit = Unit("1");
+            unit.Formats.DataCount = -1;
+            string sheet = string.Empty;
+            Assert.Equal(2, Transfer(unit, WriteSource("1"), ref sheet).ObdevanList.Count);
+        }
+
         /// <summary>
         /// One 201-byte own-bank detail record of a bank return file.
         /// </summary>

@@ -421,8 +421,7 @@ namespace BatchClient.FormConsole
         }
 
         /// <summary>
-        /// A DataCount of -1 returns 0, which makes the row total non-positive for any StartRow of
-        /// 1 or more, so Analysis rejects the data area.
+        /// A DataCount of -1 takes the end row from the line count reported by the input.
         /// </summary>
         private int GetDataEndRow()
         {
@@ -439,13 +438,13 @@ namespace BatchClient.FormConsole
                     return currentUnit.Formats.StartRow + currentUnit.Formats.DataCount - 1;
             }
             else
-                return 0;
+                return currentUnit.Formats.StartRow + input.GetDataLineCount() - 1;
         }
 
         /// <summary>
         /// Scans the data area once before the main pass and reports whether any row is flagged as
-        /// another bank. An invalid line or an AnalysisException returns false, so a malformed row
-        /// hides other-bank rows after it.
+        /// another bank. An invalid line or an AnalysisException ends the scan with what was found
+        /// so far, so other-bank rows after a malformed row are not seen.
         /// </summary>
         private bool PreviewIsContainOther(int begin, int end)
         {
@@ -457,11 +456,11 @@ namespace BatchClient.FormConsole
                 try
                 {
                     if (!input.CheckLine())
-                        return false;
+                        return result;
                 }
                 catch (AnalysisException)
                 {
-                    return false;
+                    return result;
                 }
 
                 Record record = input.ReadRecord();
