@@ -311,6 +311,7 @@ namespace BatchClient.Forms_Sign
             int selectCount = 0;
             int coverCount = 0;
             int id = 0;
+            HashSet<string> madePaths = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             foreach (PressDataSet.PressInfoRow presRow in tblPress.Rows)
             {
                 // Grid rows are looked up by the same index as table rows. This holds only while
@@ -344,12 +345,17 @@ namespace BatchClient.Forms_Sign
                         {
                             // The archive goes beside the source with the extension replaced:
                             // C:\pay\jan.txt becomes C:\pay\jan.zip. Sources that differ only by
-                            // extension share one archive path, so a later one finds the earlier
-                            // archive and deletes it when overwrite is on.
+                            // extension share one archive path, so a later one is refused when an
+                            // earlier one in this run has already made that archive.
                             string destPath = Path.GetDirectoryName(srcPath);
                             destPath += "\\";
                             destPath += Path.GetFileNameWithoutExtension(srcPath);
                             destPath += ".zip";
+                            if (madePaths.Contains(destPath))
+                            {
+                                ShowPressInfoTable(row, "已存在同名的压缩文件", string.Empty, System.Drawing.Color.Red);
+                                continue;
+                            }
                             if (File.Exists(destPath))
                             {
                                 //若存在同名的压缩文件，且选中了覆盖选项
@@ -399,6 +405,7 @@ namespace BatchClient.Forms_Sign
                             else
                             {
                                 ShowPressInfoTable(row, "加密压缩成功", destPath, System.Drawing.Color.Blue);
+                                madePaths.Add(destPath);
                                 succCount++;
                             }
                         }
