@@ -257,8 +257,8 @@ namespace BatchClient.ImporteRecord
         }
 
         /// <summary>
-        /// Every listed field must be non-null, or this throws; rows built by the short constructor
-        /// have a null GDTLNOTE.
+        /// Every listed field except GDTLNOTE must be non-null, or this throws; rows built by the
+        /// short constructor have a null GDTLNOTE, which counts as empty.
         /// </summary>
         public bool IsEmpty()
         {
@@ -273,7 +273,7 @@ namespace BatchClient.ImporteRecord
            notes.Length == 0 &&
            summary.Length == 0 &&
            backMark.Length == 0 &&
-           GDTLNOTE.Length==0;
+           string.IsNullOrEmpty(GDTLNOTE);
         }
         #endregion
     }
