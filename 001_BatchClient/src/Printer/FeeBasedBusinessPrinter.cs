@@ -556,8 +556,8 @@ namespace BatchClient.Printer
 
                 myobj = fileGetter.DataTable.Compute("sum(mamt)", "bankf='其它银行'");
                 ulong.TryParse(myobj.ToString(), out otherDSum);
-                // Here the other-bank returned amount sums mamt, not samt as in PrintReturn.
-                myobj = fileGetter.DataTable.Compute("sum(mamt)", "bankf='其它银行' and (dflag1='1' or dflag1='2')");
+                // Here the other-bank returned amount sums samt, as in PrintReturn.
+                myobj = fileGetter.DataTable.Compute("sum(samt)", "bankf='其它银行' and (dflag1='1' or dflag1='2')");
                 ulong.TryParse(myobj.ToString(), out otherRSum);
 
                 myobj = fileGetter.DataTable.Compute("count(samt)", "bankf='其它银行' and (dflag1='1' or dflag1='2')");
