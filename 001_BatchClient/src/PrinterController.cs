@@ -19,8 +19,8 @@ namespace BatchClient
         private FundsTrusteeshipPrinter fundsTrusteeshipPrinter = new FundsTrusteeshipPrinter();
         /// <summary>
         /// Set only by IsReturnFromFeeBasedBusiness and read by PrintFeeBasedReturnFile, so call
-        /// that check first on the same instance. Nothing shown here sets it back to false, so one
-        /// simple-format file leaves it true for every later return printed by this instance.
+        /// that check first on the same instance. Each call of that check sets it again for the
+        /// file it reads.
         /// </summary>
         private bool isTwoOtherSimple = false;
 
@@ -205,6 +205,7 @@ namespace BatchClient
                 // in the record counts as two.
                 int len=encoding.GetByteCount(record);
                 isTwoOther = false;
+                isTwoOtherSimple = false;
                 // A 2058-byte first record marks a two-other return. isTwoOther is set here even
                 // when the length check below then fails.
                 if (len == 2058) { isTwoOther = true; }
