@@ -154,7 +154,8 @@ namespace Obdevan.Telralin.BatchClient.Common
                 return false;
             }
             // Month and day must be two digits, so a single-digit month fails before any parsing.
-            string pattern = @"^\d{4}-\d{2}-\d{2}$";
+            string sep = Regex.Escape(splitChar.ToString());
+            string pattern = @"^\d{4}" + sep + @"\d{2}" + sep + @"\d{2}$";
             if (!Regex.IsMatch(value, pattern))
             {
                 return false;
