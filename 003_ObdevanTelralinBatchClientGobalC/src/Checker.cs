@@ -260,7 +260,7 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement
         /// <returns>错误信息：空则检查通过</returns>
         public static string CheckLessThanNow(string strJudgeValue, string strField)
         {
-            if (!CheckDateLessThan(strJudgeValue, DateTime.Now.ToString("yyyy-MM-dd")))
+            if (CheckDateLessThan(strJudgeValue, DateTime.Now.ToString("yyyy-MM-dd")))
             {
                 return "";
             }
@@ -276,7 +276,7 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement
         /// <returns>错误信息：空则检查通过</returns>
         public static string CheckEqualNow(string strJudgeValue, string strField)
         {
-            if (!CheckDateEqual(strJudgeValue, DateTime.Now.ToString("yyyy-MM-dd")))
+            if (CheckDateEqual(strJudgeValue, DateTime.Now.ToString("yyyy-MM-dd")))
             {
                 return "";
             }
@@ -484,7 +484,7 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement
         /// <returns>不包含返回true，否则返回false</returns>
         private static bool IsNotContaintWideByteChar(string strJudgeValue)
         {
-            return Encoding.GetEncoding("gb18030").GetByteCount(strJudgeValue.Trim())==strJudgeValue.Length;
+            return Encoding.GetEncoding("gb18030").GetByteCount(strJudgeValue.Trim())==strJudgeValue.Trim().Length;
         }
 
         /// <summary>

@@ -178,21 +178,21 @@ namespace Obdevan.Gab.Common.Check
         }
 
         /// <summary>
-        /// Error when the date is before today, so only today or later passes.
+        /// Error unless the date is before today; today fails.
         /// </summary>
         public static string CheckLessThanNow(string strJudgeValue, string strField)
         {
-            if (!CheckDateLessThan(strJudgeValue, DateTime.Now.ToString("yyyy-MM-dd")))
+            if (CheckDateLessThan(strJudgeValue, DateTime.Now.ToString("yyyy-MM-dd")))
                 return null;
             return String.Format(Resources.Err_Check_LessThanToday, strField);
         }
 
         /// <summary>
-        /// Error when the date equals today.
+        /// Error unless the date equals today.
         /// </summary>
         public static string CheckEqualNow(string strJudgeValue, string strField)
         {
-            if (!CheckDateEqual(strJudgeValue, DateTime.Now.ToString("yyyy-MM-dd")))
+            if (CheckDateEqual(strJudgeValue, DateTime.Now.ToString("yyyy-MM-dd")))
                 return null;
             return String.Format(Resources.Err_Check_EqualToday, strField);
         }
