@@ -124,7 +124,7 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.Constant
         /// <returns>Bool value indicates whether it is a number with dot (true if it is a number with dot).</returns>
         public static bool IsNumericWithDot(String value)
         {
-            return Regex.IsMatch(value, @"^\d*.\d*$");
+            return Regex.IsMatch(value, @"^\d*\.?\d*$");
         }
 
         /// <summary>
@@ -216,7 +216,7 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.Constant
 
             if (num != 0)
             {
-                monUpper += DealWithMoneyLower(num);
+                monUpper += (monUpper != string.Empty && num < PowerTen(7) ? "零" : "") + DealWithMoneyLower(num);
             }
             // A zero integer part is written as 零.
             if (monUpper == string.Empty)
@@ -252,6 +252,7 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.Constant
         private static string DealWithMoneyLower(long lMoneyLower)
         {
             string monUpper = string.Empty;
+            bool bZero = false;
             if (lMoneyLower == 0)
             {
                 return monUpper;
@@ -265,43 +266,74 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.Constant
 
             if ((lMoneyLower / PowerTen(6)) != 0)
             {
-                monUpper = monUpper + chrNumberUpper[lMoneyLower / PowerTen(6)] + "百";
+                monUpper = monUpper + (bZero ? "零" : "") + chrNumberUpper[lMoneyLower / PowerTen(6)] + "百";
+                bZero = false;
+            }
+            else if (monUpper != string.Empty)
+            {
+                bZero = true;
             }
             lMoneyLower %= PowerTen(6);
 
             if ((lMoneyLower / PowerTen(5)) != 0)
             {
-                monUpper = monUpper + chrNumberUpper[lMoneyLower / PowerTen(5)] + "十";
+                monUpper = monUpper + (bZero ? "零" : "") + chrNumberUpper[lMoneyLower / PowerTen(5)] + "十";
+                bZero = false;
+            }
+            else if (monUpper != string.Empty)
+            {
+                bZero = true;
             }
             lMoneyLower %= PowerTen(5);
 
             if ((lMoneyLower / PowerTen(4)) != 0)
             {
-                monUpper = monUpper + chrNumberUpper[lMoneyLower / PowerTen(4)] + "万";
+                monUpper = monUpper + (bZero ? "零" : "") + chrNumberUpper[lMoneyLower / PowerTen(4)] + "万";
+                bZero = false;
+            }
+            else if (monUpper != string.Empty)
+            {
+                monUpper = monUpper + "万";
+                bZero = true;
             }
             lMoneyLower %= PowerTen(4);
 
             if ((lMoneyLower / PowerTen(3)) != 0)
             {
-                monUpper = monUpper + chrNumberUpper[lMoneyLower / PowerTen(3)] + "千";
+                monUpper = monUpper + (bZero ? "零" : "") + chrNumberUpper[lMoneyLower / PowerTen(3)] + "千";
+                bZero = false;
+            }
+            else if (monUpper != string.Empty)
+            {
+                bZero = true;
             }
             lMoneyLower %= PowerTen(3);
 
             if ((lMoneyLower / PowerTen(2)) != 0)
             {
-                monUpper = monUpper + chrNumberUpper[lMoneyLower / PowerTen(2)] + "百";
+                monUpper = monUpper + (bZero ? "零" : "") + chrNumberUpper[lMoneyLower / PowerTen(2)] + "百";
+                bZero = false;
+            }
+            else if (monUpper != string.Empty)
+            {
+                bZero = true;
             }
             lMoneyLower %= PowerTen(2);
 
             if ((lMoneyLower / PowerTen(1)) != 0)
             {
-                monUpper = monUpper + chrNumberUpper[lMoneyLower / PowerTen(1)] + "十";
+                monUpper = monUpper + (bZero ? "零" : "") + chrNumberUpper[lMoneyLower / PowerTen(1)] + "十";
+                bZero = false;
+            }
+            else if (monUpper != string.Empty)
+            {
+                bZero = true;
             }
             lMoneyLower %= PowerTen(1);
 
             if (lMoneyLower != 0)
             {
-                monUpper = monUpper + chrNumberUpper[lMoneyLower];
+                monUpper = monUpper + (bZero ? "零" : "") + chrNumberUpper[lMoneyLower];
             }
 
             return monUpper;
