@@ -231,14 +231,19 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement
                 height = beforeRows * nHeight;
 
                 // A row that does not fit moves whole to the next page. A row taller than a full
-                // page would never fit and would keep asking for more pages.
-                if (top + height >= e.MarginBounds.Height + e.MarginBounds.Top)
+                // page is drawn as the first row of a page, cut off at the bottom margin.
+                if (top + height >= e.MarginBounds.Height + e.MarginBounds.Top && top > e.MarginBounds.Top + nHeight)
                 {
                     DrawFooter(e, RowsPerPage);
                     NewPage = true;
                     PageNo++;
                     e.HasMorePages = true;
                     return;
+                }
+
+                if (top + height > e.MarginBounds.Height + e.MarginBounds.Top)
+                {
+                    height = e.MarginBounds.Height + e.MarginBounds.Top - top;
                 }
 
                 //绘制所有列
