@@ -113,7 +113,7 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.RuleCheck
             try
             {
                 this.name = strName;
-                this.len = Convert.ToUInt32(strLen);
+                this.len = strLen == "" ? 0 : Convert.ToUInt32(strLen);
                 // Any value other than "0", including an empty string, makes the field required.
                 this.bNotNull = strNotNull == "0" ? false : true;
                 // Empty or non-numeric type text falls back to enum value 0.
