@@ -267,8 +267,8 @@ namespace BatchClient.Tests
         {
             string[] good = { "100000000000001", "IRREVOCABLE", "2024-12-31", "2024-05-06", "SHANGHAI", "1234567890", "", "ABC CO SHANGHAI", "", "XYZ GMBH HAMBURG",
                 "USD", "10000", "10/10", "ANY BANK", "BY NEGOTIATION", "AT SIGHT", "D", "", "", "ISSUING BANK", "ALLOWED", "NOT ALLOWED",
-                "", "", "SHANGHAI", "HAMBURG", "UCP LATEST VERSION", "", "2024-12-31", "GOODS", "DOCUMENTS" };
-            // The third row draws on a bank (flag A) but names no BIC.
+                "", "", "SHANGHAI", "HAMBURG", "UCP LATEST VERSION", "", "2024-11-30", "GOODS", "DOCUMENTS" };
+            // The latest shipment date falls before the expiry date. The third row draws on a bank (flag A) but names no BIC.
             string xls = Workbook("国际信用证开立申请批量导入模板", good, With(good, 1, "IRREVOCABLE TRANSFERABLE"), With(good, 16, "A"));
             var importSys = new GCM.InternationalCreditOpen.Operations.ImportSystem(new GCM.InternationalCreditOpen.Operations.ImportReader(xls), 0);
             Import(importSys, importSys.ErrorTable, 4);

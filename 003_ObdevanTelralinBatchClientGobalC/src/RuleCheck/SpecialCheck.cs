@@ -2300,8 +2300,8 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.RuleCheck
                     {
                         throw new Exception("“Expiry Date”字段名称设置有误，规则检查时对不上。");
                     }
-                    // Latest shipment date is compared with Expiry Date using NoLessThan.
-                    return Checker.CheckTwoDateRelation(valueList[nField], "Latest shipment date", valueList[nIndex], "Expiry Date", DataCheckType.NoLessThan);
+                    // Latest shipment date is compared with Expiry Date using NoMoreThan.
+                    return Checker.CheckTwoDateRelation(valueList[nField], "Latest shipment date", valueList[nIndex], "Expiry Date", DataCheckType.NoMoreThan);
                 }
                 else
                 {
