@@ -82,9 +82,9 @@ namespace Obdevan.Telralin.BatchClient.SavingAccount.Operations
                 else
                 {
                     // Dots and commas are stripped, so "1,234.50" becomes "123450": the amount
-                    // goes out as a digit string with the decimals kept as digits. A null cell
-                    // throws here.
-                    string tmp = this.CurrentData[columnName.ToUpper(), this.CurrentRecord].Value.ToString().Replace(".", "");
+                    // goes out as a digit string with the decimals kept as digits. An empty cell
+                    // gives an empty amount.
+                    string tmp = Convert.ToString(this.CurrentData[columnName.ToUpper(), this.CurrentRecord].Value).Replace(".", "");
                     return tmp.Replace(",", "");
                 }
             }
@@ -380,7 +380,8 @@ namespace Obdevan.Telralin.BatchClient.SavingAccount.Operations
                 if (columnName.ToUpper() == "LGEPIRD")
                 {
                     if (this.CurrentData[columnName, this.CurrentRecord] != null
-                     && this.CurrentData[columnName, this.CurrentRecord].Value != null)
+                     && this.CurrentData[columnName, this.CurrentRecord].Value != null
+                     && !string.IsNullOrEmpty(this.CurrentData[columnName, this.CurrentRecord].Value.ToString().Trim()))
                     {
                         lGEPIRD = this.CurrentData[columnName, this.CurrentRecord].Value.ToString().Trim();
                     }
