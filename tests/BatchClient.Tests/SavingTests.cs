@@ -162,6 +162,7 @@ namespace BatchClient.Tests
             grid["LGLDOCTP", row].Value = "身份证";
             grid["LGLDOCNO", row].Value = "110101199001011234";
             grid["LONGFLAG", row].Value = "是";
+            grid["LGEPIRD", row].Value = "";
             grid["CARDNO", row].Value = "6222020200112233445";
 
             SavingTableSystem ts = form.DoGridTransfer(OpenAccountMode.BatchOpenCard, new SavingAgent("123456789"));

@@ -98,9 +98,9 @@ namespace Obdevan.Telralin.BatchClient.SavingAccount.Operations
                 }
 
                 // Strips the decimal point and thousands separators, so "1,234.50" becomes
-                // "123450"; this assumes the cell always shows two decimals, and a null cell
-                // throws here because no null check is made.
-                string  Accountmoney = this.CurrentData[columnName.ToUpper(), CurrentRecord].Value.ToString().Replace(".", "");
+                // "123450"; this assumes the cell always shows two decimals, and an empty cell
+                // gives an empty amount.
+                string  Accountmoney = Convert.ToString(this.CurrentData[columnName.ToUpper(), CurrentRecord].Value).Replace(".", "");
                 return Accountmoney.Replace(",", "");
             }
 
@@ -418,7 +418,8 @@ namespace Obdevan.Telralin.BatchClient.SavingAccount.Operations
 
                     //获取【证件到期日/或长期标识(Y/N者传到期日都是9999-12-30)】的当前值,用于下面的判断
                     if (this.CurrentData[columnName, CurrentRecord] != null
-                         && this.CurrentData[columnName, CurrentRecord].Value != null)
+                         && this.CurrentData[columnName, CurrentRecord].Value != null
+                         && !string.IsNullOrEmpty(this.CurrentData[columnName, CurrentRecord].Value.ToString().Trim()))
                     {
                         // A filled expiry date is used as is; only when it is empty does the
                         // long-term flag "是" produce the sentinel date 9999-12-30.
