@@ -281,6 +281,16 @@ namespace BatchClient.Tests
         }
 
         [Fact]
+        public void TransferFormRefusesNegativeAmount()
+        {
+            string file = Fill("安心账户托管资金批量账务转入处理导入模板", Gathering(Special, "-1", "无"));
+
+            Transfer(new Obdevan.Gab.BatchClient.Business.FundsTrusteeship.AccountingManagement.Gathering.GatheringTransferForm(), file, Path.Combine(dir, "bad.zip"));
+
+            Assert.Equal("金额必须大于0", Reported()["Error"]);
+        }
+
+        [Fact]
         public void SpecialFundTransferFormTurnsTemplateIntoSendFile()
         {
             XceedZipLib.XceedZipClass.Licensed = true;

@@ -227,6 +227,11 @@ namespace Obdevan.Gab.BatchClient.Business.FundsTrusteeship.Checker
                     {
                         return "金额必须小于1亿";
                     }
+
+                    if (num <= 0)
+                    {
+                        return "金额必须大于0";
+                    }
                 }
                 else
                 {
