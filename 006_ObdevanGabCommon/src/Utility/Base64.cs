@@ -118,8 +118,17 @@ namespace Obdevan.Gab.Common.Utility
             while (index < inStream.Length )
             {
                 total = index + encryptBufferSize < inStream.Length ? encryptBufferSize : inStream.Length - index;                
-                inStream.Read(bInput, 0, (int)total);//读取数据
-                string sInput = Convert.ToBase64String(bInput,0,(int)total);//转换成String字符串
+                int read = 0;
+                int n;
+                while (read < total && (n = inStream.Read(bInput, read, (int)total - read)) > 0)
+                {
+                    read += n;
+                }
+                if (read == 0)
+                {
+                    break;
+                }
+                string sInput = Convert.ToBase64String(bInput,0,read);//转换成String字符串
                 outStream.Write(System.Text.Encoding.UTF8.GetBytes(sInput), 0, System.Text.Encoding.UTF8.GetByteCount(sInput));//写入文件
                 index += (int)total;
             }
