@@ -360,8 +360,8 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement
         {
             string strCheckResult="";
 
-            // The dates are not validated here. GetTwoDateGap returns -1 for an unparsable date,
-            // and that value then takes part in the comparison.
+            // The dates are not validated here. GetTwoDateGap returns -1 for an unparsable date;
+            // LessThan and NoMoreThan treat that as a failure.
             string strError  =strField1+"与"+strField2;
 
             switch (dcType)
@@ -371,7 +371,8 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement
                     strCheckResult = CheckDateEqual(strDate1, strDate2) ? "" : strError+"必须相等。";
                     break;
                 case DataCheckType.LessThan:
-                    strCheckResult = GetTwoDateGap(strDate1, strDate2) < nGap ? "" : strError+String.Format("相差必须小于{0}天。",nGap);
+                    int nGapLess = GetTwoDateGap(strDate1, strDate2);
+                    strCheckResult = nGapLess >= 0 && nGapLess < nGap ? "" : strError+String.Format("相差必须小于{0}天。",nGap);
                     break;
                 case DataCheckType.MoreThan:
                     strCheckResult = GetTwoDateGap(strDate1, strDate2) > nGap ? "" : strError + String.Format("相差必须大于{0}天。", nGap);
@@ -380,7 +381,8 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement
                     strCheckResult = GetTwoDateGap(strDate1, strDate2) >= nGap ? "" : strError + String.Format("相差必须大于等于{0}天。", nGap);
                     break;
                 case DataCheckType.NoMoreThan:
-                    strCheckResult = GetTwoDateGap(strDate1, strDate2) <= nGap ? "" : strError + String.Format("相差必须在{0}天内。", nGap);
+                    int nGapNoMore = GetTwoDateGap(strDate1, strDate2);
+                    strCheckResult = nGapNoMore >= 0 && nGapNoMore <= nGap ? "" : strError + String.Format("相差必须在{0}天内。", nGap);
                     break;
                 default:
                     ConstantInfo.ShowTipsInfo(strField1 + "和" + strField2 + "的日期关系类型设置错误。");

@@ -258,7 +258,8 @@ namespace Obdevan.Gab.Common.Check
                     break;
 
                 case DataCheckType.LessThan:
-                    strRet = (GetTwoDateGap(strDate1, strDate2) < nGap ? null : String.Format(
+                    int nGapLess = GetTwoDateGap(strDate1, strDate2);
+                    strRet = (nGapLess >= 0 && nGapLess < nGap ? null : String.Format(
                             Resources.Err_Check_DateGapLessThan, strField1, strField2, nGap));
                     break;
 
@@ -273,7 +274,8 @@ namespace Obdevan.Gab.Common.Check
                     break;
 
                 case DataCheckType.NoMoreThan:
-                    strRet = (GetTwoDateGap(strDate1, strDate2) <= nGap ? null : String.Format(
+                    int nGapNoMore = GetTwoDateGap(strDate1, strDate2);
+                    strRet = (nGapNoMore >= 0 && nGapNoMore <= nGap ? null : String.Format(
                             Resources.Err_Check_DateGapNoMoreThan, strField1, strField2, nGap));
                     break;
 
