@@ -108,10 +108,10 @@ namespace Obdevan.Gab.Common.Excel.Cells
 			plotLayout.m000a0f(chart.PlotArea);
 			plotLayout.WriteRecord(writer);
 			ChartType t = chart.Type;
-			// The chart type comes from the first series on the primary axis, when there are any
-			// series, and not from the chart itself. This lets a combination chart lay out its
+			// The chart type comes from the first series on the primary axis, when there is one,
+			// and not from the chart itself. This lets a combination chart lay out its
 			// axes by the type of the series actually plotted there.
-			if (chart.f000061.Count != 0)
+			if (chart.f000061.Count != 0 && chart.f000061.m0001d7(false) != null)
 			{
 				t = chart.f000061.m0001d7(false).p0000b8;
 			}
@@ -1069,9 +1069,9 @@ namespace Obdevan.Gab.Common.Excel.Cells
 			obj.m000a44((byte) chart.Legend.Position);
 			obj.WriteRecord(writer);
 			writer.m000079(4147);
-			// This dereferences p000030 without the null check used above, so the legend frame has
-			// to exist here.
-			if (!chart.p000030.p0000e4 || !chart.p000030.p0000e7)
+			// The layout record is written only when the legend frame exists and one of its two
+			// flags is clear.
+			if (chartFrame != null && (!chartFrame.p0000e4 || !chartFrame.p0000e7))
 			{
                 PlotLayoutRecord layout = new PlotLayoutRecord(true);
                 layout.m000754(chart.Legend);
@@ -1087,9 +1087,9 @@ namespace Obdevan.Gab.Common.Excel.Cells
             textDefaults.m000a23();
             textDefaults.WriteRecord(writer);
 			writer.m000079(4148);
-			if (!chart.p000030.p0000b9)
+			if (chartFrame != null && !chartFrame.p0000b9)
 			{
-				WriteChartFrame(chart.p000030);
+				WriteChartFrame(chartFrame);
 			}
 			writer.m000079(4148);
 		}
