@@ -189,9 +189,14 @@ namespace Obdevan.Gab.Common.Excel.Cells
 						break;
 					case (char)0x01:
 						// A volume char at the last position would read past the end of the array.
-						sb.Append(c[i+1]);
+						if(c[i+1]=='@')
+							sb.Append("\\\\");
+						else
+						{
+							sb.Append(c[i+1]);
+							sb.Append(":\\");
+						}
 						i+=1;
-						sb.Append(":\\");
 						break;
 					case (char)0x02:
 						sb.Append("\\");
