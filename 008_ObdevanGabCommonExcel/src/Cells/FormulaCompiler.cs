@@ -68,7 +68,7 @@ namespace Obdevan.Gab.Common.Excel.Cells
 						r = int.Parse(formula.Substring(b,i-b)) - 1;
 						// The digits must end the text and stay within 1048576 rows; anything
 						// after a row, or a second row, falls through to false.
-						if (r <= 1048575 && i == z.Length)
+						if (r >= 0 && r <= 1048575 && i == z.Length)
 							continue;
 					}
 					return false;
@@ -189,7 +189,7 @@ namespace Obdevan.Gab.Common.Excel.Cells
                                 break;
                         }
                         iRow = int.Parse(text.Substring(b, i - b)) - 1;
-                        if (iRow <= 1048575 && i == z.Length)
+                        if (iRow >= 0 && iRow <= 1048575 && i == z.Length)
                             continue;
                     }
                     return false;
@@ -225,7 +225,8 @@ namespace Obdevan.Gab.Common.Excel.Cells
 			if(vals.Length > 0 && vals[0][0]=='=')
 				vals[0]=vals[0].Substring(1);
 			
-			// 12 bytes per part covers the largest token of 11 bytes plus one 0x10. The first byte
+			// 12 bytes per part covers the largest reference token of 11 bytes plus one 0x10; a
+			// longer name formula grows the buffer. The first byte
 			// is the 0x29 header, and bytes 1-2 hold the size that is filled in later.
 			byte[]buffer = new byte[12*vals.Length+3];
 			buffer[0]=0x29;
@@ -237,6 +238,8 @@ namespace Obdevan.Gab.Common.Excel.Cells
 				byte[] expData = CompileReference(sheets, iCurrSheet, expr, true, adjustable, true, out success);
 				if (!success)
 					return null;
+				if (expData.Length > 11)
+					Array.Resize(ref buffer, buffer.Length + expData.Length);
 				Array.Copy(expData, 0, buffer, pos, expData.Length);
 				pos += expData.Length;
 				// The joining token goes after the second operand, which gives postfix order: A,
@@ -388,7 +391,8 @@ namespace Obdevan.Gab.Common.Excel.Cells
                     }
                 }
             }
-            else if (ParseCellAddress(expr, out iRow, out iCol, ref bColAbsolutely, ref bRowAbsolutely, ref allCol, ref allRow) && !allCol && !allRow)
+            else if (ParseCellAddress(expr, out iRow, out iCol, ref bColAbsolutely, ref bRowAbsolutely, ref allCol, ref allRow) && !allCol && !allRow
+                && iRow <= 0xffff && iCol <= 0xff)
             {
                 if (hasSheetMark || flat)
                 {
