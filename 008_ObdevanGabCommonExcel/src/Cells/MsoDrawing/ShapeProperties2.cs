@@ -24,9 +24,13 @@ namespace Obdevan.Gab.Common.Excel.Cells.MsoDrawing
 		/// </summary>
 		internal void CopyFrom(ShapeProperties2 p)
 		{
-			// Hashtable.Clone is shallow, so both sets share the same ShapeProperty objects. An
-			// in-place change made through one set shows in the other.
-			this.recordArray = (Hashtable)p.recordArray.Clone();
+			// Each ShapeProperty is copied, so a change made through one set does not show in the other.
+			this.recordArray = new Hashtable();
+			foreach (DictionaryEntry entry in p.recordArray)
+			{
+				ShapeProperty record = (ShapeProperty)entry.Value;
+				this.recordArray.Add(entry.Key, new ShapeProperty(record.option, record.type, record.objValue));
+			}
 		}
 
 		/// <summary>清空整个数据库
