@@ -73,7 +73,7 @@ namespace Obdevan.Gab.Common.Excel.Cells.ReadWrite
 											}
 											count2 += 2*count1;
 											offset = offset + count1;
-											if(offset == header.Length -1)
+											if(offset == header.Length)
 											{
 												offset = 0;
 												pointer ++;
@@ -99,7 +99,7 @@ namespace Obdevan.Gab.Common.Excel.Cells.ReadWrite
 											Array.Copy(header, offset, localCharByteData, count2, 2*count1);
 											count2 += 2*count1;
 											offset = offset + 2*count1;
-											if (offset == header.Length - 1)
+											if (offset == header.Length)
 											{
 												offset = 0;
 												pointer++;
@@ -162,7 +162,7 @@ namespace Obdevan.Gab.Common.Excel.Cells.ReadWrite
 											}
 											
 											offset = offset + count1;
-											if(offset == header.Length -1)
+											if(offset == header.Length)
 											{
 												offset = 0;
 												pointer ++;
@@ -175,8 +175,8 @@ namespace Obdevan.Gab.Common.Excel.Cells.ReadWrite
 											{
 												localCharByteData[count2 + 2*j] = header[offset+j];
 											}
-											count2 += header.Length-1;
-											value += (header.Length-1);
+											count2 += 2*(header.Length-1);
+											value += 2*(header.Length-1);
 											count1 -= (header.Length-1);
 											pointer ++;
 										}
@@ -187,7 +187,7 @@ namespace Obdevan.Gab.Common.Excel.Cells.ReadWrite
 										{
 											Array.Copy(header, offset, localCharByteData, count2, 2*count1);
 											offset = offset + 2*count1;
-											if (offset == header.Length - 1)
+											if (offset == header.Length)
 											{
 												offset = 0;
 												pointer++;
@@ -198,7 +198,7 @@ namespace Obdevan.Gab.Common.Excel.Cells.ReadWrite
 										{
 											Array.Copy(header, offset, localCharByteData, count2, header.Length - 1);
 											count2 += header.Length - 1;
-											value += (header.Length - 1)/2;
+											value += header.Length - 1;
 											count1 -= (header.Length - 1)/2;
 											pointer++;
 										}
@@ -395,7 +395,7 @@ namespace Obdevan.Gab.Common.Excel.Cells.ReadWrite
 													localCharByteData[value + 2*j] = header[offset+j];
 												}
 												count2 += 2*(header.Length-1);
-												value += (header.Length-1);
+												value += 2*(header.Length-1);
 												count1 -= (header.Length-1);
 												pointer ++;
 											}
@@ -422,7 +422,7 @@ namespace Obdevan.Gab.Common.Excel.Cells.ReadWrite
 											{
 												Array.Copy(header, offset, localCharByteData, count2, header.Length - 1);
 												count2 += header.Length - 1;
-												value += (header.Length - 1)/2;
+												value += header.Length - 1;
 												count1 -= (header.Length - 1)/2;
 												pointer++;
 											}
@@ -521,6 +521,11 @@ namespace Obdevan.Gab.Common.Excel.Cells.ReadWrite
 											{
 												Array.Copy(header, offset, runs, 0, runs.Length);
 												offset += 4 * rt_count;
+												if (offset == header.Length)
+												{
+													offset = 0;
+													pointer ++;
+												}
 											}
 											else
 											{
@@ -637,7 +642,7 @@ namespace Obdevan.Gab.Common.Excel.Cells.ReadWrite
 												localCharByteData[value + 2*j] = header[offset+j];
 											}
 											count2 += 2*(header.Length-1);
-											value += (header.Length-1);
+											value += 2*(header.Length-1);
 											count1 -= (header.Length-1);
 											pointer ++;
 										}
@@ -669,7 +674,7 @@ namespace Obdevan.Gab.Common.Excel.Cells.ReadWrite
 										{
 											Array.Copy(header, offset, localCharByteData, count2, header.Length - 1);
 											count2 += header.Length - 1;
-											value += (header.Length - 1)/2;
+											value += header.Length - 1;
 											count1 -= (header.Length - 1)/2;
 											pointer++;
 										}
