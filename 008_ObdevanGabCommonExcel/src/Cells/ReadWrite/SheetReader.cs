@@ -612,7 +612,7 @@ namespace Obdevan.Gab.Common.Excel.Cells.ReadWrite
                 }
                 else
                 {
-                    reference.EncodedPath = Encoding.ASCII.GetString(recordData, offset, length);
+                    reference.EncodedPath = CellsHelper.m000051(recordData, offset, length);
                     offset += length;
                 }
                 if (sheetCount != 0)
@@ -629,7 +629,7 @@ namespace Obdevan.Gab.Common.Excel.Cells.ReadWrite
                         }
                         else
                         {
-                            array[i] = Encoding.ASCII.GetString(recordData, offset, length);
+                            array[i] = CellsHelper.m000051(recordData, offset, length);
                             offset += length;
                         }
                     }
@@ -650,7 +650,7 @@ namespace Obdevan.Gab.Common.Excel.Cells.ReadWrite
                 int startIndex = 8;
                 if (recordData[7] == 0)
                 {
-                    externalName.p000118 = Encoding.ASCII.GetString(recordData, 8, (int)recordData[6]);
+                    externalName.p000118 = CellsHelper.m000051(recordData, 8, (int)recordData[6]);
                     startIndex += (int)recordData[6];
                 }
                 else
@@ -1027,7 +1027,7 @@ namespace Obdevan.Gab.Common.Excel.Cells.ReadWrite
                         GetRecordData(stream);
                         if (recordData[2] == 0)
                         {
-                            str = Encoding.ASCII.GetString(recordData, 3, recordData.Length - 3);
+                            str = CellsHelper.m000051(recordData, 3, recordData.Length - 3);
                         }
                         else
                         {
