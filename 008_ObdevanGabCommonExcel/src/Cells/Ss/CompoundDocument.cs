@@ -223,10 +223,12 @@ namespace Obdevan.Gab.Common.Excel.Cells.Ss
                 for (int i = 0; i < maxEntriesPerSector; i++)
                 {
                     DirectoryEntry entry = new DirectoryEntry(reader);
-                    if (entry.type != EntryType.Unknown)
+                    if (entry.type == EntryType.Unknown)
                     {
-                        this.directoryEntries.Add(entry);
+                        entry.isBuild = true;
                     }
+
+                    this.directoryEntries.Add(entry);
                 }
 
                 directorySecID = this.chainOfSAT[directorySecID];
