@@ -117,10 +117,14 @@ namespace Obdevan.Gab.Common.Excel.Cells
                         sel = new PaneSelection(pane);
                         sel.SetActiveCell(row, column);
                         this[i] = sel;
-                        // If no entry matches and the list is not empty, nothing is added.
                         return;
                     }
                 }
+
+                // No entry matches: a new selection is added for the active pane.
+                sel = new PaneSelection(pane);
+                sel.SetActiveCell(row, column);
+                this.Add(sel);
             }
         }
     }
