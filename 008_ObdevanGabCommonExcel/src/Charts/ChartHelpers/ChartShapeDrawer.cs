@@ -176,7 +176,7 @@ namespace Obdevan.Gab.Common.Excel.Charts.ChartHelpers
 						minusHeight = (float)minusValue / (float)(valueAxis.p000296 - valueAxis.p00029a) * plotRect.Height;
 					}
 
-					offsetSeries.AddPoint(location, plusHeight, minusHeight);
+					if(offsetSeries != null) offsetSeries.AddPoint(location, plusHeight, minusHeight);
 
 					object[] label = new object[] {
 						seriesIndex,
@@ -375,7 +375,7 @@ namespace Obdevan.Gab.Common.Excel.Charts.ChartHelpers
 						minusHeight = (float)minusValue / (float)(maxValue - minValue) * plotRect.Height;
 					}
 
-					offsetSeries.AddPoint(location, plusHeight, minusHeight);
+					if(offsetSeries != null) offsetSeries.AddPoint(location, plusHeight, minusHeight);
 					#endregion
 
 					//保存数值标志绘图数据
@@ -608,7 +608,7 @@ namespace Obdevan.Gab.Common.Excel.Charts.ChartHelpers
 								minusHeight = (float)minusValue / (float)(maxValue - minValue) * plotRect.Height;
 							}
 
-							offsetSeries.AddPoint(location, plusHeight, minusHeight);
+							if(offsetSeries != null) offsetSeries.AddPoint(location, plusHeight, minusHeight);
 							#endregion
 						}
 
@@ -862,7 +862,7 @@ namespace Obdevan.Gab.Common.Excel.Charts.ChartHelpers
 									minusHeight = (float)minusValue / (float)(maxValue - minValue) * plotRect.Height;
 								}
 
-								offsetSeries.AddPoint(location, plusHeight, minusHeight);
+								if(offsetSeries != null) offsetSeries.AddPoint(location, plusHeight, minusHeight);
 								#endregion
 							}
 
@@ -1109,7 +1109,7 @@ namespace Obdevan.Gab.Common.Excel.Charts.ChartHelpers
 								minusHeight = (float)minusValue / (float)(maxValue - minValue) * plotRect.Height;
 							}
 
-							offsetSeries.AddPoint(location, plusHeight, minusHeight);
+							if(offsetSeries != null) offsetSeries.AddPoint(location, plusHeight, minusHeight);
 							#endregion
 						}
 
@@ -1384,7 +1384,7 @@ namespace Obdevan.Gab.Common.Excel.Charts.ChartHelpers
 									minusHeight = (float)minusValue / (float)(maxValue - minValue) * plotRect.Height;
 								}
 
-								offsetSeries.AddPoint(location, plusHeight, minusHeight);
+								if(offsetSeries != null) offsetSeries.AddPoint(location, plusHeight, minusHeight);
 								#endregion
 							}
 
@@ -2136,9 +2136,15 @@ namespace Obdevan.Gab.Common.Excel.Charts.ChartHelpers
 
 		private static void DrawBarStrip(Graphics graphics, ChartArea area, DataPoint point, IList shapes) {
 			// Each category adds a base shape and an end shape, so at least four entries are
-			// needed to span two categories. A null placeholder entry for a missing point would
-			// fail the PointF[] cast below, so the strip relies on every entry being a corner
-			// pair.
+			// needed to span two categories. Null placeholder entries for missing points are
+			// dropped first, so every remaining entry is a corner pair.
+			ArrayList pairs = new ArrayList();
+			foreach(object shape in shapes) {
+				if(shape != null) {
+					pairs.Add(shape);
+				}
+			}
+			shapes = pairs;
 			if(shapes.Count >= 4 && point != null) {
 				//把偶数个(x, y)分为4个数组,用于绘制
 				int count = shapes.Count / 2;
@@ -2413,16 +2419,15 @@ namespace Obdevan.Gab.Common.Excel.Charts.ChartHelpers
 			// Layer 0 is the floor, built at the depth y, and each later layer is one stacked
 			// series. The band for series j lies between layers j-1 and j, and its format comes
 			// from points[j-1].
-			if(layers.Count >= 2 && points.Length >= 2) {
+			if(layers.Count >= 2 && points.Length >= 1) {
 				IList baseLayer = (IList)layers[0];
 				if(layers.Count >= 2) {
 					IList topLayer = (IList)layers[layers.Count - 1];
 					for(int i = 1; i < baseLayer.Count; i++) {
-						if(area.p00027a >= 0) {
+						if(area.p00027a >= 0 && points[layers.Count - 2] != null) {
 							int last = layers.Count - 1;
-							// points[last - 1] is the last series' most recent non-null point. If
-							// that series had no points at all, this entry is null and its format
-							// cannot be read.
+							// points[last - 1] is the last series' most recent non-null point; when
+							// that series had no points it is null and the top face is skipped.
 							DataPoint point = points[last - 1];
 							ChartFormat format = point.p0000bb;
 							Pen pen = PenFactory.m0007bf(point.p0000bc);
@@ -2508,6 +2513,7 @@ namespace Obdevan.Gab.Common.Excel.Charts.ChartHelpers
 
 					for(int j = 1; j < layers.Count; j++) {
 						DataPoint point = points[j - 1];
+						if(point == null) continue;
 						ChartFormat format = point.p0000bb;
 						Pen pen = PenFactory.m0007bf(point.p0000bc);
 						IList lower = (IList)layers[j - 1];
@@ -2537,6 +2543,7 @@ namespace Obdevan.Gab.Common.Excel.Charts.ChartHelpers
 
 					for(int j = 1; j < layers.Count; j++) {
 						DataPoint point = points[j - 1];
+						if(point == null) continue;
 						ChartFormat format = point.p0000bb;
 						Pen pen = PenFactory.m0007bf(point.p0000bc);
 						IList lower = (IList)layers[j - 1];
