@@ -223,10 +223,15 @@ namespace Obdevan.Gab.Common.RecordUtilities
                int l= this.encoding.GetByteCount ( value );
                if (l > field.Width)
                {
-                   byte [] bytes = encoding.GetBytes(value);
-                   // Truncates by bytes; cutting inside a multi-byte character can produce a
-                   // replacement character and change the byte length.
-                   sb.Append(encoding.GetString(bytes, 0, field.Width));
+                   // Truncates on whole characters so the encoded length stays within Width;
+                   // any byte left over is padded with a space.
+                   int n = value.Length;
+                   while (n > 0 && (encoding.GetByteCount(value.Substring(0, n)) > field.Width || char.IsHighSurrogate(value[n - 1])))
+                   {
+                       n--;
+                   }
+                   string cut = value.Substring(0, n);
+                   sb.Append(cut.PadRight(cut.Length + field.Width - encoding.GetByteCount(cut), ' '));
                }
                else if ( l<field.Width)
                {

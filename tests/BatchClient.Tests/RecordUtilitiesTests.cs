@@ -162,6 +162,7 @@ namespace BatchClient.Tests
         [InlineData(FixType.PrefixWithZeroExceptEmpty, "", 5, "", "     ")]
         [InlineData(FixType.PrefixWithZero, "", 3, "9", "009")]
         [InlineData(FixType.SuffixWithSpace, "中文字", 4, "", "中文")]
+        [InlineData(FixType.SuffixWithSpace, "中文字", 5, "", "中文 ")]
         public void FieldsArePaddedOrCutToTheirByteWidth(FixType fix, string value, int width, string defaultValue, string expected)
         {
             RecordStucture structure = new RecordStucture();
