@@ -188,7 +188,7 @@ namespace Obdevan.Gab.Common.RecordUtilities
             int result = 0;
             reader.Begin();
             // Cancellation is checked only when a worker is given, and before each record.
-            while ((record = reader.ReadLine()) != null && (worker == null || (!e.Cancel)))
+            while ((record = reader.ReadLine()) != null && (worker == null || (!worker.CancellationPending)))
             {
                 if (worker != null && worker.WorkerReportsProgress)
                 {
@@ -235,7 +235,7 @@ namespace Obdevan.Gab.Common.RecordUtilities
             for (int j = 0; j < total; j++)
             {
                 // A cancelled write still reaches Close, keeping what was already written.
-                if ( worker!=null&&e .Cancel )
+                if ( worker!=null&&worker.CancellationPending )
                 {
                     break;
                 }
