@@ -40,6 +40,19 @@ namespace BatchClient.Tests
         static readonly SortedList codes = new SortedList { { "0", "成功" }, { "12", "账户已销户" } };
 
         [Fact]
+        public void ImportDialogReportsAFailingImportAndCloses()
+        {
+            var progress = new Stockpile.Common.Import.ImportProgress(new[] { "Sheet1" })
+            {
+                getExcelLines = sheet => 3,
+                batchImport = () => { throw new InvalidDataException("bad sheet"); }
+            };
+            DialogResult result = DialogResult.None;
+            Assert.Equal(1, Dialogs.CloseWhile(() => result = progress.ShowDialog(owner), form => form == progress));
+            Assert.Equal(DialogResult.Cancel, result);
+        }
+
+        [Fact]
         public void CancelCardTransferReportsBadRowAndWritesSendFile()
         {
             Install("CancelCard");

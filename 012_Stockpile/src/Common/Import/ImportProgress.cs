@@ -297,8 +297,21 @@ namespace Stockpile.Common.Import
             //获得异步处理器
             BatchImport bi = (BatchImport)ar.AsyncDelegate;
             // If batchImport threw, EndInvoke rethrows it here on the callback thread and
-            // ThreadClose is not reached.
-            bi.EndInvoke(iar);
+            // ThreadClose is not reached; the error is shown and the dialog closes without OK.
+            try
+            {
+                bi.EndInvoke(iar);
+            }
+            catch (Exception ex)
+            {
+                this.BeginInvoke((MethodInvoker)delegate
+                {
+                    MessageBox.Show(this, ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    Close();
+                    Dispose();
+                });
+                return;
+            }
 
             // EndInvoke has returned, so IsCompleted is true and FormClosing lets the close in
             // ThreadClose go through.
