@@ -127,7 +127,7 @@ namespace BatchClient
             else
             {
                 // The other direction measures encoded bytes and appends pchar. When too long, it
-                // cuts at a byte boundary, and GetString decodes whatever bytes remain.
+                // cuts on whole characters and fills a byte left over with pchar.
                 if (len2 < maxLength)
                 {
                     for (int i = 0; i < (maxLength - len2); i++)
@@ -138,12 +138,12 @@ namespace BatchClient
                 }
                 else
                 {
-                    byte[] byte1 = new byte[maxLength];//存放截取后的byte数组
-                    for (int j = 0; j < maxLength; j++)
+                    int n = str.Length;
+                    while (AppConstant.AppEncoding.GetByteCount(str.Substring(0, n)) > maxLength)
                     {
-                        byte1[j] = bytes[j];
+                        n--;
                     }
-                    return AppConstant.AppEncoding.GetString(byte1);//返回截取后的字符串
+                    return str.Substring(0, n).PadRight(n + maxLength - AppConstant.AppEncoding.GetByteCount(str.Substring(0, n)), pchar);
 
                 }
             }
@@ -189,14 +189,14 @@ namespace BatchClient
                 }
                 else
                 {
-                    // Copies the first len2 encoded bytes, so the encoded str must be at least
-                    // len2 bytes long.
-                    byte[] by1 = new byte[len2];//存放截取后的byte数组
-                    for (int j = 0; j < len2; j++)
+                    // Keeps the whole characters within the first len2 encoded bytes and fills a
+                    // byte left over with a space.
+                    int n = str.Length;
+                    while (AppConstant.AppEncoding.GetByteCount(str.Substring(0, n)) > len2)
                     {
-                        by1[j] = by[j];
+                        n--;
                     }
-                    str1 = AppConstant.AppEncoding.GetString(by1);//返回截取后的字符串
+                    str1 = str.Substring(0, n).PadRight(n + len2 - AppConstant.AppEncoding.GetByteCount(str.Substring(0, n)), ' ');
                 }
 
             }

@@ -53,7 +53,8 @@ namespace BatchClient.Tests
         [Fact]
         public void SendConsoleWritesOwnAndOtherBankSectionsThatSendFileReaderTotals()
         {
-            var unit = new ZenveRex.UnitInfo("123456789", "001", "1", "1", "测试单位", "1234567890123456789", "102100099996", "代理户名", "CNY");
+            // The unit name is longer than its field, and the cut falls inside a character.
+            var unit = new ZenveRex.UnitInfo("123456789", "001", "1", "1", "A" + new string('测', 30), "1234567890123456789", "102100099996", "代理户名", "CNY");
             var own = new ArrayList { new OBDEVANCustomChecked("12345678901234", "12345", "", "工资", "张三", 1) };
             var other = new ArrayList { new OtherCustomer("6013821000012345", "6789", "", "", "李四", "103100000026", "00101", "", "", 2, AppConstant.BankFlag.Other) };
             var gather = new GatherInfo();
@@ -69,6 +70,7 @@ namespace BatchClient.Tests
             Assert.False(SendFileController.IsSumRecord(recs[2]));
             Assert.Equal(AppConstant.DRCRF.LEND, ByteTool.ReadByte(recs[2], 73, 1));
             Assert.True(SendFileController.IsSumRecord(recs[3]) && SendFileController.IsOBDEVANSumRecord(recs[3]));
+            Assert.DoesNotContain((byte)0, recs[3]);
             Assert.Equal("12345", SendFileController.ReadAmount(recs[3]).TrimStart('0'));
             Assert.Equal("1", SendFileController.ReadCount(recs[3]).TrimStart('0'));
             Assert.True(SendFileController.IsSumRecord(recs[5]) && !SendFileController.IsOBDEVANSumRecord(recs[5]));
