@@ -123,6 +123,33 @@ namespace BatchClient.Tests
         }
 
         /// <summary>
+        /// A simple-layout (1918-byte) return sums the other bank's settled, not ordered, amount,
+        /// and a later 201-byte return on the same controller no longer prints in the simple layout.
+        /// </summary>
+        [Fact]
+        public void SimpleReturnSumsOtherBankSettledAmountAndDoesNotLeakIntoTheNextFile()
+        {
+            // Status 0, sum flag 8, account 46, serial 80, amount 88, settled 105, date 274, name 355, bank flag 507.
+            Func<string, int, long, long, string, string> simpleDetail = (status, serial, amt, act, bank) =>
+                Line(1918, 0, status, 8, "2", 46, "6013821000012345", 80, serial.ToString("D8"), 88, amt.ToString("D17"), 105, act.ToString("D17"), 274, "20261213", 355, "李四", 507, bank);
+            string simple = Path.Combine(dir, "simple.txt");
+            File.WriteAllLines(simple, new[] { simpleDetail("00000001", 1, 1000, 1000, "2"), simpleDetail("00000002", 2, 2000, 0, "1") }, AppConstant.AppEncoding);
+            string normal = Path.Combine(dir, "normal.txt");
+            File.WriteAllLines(normal, new[] { Line(201, 0, "001", 3, "2", 4, "123456789", 16, "12345678901234", 36, "000001", 42, 1000L.ToString("D17"), 59, 1000L.ToString("D17"), 111, "20261213") }, AppConstant.AppEncoding);
+
+            var controller = new PrinterController();
+            bool isTwoOther = false;
+            Assert.True(controller.IsReturnFromFeeBasedBusiness(simple, ref isTwoOther));
+            var report = (ReportDocument)controller.PrintFeeBasedReturnFile(0, simple, unit, isTwoOther);
+            Assert.IsType<BatchClient.Printer.TwoOtherSimpleReturnReport1>(report);
+            Assert.Equal(new[] { "1", "20.00", "1", "0.00" },
+                new[] { "OtherSumCount", "OtherSumAmount", "OtherActSumCount", "OtherActSumAmount" }.Select(p => Parameter(report, p)));
+
+            Assert.True(controller.IsReturnFromFeeBasedBusiness(normal, ref isTwoOther));
+            Assert.IsType<BatchClient.Printer.CrystalReport2>(controller.PrintFeeBasedReturnFile(0, normal, unit, isTwoOther));
+        }
+
+        /// <summary>
         /// A custody send file as 005's file system writes it (SendProfile layout) is read by the
         /// send print profile: the summary gets the business, count and amount; the detail list the rows.
         /// </summary>
