@@ -86,7 +86,7 @@ namespace BatchClient.FileWriter
         protected override string GetCustomerAmount()
         {
             string val = string.Empty;
-            int col = this.FormatInfo.GetStartPos("2");
+            int col = this.FormatInfo.GetStartPos(ZenveRex.AppDBDD.AMOUNT_ID);
             if (col <= 0 || !dbf.GetFieldValue((uint)(col - 1), ref val) || val.Trim().Length == 0)
             {
                 return "0";

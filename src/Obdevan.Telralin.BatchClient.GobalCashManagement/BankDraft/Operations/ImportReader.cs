@@ -1,6 +1,7 @@
 using System;
 using Obdevan.Gab.Common.RecordUtilities;
 using Obdevan.Telralin.BatchClient.Common;
+using Obdevan.Telralin.BatchClient.GobalCashManagement.Constant;
 
 namespace Obdevan.Telralin.BatchClient.GobalCashManagement.BankDraft.Operations
 {
@@ -118,7 +119,7 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.BankDraft.Operations
         {
             // A blank row ends the import even if later rows hold data, and currentLine does not
             // move past it.
-            object newDataRow = excelReader.ReadLineData(currentLine, 1, 16);
+            object newDataRow = excelReader.ReadLineData(currentLine, 1, ConstantInfo.BankDraft_ColumnNum);
             if(IsEnd(newDataRow))
             {
                 return null;

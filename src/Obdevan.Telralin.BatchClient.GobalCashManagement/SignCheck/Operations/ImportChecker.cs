@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Obdevan.Gab.Common.RecordUtilities;
 using Obdevan.Telralin.BatchClient.GobalCashManagement.RuleCheck;
+using Obdevan.Telralin.BatchClient.GobalCashManagement.Constant;
 
 namespace Obdevan.Telralin.BatchClient.GobalCashManagement.SignCheck.Operations
 {
@@ -15,7 +16,7 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.SignCheck.Operations
         public override bool Check(CheckParameter param)
         {
             object[] objects = param.Record as object[];
-            if (objects == null || objects.Length < 16)
+            if (objects == null || objects.Length < ConstantInfo.SignCheck_ColumnNum)
             {
                 OnFindError("输入格式不对", param);
                 return false;
@@ -37,7 +38,7 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.SignCheck.Operations
 
             var strList = new List<string>();
             // Only the first 16 fields are checked; any extra fields are ignored.
-            for (int i = 0; i < 16; i++)
+            for (int i = 0; i < ConstantInfo.SignCheck_ColumnNum; i++)
             {
                 strList.Add(outObj[i] == null ? string.Empty : outObj[i].ToString().Trim());
             }
