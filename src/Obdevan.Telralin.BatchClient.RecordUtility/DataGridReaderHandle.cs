@@ -63,8 +63,7 @@ namespace Obdevan.Telralin.BatchClient.RecordUtility
             }
             foreach (DataColumn column in row.Table.Columns)
             {
-                object value = GetValue(column.ColumnName);
-                row[column] = value ?? DBNull.Value;
+                row[column] = GetValue(column.ColumnName) ?? DBNull.Value;
             }
             currentRecord++;
             return true;

@@ -173,8 +173,7 @@ namespace Stockpile.Batch
             // Side effect: this switches the shared reader to the given sheet, and later reads use
             // that sheet.
             _importReader.sheetName = strSheetName;
-            uint totalLines = Convert.ToUInt32(_importReader.TotalLines);
-            return totalLines;
+            return Convert.ToUInt32(_importReader.TotalLines);
         }
 
         /// <summary>

@@ -103,8 +103,7 @@ namespace Stockpile.CircleDeposit
         private uint GetSheetLines(String strSheetName)
         {
             _importReader.sheetName = strSheetName;
-            uint iRowCount = Convert.ToUInt32(_importReader.TotalLines);
-            return iRowCount;
+            return Convert.ToUInt32(_importReader.TotalLines);
         }
 
         /// <summary>
