@@ -659,12 +659,12 @@ namespace BatchClient
             || gen.Gather.CountOfOBDEVAN + gen.Gather.CountOfOther != verify.Count)
             {
                 string strFormat = "{0}\n{1}\n{2}";
-                string num1 = string.Format(FormMessage.MainFormParamMessage1,
+                string enteredTotals = string.Format(FormMessage.MainFormParamMessage1,
                     (gen.Gather.SumOfOBDEVAN + gen.Gather.SumOfOther).ToString("N2"),
                     gen.Gather.CountOfOBDEVAN + gen.Gather.CountOfOther);
-                string num2 = string.Format(FormMessage.MainFormParamMessage2,
+                string verifiedTotals = string.Format(FormMessage.MainFormParamMessage2,
                     verify.Amount.ToString("N2"), verify.Count);
-                SimpleMessageBox.Info(string.Format(strFormat, FormMessage.MainFormMessage6, num1, num2));
+                SimpleMessageBox.Info(string.Format(strFormat, FormMessage.MainFormMessage6, enteredTotals, verifiedTotals));
                 amt.Clear();
                 return;
             }

@@ -330,10 +330,10 @@ namespace Obdevan.Telralin.BatchClient.SavingAccount.Forms
                 RegService.RegZip();
                 return PressFile(file, false, sendType);
             }
-            string str = PressResultService.Get(pe);
-            if (!string.IsNullOrEmpty(str))
+            string errLog = PressResultService.Get(pe);
+            if (!string.IsNullOrEmpty(errLog))
             {
-                ClientMessageBox.Warn(str);
+                ClientMessageBox.Warn(errLog);
             }
             return false;
         }

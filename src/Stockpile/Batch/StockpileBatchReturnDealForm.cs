@@ -102,8 +102,8 @@ namespace Stockpile.Batch
 
             // Lower-casing lets ".XLS" or ".Xlsx" pass the extension check.
             string ext = Path.GetExtension(srcFile).ToLower();
-            string[] arr = new string[] { ".xls", ".xlsx", ".et" };
-            if (Array.IndexOf(arr, ext) < 0)
+            string[] excelExtension = new string[] { ".xls", ".xlsx", ".et" };
+            if (Array.IndexOf(excelExtension, ext) < 0)
             {
                 ClientMessageBox.Info("源文件必须为excel文件或WPS表格，请确认。");
                 txtSrc.Focus();

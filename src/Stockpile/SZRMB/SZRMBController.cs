@@ -242,10 +242,10 @@ namespace Stockpile.SZRMB
                 }
             }
             // A cancel returns false quietly. Every other failure gets a message and a log entry.
-            string str = PressResultService.Get(pe);
-            if (!string.IsNullOrEmpty(str))
+            string errLog = PressResultService.Get(pe);
+            if (!string.IsNullOrEmpty(errLog))
             {
-                ClientMessageBox.Warn(str);
+                ClientMessageBox.Warn(errLog);
             }
             log.Error(pe.Exception);
             return false;
@@ -338,28 +338,28 @@ namespace Stockpile.SZRMB
         /// <returns>从小到大排序的返传记录集</returns>
         System.Collections.SortedList AnalyzeReturnFile(string returnFile)
         {
-            System.Collections.SortedList rt = new System.Collections.SortedList();
+            System.Collections.SortedList returnList = new System.Collections.SortedList();
             StreamReader sr = new StreamReader(returnFile, Encoding.GetEncoding("gb18030"));
-            string str;
+            string line;
             // Reading stops at end of file or at the first blank line, and anything after that
             // line is ignored.
-            while ((str = sr.ReadLine()) != null && str.Trim().Length > 0)
+            while ((line = sr.ReadLine()) != null && line.Trim().Length > 0)
             {
-                byte[] rs = Encoding.GetEncoding("gb18030").GetBytes(str);
+                byte[] rs = Encoding.GetEncoding("gb18030").GetBytes(line);
                 // Length is measured in gb18030 bytes, so multi-byte characters count more than
                 // once. Only 303-byte non-summary lines are detail records.
                 if (rs.Length == 303 && !SZRMBReturnReader.IsSumRecord(rs))
                 {
                     int serialNo = SZRMBReturnReader.ReadSerialNo(rs); //序号
                     // For a duplicate serial number, only the first line is kept.
-                    if (rt.IndexOfKey(serialNo) < 0)    //没有同一序号的记录
+                    if (returnList.IndexOfKey(serialNo) < 0)    //没有同一序号的记录
                     {
-                        rt.Add(serialNo, rs);
+                        returnList.Add(serialNo, rs);
                     }
                 } 
             }
             sr.Close();
-            return rt;
+            return returnList;
         }
 
         /// <summary>
