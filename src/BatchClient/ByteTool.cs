@@ -138,15 +138,24 @@ namespace BatchClient
                 }
                 else
                 {
-                    int n = str.Length;
-                    while (AppConstant.AppEncoding.GetByteCount(str.Substring(0, n)) > maxLength)
-                    {
-                        n--;
-                    }
-                    return str.Substring(0, n).PadRight(n + maxLength - AppConstant.AppEncoding.GetByteCount(str.Substring(0, n)), pchar);
-
+                    return CutToByteLength(str, maxLength, pchar);
                 }
             }
+        }
+
+        /// <summary>
+        /// The whole characters of str within the first byteLength encoded bytes, with a byte left
+        /// over filled with pchar.
+        /// </summary>
+        private static string CutToByteLength(string str, int byteLength, char pchar)
+        {
+            int n = str.Length;
+            while (AppConstant.AppEncoding.GetByteCount(str.Substring(0, n)) > byteLength)
+            {
+                n--;
+            }
+            string cut = str.Substring(0, n);
+            return cut.PadRight(n + byteLength - AppConstant.AppEncoding.GetByteCount(cut), pchar);
         }
         /// <summary>
         /// 字符串长度处理
@@ -189,14 +198,7 @@ namespace BatchClient
                 }
                 else
                 {
-                    // Keeps the whole characters within the first len2 encoded bytes and fills a
-                    // byte left over with a space.
-                    int n = str.Length;
-                    while (AppConstant.AppEncoding.GetByteCount(str.Substring(0, n)) > len2)
-                    {
-                        n--;
-                    }
-                    str1 = str.Substring(0, n).PadRight(n + len2 - AppConstant.AppEncoding.GetByteCount(str.Substring(0, n)), ' ');
+                    str1 = CutToByteLength(str, len2, ' ');
                 }
 
             }
