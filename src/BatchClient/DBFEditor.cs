@@ -178,8 +178,8 @@ namespace BatchClient
 
             try
             {
-                // The name is decoded with its NUL padding; GetDataTable and GetFieldIndex strip it.
-                fieldName = AppConstant.AppEncoding.GetString(_dbfFields[fieldIndex].Name);
+                // The name is decoded without its NUL padding, as GetFieldIndex matches it.
+                fieldName = AppConstant.AppEncoding.GetString(_dbfFields[fieldIndex].Name).TrimEnd('\0');
                 return true;
             }
             catch (Exception ex)
@@ -746,7 +746,6 @@ namespace BatchClient
                     if (this.GetFieldName(i, ref strFieldName))
                     {
 
-                        strFieldName = strFieldName.TrimEnd('\0');
                         dtColumn.ColumnName = strFieldName;
                         dtColumn.Caption = strFieldName;
                     }
