@@ -122,9 +122,11 @@ namespace BatchClient
             errorRow[0] = lineNumber;
             errorRow[1] = (customer==null?string.Empty:customer.Name);
             errorRow[2] = desc;
-            // Only errorTable receives the row; errorList is not written here, so ExportError
-            // writes only what errorList already holds.
             this.errorTable.Rows.Add(errorRow);//有错误则添加在最末行
+            // The exported line follows errorHeader: the customer's fields, with 保证金业务编号 left
+            // empty, then the error text.
+            string[] data = (customer == null ? new string[AppDBDD.CUST_ATTR_COUNT] : customer.ConvertToString());
+            this.errorList.Add(String.Join("|", data, 0, 3) + "||" + String.Join("|", data, 3, data.Length - 3) + "|" + desc);
         }
 
         /// <summary>

@@ -92,6 +92,15 @@ namespace BatchClient.Tests
             Assert.Equal(isExcel ? "本行账号/卡号长度不对（C列）" : "本行账号/卡号长度不对", errors.ErrorTable.Rows[0][2]);
             Assert.Equal(5, errors.ErrorTable.Rows[1][0]);
             Assert.StartsWith("客户编号已存在", (string)errors.ErrorTable.Rows[1][2]);
+
+            // The error file: the header, then each failing row under its columns.
+            string errorFile = Path.Combine(dir, "errors.txt");
+            Assert.True(errors.ExportError(errorFile));
+            string[] exported = File.ReadAllLines(errorFile, AppConstant.AppEncoding);
+            Assert.Equal(3, exported.Length);
+            Assert.StartsWith("编号|姓名|银行卡号/账号|保证金业务编号|", exported[0]);
+            Assert.Equal("1003|王五|12345||2|||||" + errors.ErrorTable.Rows[0][2], exported[1]);
+            Assert.StartsWith("1001|赵六|", exported[2]);
         }
     }
 }
