@@ -238,6 +238,20 @@ namespace BatchClient.Tests
             Assert.Equal("1", Field(lines[0], 430, 1)); // RELOF 本行
         }
 
+        [Fact]
+        public void EditingARecordShowsItsOwnFundKind()
+        {
+            var row = new FundsTrusteeshipDataSet.AccountingManagementDataTable().NewAccountingManagementRow();
+            foreach (DataColumn column in row.Table.Columns) row[column] = "";
+            row.CustodyAccount = Account("10010203350000003"); // 35: trade fund, two fund kinds
+            row.FundKind = "非客户自有资金";
+            using (var view = new Obdevan.Gab.BatchClient.Business.FundsTrusteeship.AccountingManagement.RecordEdittingView(FundsTrusteeshipBusinessType.AccountingGathering, row, false))
+            {
+                view.Show();
+                Assert.Equal("非客户自有资金", Find<ComboBox>(view, "cboFundKind").Text);
+            }
+        }
+
         private List<string> Transfer(TransferFormBase form, string file, string zip)
         {
             form.Show();

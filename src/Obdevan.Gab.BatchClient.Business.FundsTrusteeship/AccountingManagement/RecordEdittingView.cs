@@ -301,7 +301,6 @@ namespace Obdevan.Gab.BatchClient.Business.FundsTrusteeship.AccountingManagement
         {
             txtAmount.Text = dataRow.Amount;
             txtDocNo.Text = dataRow.DocNo;
-            cboFundKind.Text = dataRow.FundKind;
             txtOppoAccount.Text = dataRow.OppoAccount;
             txtOppoAccountName.Text = dataRow.OppoAccountName;
             // Setting the kind fires cboOppoAccountKind_SelectedIndexChanged, which resets the
@@ -309,8 +308,9 @@ namespace Obdevan.Gab.BatchClient.Business.FundsTrusteeship.AccountingManagement
             cboOppoAccountKind.Text = dataRow.OppoAccountKind;
             txtSummary.Text = dataRow.Summary;
             // Setting the account fires txtTrusteeAccount_TextChanged, which rebuilds the fund
-            // kind list and selects its first entry.
+            // kind list and selects its first entry, so the row's fund kind is chosen after it.
             txtTrusteeAccount.Text = dataRow.CustodyAccount;
+            cboFundKind.Text = dataRow.FundKind;
             txtTrusteeAccountName.Text = dataRow.CustodyAccountName;
             cboDocType.Text = dataRow.DocType;
 
