@@ -203,6 +203,25 @@ namespace BatchClient.Tests
         }
 
         [Fact]
+        public void TransferFormOffersNoStipendWithTheMilitaryCardTemplate()
+        {
+            Program.AppDBC = new DBController(Path.Combine(dir, "UnitCustomInfos.xml"));
+            Program.AppDBC.AddUnit(new UnitInfo("000000001", "001", "1", "U001", "测试单位", "6222020200112233440", "", "", "人民币"));
+            using (BatchClient.Forms.FormatTransfer form = new BatchClient.Forms.FormatTransfer(Program.AppDBC.FindAllUnitBaseInfo()))
+            {
+                form.Show();
+                ComboBox stipend = (ComboBox)form.Controls.Find("cboStipend", true)[0];
+                ComboBox template = (ComboBox)form.Controls.Find("combUseTemplate", true)[0];
+                stipend.SelectedIndex = 1;
+                template.SelectedIndex = 3;
+                Assert.False(stipend.Enabled);
+                Assert.Equal(0, stipend.SelectedIndex);
+                template.SelectedIndex = 0;
+                Assert.True(stipend.Enabled);
+            }
+        }
+
+        [Fact]
         public void TransferWithDataCountMinusOneReadsTheWholeFile()
         {
             UnitInfo unit = Unit("1");

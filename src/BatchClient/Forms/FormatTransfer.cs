@@ -1061,23 +1061,24 @@ namespace BatchClient.Forms
 			this.SetFileFormatInfo(this.currentFormat);
 			this.SetStipendState();
 			// Index 5 and index 6 force name checking to "是", lock that choice and disable the
-			// stipend option.
+			// stipend option, reset to "否". Otherwise SetStipendState above has set the option.
 			if (this.combUseTemplate.SelectedIndex == 5)
 			{
 				this.combCheckName.SelectedIndex = 0;
 				this.combCheckName.Enabled = false;
 				this.cboStipend.Enabled = false;
+				this.cboStipend.SelectedIndex = 0;
 			}
 			else if (this.combUseTemplate.SelectedIndex == 6)
 			{
 				this.combCheckName.SelectedIndex = 0;
 				this.combCheckName.Enabled = false;
 				this.cboStipend.Enabled = false;
+				this.cboStipend.SelectedIndex = 0;
 			}
 			else
 			{
 				this.combCheckName.Enabled = true;
-				this.cboStipend.Enabled = true;
 			}
 
 		}
