@@ -349,14 +349,16 @@ namespace BatchClient
                     bytes = AppConstant.AppEncoding.GetBytes(fieldValue);
                 }
 
-                // Shorter values are right-aligned with leading spaces, and longer ones keep only
-                // their first Length bytes. A field of length 6 holding "42" becomes "    42".
+                // Shorter N and F values are right-aligned with leading spaces, other shorter values
+                // left-justified with trailing spaces, and longer ones keep only their first Length
+                // bytes. A numeric field of length 6 holding "42" becomes "    42", a character
+                // field "42    ".
                 int copyBytesCount = _dbfFields[fieldIndex].Length > bytes.Length ? bytes.Length : _dbfFields[fieldIndex].Length;
-                long emptyFillCount = _dbfFields[fieldIndex].Length - copyBytesCount;
+                long emptyFillCount = ('N' == _dbfFields[fieldIndex].Type || 'F' == _dbfFields[fieldIndex].Type) ? _dbfFields[fieldIndex].Length - copyBytesCount : 0;
                 int i, j;
                 for (i = 0, j = 0; i < _dbfFields[fieldIndex].Length; i++)
                 {
-                    _recordBuffer[_dbfFields[fieldIndex].Offset + i] = i < emptyFillCount ? (byte)' ' : bytes[j++];
+                    _recordBuffer[_dbfFields[fieldIndex].Offset + i] = i < emptyFillCount || j >= copyBytesCount ? (byte)' ' : bytes[j++];
                 }
 
                 return true;

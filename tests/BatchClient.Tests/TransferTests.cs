@@ -167,7 +167,8 @@ namespace BatchClient.Tests
             string text = string.Empty;
             dbf.GetFieldValue((uint)(col - 1), ref text);
             dbf.Close();
-            return text.Trim();
+            // Character fields are left-justified, numeric ones (3 and 5) right-aligned.
+            return col == 3 || col == 5 ? text.Trim() : text.TrimEnd();
         }
 
         TransferConsole Transfer(UnitInfo unit, string file, ref string sheet)
