@@ -228,8 +228,8 @@ namespace BatchClient
         {
             using (StreamReader reader = new StreamReader(file, encoding))
             {
-                // Needs a non-empty file, because a null first line makes GetByteCount throw.
                 string record = reader.ReadLine();
+                if (string.IsNullOrEmpty(record)) { return false; }
                 int len = encoding.GetByteCount(record);
                 // Only 606-byte returns are scanned. The first line sets the length but is not
                 // checked as a record.
