@@ -140,8 +140,10 @@ namespace Obdevan.Telralin.BatchClient.GobalCashManagement.InheritControl
         protected virtual void txbSleep_KeyPress(object sender, KeyPressEventArgs e)
         {
             // char.IsNumber also accepts non-ASCII numerals such as fullwidth digits. Any key
-            // pressed while Ctrl is held is let through, so copy and paste keep working.
-            bool isValid = char.IsNumber(e.KeyChar) || (e.KeyChar == (char)Keys.Back) || IsCtrlDown();
+            // pressed while Ctrl is held is let through, so copy and paste keep working. A money
+            // box also takes the decimal point.
+            bool isValid = char.IsNumber(e.KeyChar) || (e.KeyChar == (char)Keys.Back) || IsCtrlDown()
+                || (this.valueType == ValueType.money && e.KeyChar == '.');
             if (!isValid)
             {
                 e.Handled = true;
